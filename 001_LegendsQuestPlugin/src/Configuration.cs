@@ -18,7 +18,7 @@ using NWN2Toolset.NWN2.IO;
 using NWN2Toolset.NWN2.Views;
 using OEIShared.Utils;
 using OEIShared.IO;
-using OEIShared.IO.TWODA;
+using OEIShared.IO.TwoDA;
 using leg_common;
 using System.IO;
 
