@@ -50,13 +50,13 @@ public enum VarType {
     Float = 2
 }
 /// <summary>
-/// The numeric values are stored in the database. Deleting a story resets a quest's questtype to 0,
-/// which is Quest.
+/// The numeric values are the questtype numbers stored in the database: Quest 0, Lore Book 1,
+/// Deed 2, Collection 3. Deleting a story resets a quest's questtype to 0, which is Quest.
 /// </summary>
 public enum QuestType {
     Quest = 0,
     LoreBook = 1,
-    Collection = 2,
-    Deed = 3
+    Deed = 2,
+    Collection = 3
 }
 }
