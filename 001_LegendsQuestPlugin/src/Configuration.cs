@@ -512,15 +512,17 @@ namespace Legends_Quest_Plugin
                         SQLConnect.SQLExecDirect("RENAME TABLE `" + myQuestConfig.QuestDBPrefix + "_rewarditems` TO `" + textboxTablePrefix.Text + "_rewarditems`;");
                         SQLConnect.SQLExecDirect("RENAME TABLE `" + myQuestConfig.QuestDBPrefix + "_skills` TO `" + textboxTablePrefix.Text + "_skills`;");
                         SQLConnect.SQLExecDirect("RENAME TABLE `" + myQuestConfig.QuestDBPrefix + "_deedcreatures` TO `" + textboxTablePrefix.Text + "_deedcreatures`;");
+                        SQLConnect.SQLExecDirect("RENAME TABLE `" + myQuestConfig.QuestDBPrefix + "_infoboxes` TO `" + textboxTablePrefix.Text + "_infoboxes`;");
+                        SQLConnect.SQLExecDirect("RENAME TABLE `" + myQuestConfig.QuestDBPrefix + "_stories` TO `" + textboxTablePrefix.Text + "_stories`;");
                     }
 
                     // These MODIFYs reassert the column widths on every upgrade run. They leave
                     // the data in place and only reset the type and default.
                     SQLConnect.SQLExecDirect("ALTER TABLE `" + textboxTablePrefix.Text + "_questnpcs` MODIFY `NPCName` VARCHAR(64) NOT NULL DEFAULT '';");
                     SQLConnect.SQLExecDirect("ALTER TABLE `" + textboxTablePrefix.Text + "_rewarditems` MODIFY `Name` VARCHAR(64) NOT NULL DEFAULT '';");
-                    // `_infoboxes` is created under the stored prefix, while the neighbouring
-                    // statements use the textbox prefix.
-                    SQLConnect.SQLExecDirect("CREATE TABLE IF NOT EXISTS `" + myQuestConfig.QuestDBPrefix + "_infoboxes` (`QuestID` varchar(11) NOT NULL DEFAULT '0',`OnType` varchar(8) NOT NULL DEFAULT '',`Info` text,KEY `QuestID` (`QuestID`)) ENGINE=MyISAM DEFAULT CHARSET=latin1;");
+                    // `_infoboxes` is created under the new prefix, like the neighbouring
+                    // statements, for databases from before it existed.
+                    SQLConnect.SQLExecDirect("CREATE TABLE IF NOT EXISTS `" + textboxTablePrefix.Text + "_infoboxes` (`QuestID` varchar(11) NOT NULL DEFAULT '0',`OnType` varchar(8) NOT NULL DEFAULT '',`Info` text,KEY `QuestID` (`QuestID`)) ENGINE=MyISAM DEFAULT CHARSET=latin1;");
                     // 1060 is MySQL's duplicate-column error number. The columns may already exist
                     // from an earlier Finish, so the ALTER is expected to hit it on reruns.
                     SQLConnect.SQLExecDirect("ALTER TABLE `" + textboxTablePrefix.Text + "_mainquests` ADD `story` VARCHAR(32) DEFAULT '', ADD `story_sequence` INT DEFAULT 0;", 1060);
@@ -556,7 +558,7 @@ namespace Legends_Quest_Plugin
             try
             {
                 // Check if the journal tutorial entry already exists or not
-                string queryCMD = "SELECT count(*) FROM `" + myQuestConfig.QuestDBPrefix + "_infoboxes` WHERE `QuestID` = '-1';";
+                string queryCMD = "SELECT count(*) FROM `" + textboxTablePrefix.Text + "_infoboxes` WHERE `QuestID` = '-1';";
                 MySqlConnection conn = new MySqlConnection(mysConnect.ConString);
                 MySqlCommand cmd = new MySqlCommand(queryCMD, conn);
 
@@ -570,17 +572,17 @@ namespace Legends_Quest_Plugin
                 {
                     // The tutorial text is passed through Utility.GetCleanString before it is
                     // concatenated into the SQL literal.
-                    SQLConnect.SQLExecDirect("INSERT INTO `" + myQuestConfig.QuestDBPrefix + "_infoboxes` (`QuestID`, `Info`) VALUES ('-1', '" + Utility.GetCleanString(textBoxJournalTutorial.Text) + "');");
+                    SQLConnect.SQLExecDirect("INSERT INTO `" + textboxTablePrefix.Text + "_infoboxes` (`QuestID`, `Info`) VALUES ('-1', '" + Utility.GetCleanString(textBoxJournalTutorial.Text) + "');");
                 }
                 else
                 {
-                    SQLConnect.SQLExecDirect("UPDATE `" + myQuestConfig.QuestDBPrefix + "_infoboxes` SET `Info` = '" + Utility.GetCleanString(textBoxJournalTutorial.Text) + "' WHERE `QuestID` = '-1';");
+                    SQLConnect.SQLExecDirect("UPDATE `" + textboxTablePrefix.Text + "_infoboxes` SET `Info` = '" + Utility.GetCleanString(textBoxJournalTutorial.Text) + "' WHERE `QuestID` = '-1';");
                 }
             }
             catch (MySqlException exp)
             {
-                // Besides 1042, error 1146 (table does not exist) is silenced below. On a first
-                // run with no database tables, the tutorial is simply not saved.
+                // Besides 1042, error 1146 (table does not exist) is silenced below. When the
+                // tables could not be made, the tutorial is simply not saved.
                 if (exp.Number == 1042)
                 {
                     MessageBox.Show("NOTE: A database has not been configured in the master configurator.  The Legends Quest plugin REQUIRES a mySQL backend database however you can still use the Legends Special Effects plugin built into this without one.\r\n\r\nIMPORTANT: If you add a database later you will need to come back here and click FINISH to complete THIS configuration to setup the database.");
