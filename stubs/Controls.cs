@@ -15,6 +15,7 @@ namespace CheckComboBoxTest
         private readonly List<object> known = new List<object>();
         private readonly List<CheckState> states = new List<CheckState>();
         private string valueSeparator = ", ";
+        private bool syncing;
 
         public CheckedComboBox()
         {
@@ -99,25 +100,42 @@ namespace CheckComboBoxTest
             base.OnDrawItem(e);
         }
 
+        /// <summary>The ticked items joined by ValueSeparator (kept up to date when Items change).</summary>
+        public override string Text
+        {
+            get { Sync(); return base.Text; }
+            set { base.Text = value; }
+        }
+
+        // Brings the check states in line with Items; when Items changed, the shown text is redone.
         private void Sync()
         {
+            if (syncing) return;
+            bool changed = false;
             int n = Items.Count;
             for (int i = 0; i < n; i++)
             {
                 object item = Items[i];
                 if (i < known.Count && ReferenceEquals(known[i], item)) continue;
+                changed = true;
                 if (i < known.Count) { known[i] = item; states[i] = CheckState.Unchecked; }
                 else { known.Add(item); states.Add(CheckState.Unchecked); }
             }
-            if (known.Count > n) { known.RemoveRange(n, known.Count - n); states.RemoveRange(n, states.Count - n); }
+            if (known.Count > n) { changed = true; known.RemoveRange(n, known.Count - n); states.RemoveRange(n, states.Count - n); }
+            if (changed) UpdateText();
         }
 
         private void UpdateText()
         {
             Sync();
-            string text = string.Join(valueSeparator, CheckedItems.Select(o => GetItemText(o)).ToArray());
-            if (DropDownStyle == ComboBoxStyle.DropDownList) return; // a list-only box cannot show free text
-            if (Text != text) Text = text;
+            if (syncing || DropDownStyle == ComboBoxStyle.DropDownList) return; // a list-only box cannot show free text
+            syncing = true;
+            try
+            {
+                string text = string.Join(valueSeparator, CheckedItems.Select(o => GetItemText(o)).ToArray());
+                if (base.Text != text) base.Text = text;
+            }
+            finally { syncing = false; }
         }
     }
 }

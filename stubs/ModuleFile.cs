@@ -15,6 +15,7 @@ using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Text;
+using System.Text.RegularExpressions;
 using NWN2Toolset.NWN2.Data.Blueprints;
 using NWN2Toolset.NWN2.Data.Instances;
 using NWN2Toolset.NWN2.Data.Templates;
@@ -59,6 +60,9 @@ namespace NWN2Toolset.NWN2.Data
             "OnSpellCastAt", "OnUserDefined"
         };
 
+        // VAR, name, type, then one blank and the value (rest of the line, may be empty or hold blanks)
+        private static readonly Regex VarLine = new Regex(@"^VAR\s+(\S+)\s+(\S+)(?: (.*))?$");
+
         private static readonly NWN2ObjectType[] BlueprintTypes =
             { NWN2ObjectType.Creature, NWN2ObjectType.Item, NWN2ObjectType.Placeable, NWN2ObjectType.Trigger };
 
@@ -102,10 +106,10 @@ namespace NWN2Toolset.NWN2.Data
                 string word = trimmed.Split(' ', '\t')[0];
                 if (word == "VAR")
                 {
-                    string[] p = line.TrimStart().Split(new[] { ' ' }, 4);
-                    if (p.Length < 3) fail("VAR needs a name and a type");
+                    Match v = VarLine.Match(line.TrimStart());
+                    if (!v.Success) fail("expected VAR <name> <type> <value>");
                     NWN2VariableCollection vars = current == null ? m.Info.Variables : VariablesOf(current);
-                    vars.Set(p[1], p[2], p.Length > 3 ? Unescape(p[3]) : "");
+                    vars.Set(v.Groups[1].Value, v.Groups[2].Value, Unescape(v.Groups[3].Value));
                 }
                 else if (word == "BLUEPRINT")
                 {
