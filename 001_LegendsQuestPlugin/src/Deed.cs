@@ -251,6 +251,8 @@ namespace Legends_Quest_Plugin
 
                 if (cResRef == "")
                 {
+                    labelQuestID.Text = sQuestID;
+                    LoadingForm.CloseForm();
                     return;
                 }
 
@@ -669,6 +671,7 @@ namespace Legends_Quest_Plugin
                     BlueprintVars.UpdateBluePrintVariable(myBlueprint, "LEG_QUEST_QuestID_" + Convert.ToString(iPosition), "String", sQuestID, "NPC");
                     BlueprintVars.UpdateBluePrintVariable(myBlueprint, "LEG_QUEST_DeedQty_" + Convert.ToString(iPosition), "Integer", sQuantity, "NPC");
                     BlueprintVars.UpdateBluePrintVariable(myBlueprint, "LEG_QUEST_ObjectiveAdvance_" + Convert.ToString(iPosition), "Integer", "1", "NPC");                    
+                    Scripts.SetLegendsCreatureScript(myBlueprint, leg_common.EventType.OnDeath, "leg_all_masterdeath", "dth");
 
                     //Update Questline Requirements
                     UpdateRequirements(myBlueprint, "NPC", iPosition);
