@@ -2,6 +2,26 @@ namespace Legends_SE_Plugin
 {
     partial class SetFlagOnInstance
     {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
         private void InitializeComponent()
         {
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
@@ -1938,5 +1958,159 @@ namespace Legends_SE_Plugin
             this.ResumeLayout(false);
 
         }
+
+        #endregion
+
+        private System.Windows.Forms.Button buttonCancel;
+        private System.Windows.Forms.Button buttonFinish;
+        private System.Windows.Forms.GroupBox groupBoxSetCheckFlags;
+        private System.Windows.Forms.Button buttonClearFlags;
+        private System.Windows.Forms.CheckBox checkBoxActivies12;
+        private System.Windows.Forms.CheckBox checkBoxActivies31;
+        private System.Windows.Forms.CheckBox checkBoxActivies1;
+        private System.Windows.Forms.CheckBox checkBoxActivies30;
+        private System.Windows.Forms.CheckBox checkBoxActivies2;
+        private System.Windows.Forms.CheckBox checkBoxActivies29;
+        private System.Windows.Forms.CheckBox checkBoxActivies3;
+        private System.Windows.Forms.CheckBox checkBoxActivies28;
+        private System.Windows.Forms.CheckBox checkBoxActivies4;
+        private System.Windows.Forms.CheckBox checkBoxActivies27;
+        private System.Windows.Forms.CheckBox checkBoxActivies5;
+        private System.Windows.Forms.CheckBox checkBoxActivies26;
+        private System.Windows.Forms.CheckBox checkBoxActivies6;
+        private System.Windows.Forms.CheckBox checkBoxActivies25;
+        private System.Windows.Forms.CheckBox checkBoxActivies7;
+        private System.Windows.Forms.CheckBox checkBoxActivies24;
+        private System.Windows.Forms.CheckBox checkBoxActivies8;
+        private System.Windows.Forms.CheckBox checkBoxActivies23;
+        private System.Windows.Forms.CheckBox checkBoxActivies9;
+        private System.Windows.Forms.CheckBox checkBoxActivies22;
+        private System.Windows.Forms.CheckBox checkBoxActivies10;
+        private System.Windows.Forms.CheckBox checkBoxActivies21;
+        private System.Windows.Forms.CheckBox checkBoxActivies11;
+        private System.Windows.Forms.CheckBox checkBoxActivies20;
+        private System.Windows.Forms.CheckBox checkBoxActivies13;
+        private System.Windows.Forms.CheckBox checkBoxActivies19;
+        private System.Windows.Forms.CheckBox checkBoxActivies14;
+        private System.Windows.Forms.CheckBox checkBoxActivies18;
+        private System.Windows.Forms.CheckBox checkBoxActivies15;
+        private System.Windows.Forms.CheckBox checkBoxActivies17;
+        private System.Windows.Forms.CheckBox checkBoxActivies16;
+        private System.Windows.Forms.CheckBox checkBoxAllowToggle;
+        private System.Windows.Forms.ComboBox comboBoxFirst;
+        private System.Windows.Forms.Label labelFirst;
+        private System.Windows.Forms.CheckBox checkBoxRemoveItem;
+        private System.Windows.Forms.TextBox textBoxSecond;
+        private System.Windows.Forms.Label labelSecond;
+        private System.Windows.Forms.GroupBox groupBoxPlaceables;
+        private System.Windows.Forms.Label labelTopNote;
+        private System.Windows.Forms.Button buttonAdd;
+        private System.Windows.Forms.Button buttonRemove;
+        private System.Windows.Forms.TextBox textBoxSixth;
+        private System.Windows.Forms.Label labelSixth;
+        private System.Windows.Forms.TextBox textBoxFifth;
+        private System.Windows.Forms.Label labelFifth;
+        private System.Windows.Forms.TextBox textBoxFourth;
+        private System.Windows.Forms.Label labelFourth;
+        private System.Windows.Forms.RadioButton radioButton2;
+        private System.Windows.Forms.RadioButton radioButton1;
+        private System.Windows.Forms.TextBox textBoxThird;
+        private System.Windows.Forms.Label labelThird;
+        private System.Windows.Forms.Label labelNote;
+        private System.Windows.Forms.TextBox textBoxFirst;
+        private System.Windows.Forms.ComboBox comboBoxSecond;
+        private System.Windows.Forms.DataGridView dataGridViewTimes;
+        private System.Windows.Forms.DataGridViewTextBoxColumn ID;
+        private System.Windows.Forms.DataGridViewTextBoxColumn StartTime;
+        private System.Windows.Forms.DataGridViewTextBoxColumn EndTime;
+        private System.Windows.Forms.DataGridViewTextBoxColumn FlagOnSet;
+        private System.Windows.Forms.DataGridViewTextBoxColumn FlagsOffSet;
+        private System.Windows.Forms.DataGridViewTextBoxColumn FlagsPreReqSet;
+        private System.Windows.Forms.DataGridViewTextBoxColumn TimeOffOutside;
+        private System.Windows.Forms.GroupBox groupBoxFlagsOff;
+        private System.Windows.Forms.Button buttonClearOffFlags;
+        private System.Windows.Forms.CheckBox checkBoxFlagOff12;
+        private System.Windows.Forms.CheckBox checkBoxFlagOff31;
+        private System.Windows.Forms.CheckBox checkBoxFlagOff1;
+        private System.Windows.Forms.CheckBox checkBoxFlagOff30;
+        private System.Windows.Forms.CheckBox checkBoxFlagOff2;
+        private System.Windows.Forms.CheckBox checkBoxFlagOff29;
+        private System.Windows.Forms.CheckBox checkBoxFlagOff3;
+        private System.Windows.Forms.CheckBox checkBoxFlagOff28;
+        private System.Windows.Forms.CheckBox checkBoxFlagOff4;
+        private System.Windows.Forms.CheckBox checkBoxFlagOff27;
+        private System.Windows.Forms.CheckBox checkBoxFlagOff5;
+        private System.Windows.Forms.CheckBox checkBoxFlagOff26;
+        private System.Windows.Forms.CheckBox checkBoxFlagOff6;
+        private System.Windows.Forms.CheckBox checkBoxFlagOff25;
+        private System.Windows.Forms.CheckBox checkBoxFlagOff7;
+        private System.Windows.Forms.CheckBox checkBoxFlagOff24;
+        private System.Windows.Forms.CheckBox checkBoxFlagOff8;
+        private System.Windows.Forms.CheckBox checkBoxFlagOff23;
+        private System.Windows.Forms.CheckBox checkBoxFlagOff9;
+        private System.Windows.Forms.CheckBox checkBoxFlagOff22;
+        private System.Windows.Forms.CheckBox checkBoxFlagOff10;
+        private System.Windows.Forms.CheckBox checkBoxFlagOff21;
+        private System.Windows.Forms.CheckBox checkBoxFlagOff11;
+        private System.Windows.Forms.CheckBox checkBoxFlagOff20;
+        private System.Windows.Forms.CheckBox checkBoxFlagOff13;
+        private System.Windows.Forms.CheckBox checkBoxFlagOff19;
+        private System.Windows.Forms.CheckBox checkBoxFlagOff14;
+        private System.Windows.Forms.CheckBox checkBoxFlagOff18;
+        private System.Windows.Forms.CheckBox checkBoxFlagOff15;
+        private System.Windows.Forms.CheckBox checkBoxFlagOff17;
+        private System.Windows.Forms.CheckBox checkBoxFlagOff16;
+        private System.Windows.Forms.GroupBox groupBoxFlagsPreReq;
+        private System.Windows.Forms.Button buttonClearPreReqFlags;
+        private System.Windows.Forms.CheckBox checkBoxPreReqFlag12;
+        private System.Windows.Forms.CheckBox checkBoxPreReqFlag31;
+        private System.Windows.Forms.CheckBox checkBoxPreReqFlag1;
+        private System.Windows.Forms.CheckBox checkBoxPreReqFlag30;
+        private System.Windows.Forms.CheckBox checkBoxPreReqFlag2;
+        private System.Windows.Forms.CheckBox checkBoxPreReqFlag29;
+        private System.Windows.Forms.CheckBox checkBoxPreReqFlag3;
+        private System.Windows.Forms.CheckBox checkBoxPreReqFlag28;
+        private System.Windows.Forms.CheckBox checkBoxPreReqFlag4;
+        private System.Windows.Forms.CheckBox checkBoxPreReqFlag27;
+        private System.Windows.Forms.CheckBox checkBoxPreReqFlag5;
+        private System.Windows.Forms.CheckBox checkBoxPreReqFlag26;
+        private System.Windows.Forms.CheckBox checkBoxPreReqFlag6;
+        private System.Windows.Forms.CheckBox checkBoxPreReqFlag25;
+        private System.Windows.Forms.CheckBox checkBoxPreReqFlag7;
+        private System.Windows.Forms.CheckBox checkBoxPreReqFlag24;
+        private System.Windows.Forms.CheckBox checkBoxPreReqFlag8;
+        private System.Windows.Forms.CheckBox checkBoxPreReqFlag23;
+        private System.Windows.Forms.CheckBox checkBoxPreReqFlag9;
+        private System.Windows.Forms.CheckBox checkBoxPreReqFlag22;
+        private System.Windows.Forms.CheckBox checkBoxPreReqFlag10;
+        private System.Windows.Forms.CheckBox checkBoxPreReqFlag21;
+        private System.Windows.Forms.CheckBox checkBoxPreReqFlag11;
+        private System.Windows.Forms.CheckBox checkBoxPreReqFlag20;
+        private System.Windows.Forms.CheckBox checkBoxPreReqFlag13;
+        private System.Windows.Forms.CheckBox checkBoxPreReqFlag19;
+        private System.Windows.Forms.CheckBox checkBoxPreReqFlag14;
+        private System.Windows.Forms.CheckBox checkBoxPreReqFlag18;
+        private System.Windows.Forms.CheckBox checkBoxPreReqFlag15;
+        private System.Windows.Forms.CheckBox checkBoxPreReqFlag17;
+        private System.Windows.Forms.CheckBox checkBoxPreReqFlag16;
+        private System.Windows.Forms.GroupBox groupBoxRequirements;
+        private System.Windows.Forms.Panel panel2;
+        private System.Windows.Forms.RadioButton radioButtonSubRace;
+        private System.Windows.Forms.CheckBox checkBoxShowSkill;
+        private System.Windows.Forms.RadioButton radioButtonSkill;
+        private System.Windows.Forms.MaskedTextBox textBoxSkillDC;
+        private System.Windows.Forms.RadioButton radioButtonRace;
+        private System.Windows.Forms.Label labelSkillDC;
+        private System.Windows.Forms.RadioButton radioButtonMaxLevel;
+        private System.Windows.Forms.RadioButton radioButtonAlignment;
+        private System.Windows.Forms.RadioButton radioButtonQuestNotStarted;
+        private System.Windows.Forms.RadioButton radioButtonFeat;
+        private System.Windows.Forms.RadioButton radioButtonMinLevel;
+        private System.Windows.Forms.RadioButton radioButtonQuestStarted;
+        private System.Windows.Forms.RadioButton radioButtonQuestFinished;
+        private System.Windows.Forms.Label label3;
+        private System.Windows.Forms.ComboBox comboBoxMulti;
+        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.RadioButton radioButtonItem;
     }
 }
