@@ -35,5 +35,17 @@ namespace Legends_SE_Plugin
 		{
 			Item
 		}
+
+		/// <summary>
+		/// The code of the menu item that opened the dialog: from 200 a blueprint event, below 200
+		/// an instance event (13, Time of Day, acts on the area).
+		/// </summary>
+		private int iSetFlagCode;
+
+		public SetFlagOnInstance(int iCode)
+		{
+			iSetFlagCode = iCode;
+			InitializeComponent();
+		}
 	}
 }
