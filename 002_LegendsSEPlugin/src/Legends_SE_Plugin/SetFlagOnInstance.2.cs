@@ -115,7 +115,7 @@ namespace Legends_SE_Plugin
 				labelFirst.Text = "Start Hour:";
 				labelSecond.Text = "End Hour:";
 				labelThird.Text = "Off Outside:";
-				labelNote.Text = "Hours 0-23. Off Outside 1: the On flags go off outside these hours.";
+				labelNote.Text = "Hours 0-23; Off Outside 1 or 0.";
 				ShowControls(labelFirst, textBoxFirst, labelSecond, textBoxSecond, labelThird, textBoxThird, labelNote,
 					dataGridViewTimes, buttonAdd, buttonRemove);
 			}
