@@ -888,6 +888,9 @@ namespace Legends_SE_Plugin
                     ShowField(labelValue10, "Repeat Delay:", textBoxValue10);
                     break;
                 case "Change Mob AI":
+                    // The row double-click sets the stored route after this, before it lists the
+                    // target's routes.
+                    sChangeMobAIType = "";
                     ShowField(labelSubObject1, "Walk Route:", comboBoxSubObject1);
                     comboBoxSubObject1.Sorted = false;
                     comboBoxSubObject1.Items.Clear();

@@ -193,12 +193,14 @@ namespace Legends_SE_Plugin
 		/// The walk routes a creature carries, in order: the values of its LEG_AI_WalkRoute_1,
 		/// LEG_AI_WalkRoute_2, ... variables (the numbering the quest plug-in's escort objective
 		/// writes), up to the first one missing. The creature is looked for by tag among the
-		/// instances of the module's areas, then by tag or resref among the creature blueprints.
-		/// An empty list when it is not found or has no routes.
+		/// instances of the module's areas, then among the creature blueprints by tag, by resref,
+		/// or as the blueprint such an instance was made from. An empty list when it is not found
+		/// or has no routes.
 		/// </summary>
 		private List<string> GetWalkRoutes(string sTag)
 		{
 			List<string> sRoutes = new List<string>();
+			List<string> sTemplates = new List<string>();
 			NWN2ToolsetMainForm myApp = NWN2ToolsetMainForm.App;
 			if (sTag == "" || myApp == null || myApp.Module == null)
 				return sRoutes;
@@ -209,6 +211,8 @@ namespace Legends_SE_Plugin
 				{
 					if (myGameInstance.ObjectType != NWN2ObjectType.Creature || myGameInstance.Tag != sTag)
 						continue;
+					if (myGameInstance.TemplateResRef != null)
+						sTemplates.Add(myGameInstance.TemplateResRef.ToString());
 					for (int i = 1; ; i++)
 					{
 						NWN2ScriptVariable myVar = myGameInstance.Variables.Find("LEG_AI_WalkRoute_" + i.ToString());
@@ -223,7 +227,8 @@ namespace Legends_SE_Plugin
 
 			foreach (INWN2Blueprint myCreature in NWN2GlobalBlueprintManager.GetBlueprintsOfType(NWN2ObjectType.Creature))
 			{
-				if (myCreature.Tag != sTag && myCreature.ResourceName.ToString() != sTag)
+				string sResRef = myCreature.ResourceName.ToString();
+				if (myCreature.Tag != sTag && sResRef != sTag && !sTemplates.Contains(sResRef))
 					continue;
 				for (int i = 1; ; i++)
 				{
