@@ -201,8 +201,8 @@ namespace Legends_SE_Plugin
                         MessageBox.Show("Choose the quest, its NPC and the objective from the lists.", "Add", MessageBoxButtons.OK, MessageBoxIcon.Information);
                         return;
                     }
-                    sCells[4] = sQuestIDList[sQuestTitleList.IndexOf(comboBoxSubObject1.Text)];
-                    sCells[5] = sQuestNPCList[sQuestNPCNameList.IndexOf(comboBoxSubObject2.Text)];
+                    sCells[4] = sQuestIDList[sQuestTitleList.IndexOf(comboBoxSubObject1.Items[comboBoxSubObject1.SelectedIndex].ToString())];
+                    sCells[5] = sQuestNPCList[sQuestNPCNameList.IndexOf(comboBoxSubObject2.Items[comboBoxSubObject2.SelectedIndex].ToString())];
                     sCells[6] = (comboBoxValue1.SelectedIndex + 1).ToString();
                     if (sReaction == "Change Player Quest Objective")
                     {
