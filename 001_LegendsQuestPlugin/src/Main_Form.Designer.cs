@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using leg_common;
 
 namespace Legends_Quest_Plugin
 {

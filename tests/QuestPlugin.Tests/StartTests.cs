@@ -1,0 +1,152 @@
+using System.Linq;
+using System.Windows.Forms;
+using Legends_Quest_Plugin;
+using NWN2Toolset.NWN2.Data.Blueprints;
+using NWN2Toolset.NWN2.Data.Templates;
+using NWN2Toolset.Plugins;
+using Xunit;
+
+/// <summary>The plug-in as the toolset starts it: Startup, a click on its menu item, then its main window's menus.</summary>
+public class StartTests
+{
+    static Main_Form Start()
+    {
+        var plugin = new Loadup();
+        var host = new NWN2PluginHost();
+        plugin.Load(host);
+        plugin.Startup(host);
+        plugin.PluginMenuItem.PerformActivate();
+        return Application.OpenForms.OfType<Main_Form>().Last();
+    }
+
+    static void Menu(Form form, string item)
+    {
+        UI.Get<ToolStripMenuItem>(form, item).PerformClick();
+    }
+
+    /// <summary>Clicks the menu item; in the quest list it opens, chooses the row and clicks Edit or Delete.</summary>
+    static System.Collections.Generic.List<string> Choose(Form main, string item, int row, System.Action<Form> editor = null)
+    {
+        return UI.Run(() => Menu(main, item), DialogResult.Yes, dialog =>
+        {
+            // Posted, so that the timer answering dialogs runs again while the list's button works.
+            if (dialog is QuestList)
+                dialog.BeginInvoke(new System.Action(() =>
+                {
+                    var grid = UI.Get<DataGridView>(dialog, "dataGridViewQuests");
+                    if (row >= 0)
+                        grid.CurrentCell = grid.Rows[row].Cells[0];
+                    UI.Click(dialog, "buttonOK");
+                    dialog.Close();
+                }));
+            else
+                editor?.Invoke(dialog);
+        });
+    }
+
+    /// <summary>Two saved deeds on one creature: 1000 "Wolf Hunt" in its slot 1, 1001 "Wolf Cull" in its slot 2.</summary>
+    static TestModule TwoDeeds()
+    {
+        var module = new TestModule(moduleData: "BLUEPRINT Creature c_wolf\nTag=c_wolf\nVAR LEG_QUEST_TotalQuests Integer 2\n" +
+            "VAR LEG_QUEST_QuestID_1 String 1000\nVAR LEG_QUEST_QuestID_2 String 1001\nVAR LEG_QUEST_DeedQty_2 Integer 3\n");
+        ConfigurationTests.Configure();
+        string[] titles = { "Wolf Hunt", "Wolf Cull" };
+        for (int i = 0; i < 2; i++)
+        {
+            string id = "100" + i;
+            TestModule.Exec("INSERT INTO leg_quest_mainquests (QuestID, QuestNPC, NPCTag, Objective1_Text, OfferText, FinishText, Title, questtype) VALUES ('" + id + "', '1', 'adeed', 'Slay', 'Go', 'Done', '" + titles[i] + "', '2')");
+            TestModule.Exec("INSERT INTO leg_quest_questheader (QuestID, Level) VALUES ('" + id + "', '1')");
+            TestModule.Exec("INSERT INTO leg_quest_questrewards (QuestID, Action, Parameter1) VALUES ('" + id + "', 'GIVEXP', '5')");
+            TestModule.Exec("INSERT INTO leg_quest_deedcreatures (QuestID, ResRef, Name, Qty) VALUES ('" + id + "', 'c_wolf', 'Wolf', '3')");
+        }
+        return module;
+    }
+
+    [Fact]
+    public void TheMenuItemOpensTheMainWindowWithNameAndVersion()
+    {
+        using (var module = new TestModule(database: false))
+        {
+            var main = Start();
+            Assert.True(main.Visible);
+            Assert.Equal("Legends Quest Plugin 1.7", main.Text);
+            main.Close();
+        }
+    }
+
+    [Fact]
+    public void EditDeedListsTheSavedDeedsAndOpensTheChosenOne()
+    {
+        using (var module = TwoDeeds())
+        {
+            var main = Start();
+            string title = null;
+            Assert.Empty(Choose(main, "deedEdit", 1, editor =>
+            {
+                title = UI.Get<Control>(editor, "textBoxQuestName").Text;
+                editor.Close();
+            }));
+            Assert.Equal("Wolf Hunt", title);
+            main.Close();
+        }
+    }
+
+    [Fact]
+    public void DeleteDeedRemovesTheChosenDeedFromTablesAndBlueprints()
+    {
+        using (var module = TwoDeeds())
+        {
+            var main = Start();
+            Assert.Equal(new[] { "Confirm: Are you sure you wish to delete Wolf Cull?  Its objects will lose their quest variables." },
+                Choose(main, "deedDelete", 0));
+
+            foreach (string table in new[] { "mainquests", "questheader", "questrewards", "deedcreatures" })
+                Assert.Equal(new[] { "1000" }, TestModule.Column("SELECT QuestID FROM leg_quest_" + table));
+            var wolf = DeedTests.Blueprint<NWN2CreatureBlueprint>(NWN2ObjectType.Creature, "c_wolf");
+            Assert.Equal("1", DeedTests.Var(wolf, "LEG_QUEST_TotalQuests"));
+            Assert.Equal("1000", DeedTests.Var(wolf, "LEG_QUEST_QuestID_1"));
+            Assert.Null(DeedTests.Var(wolf, "LEG_QUEST_QuestID_2"));
+            Assert.Null(DeedTests.Var(wolf, "LEG_QUEST_DeedQty_2"));
+            main.Close();
+        }
+    }
+
+    [Fact]
+    public void DeleteWithNothingChosenSaysSo()
+    {
+        using (var module = DeedTests.Module())
+        {
+            var main = Start();
+            Assert.Equal(new[] { "Nothing Chosen: You must choose a quest from the list." }, Choose(main, "collectionDelete", -1));
+            main.Close();
+        }
+    }
+
+    [Fact]
+    public void AboutShowsNameAndVersion()
+    {
+        using (var module = new TestModule(database: false))
+        {
+            var main = Start();
+            string text = null;
+            UI.Run(() => Menu(main, "menuHelpAbout"), DialogResult.OK, about =>
+            {
+                text = UI.Get<Label>(about, "labelName").Text + " " + UI.Get<Label>(about, "labelVersion").Text;
+                UI.Click(about, "buttonOK");
+            });
+            Assert.Equal("Legends Quest Plugin Version 1.7", text);
+            main.Close();
+        }
+    }
+
+    [Fact]
+    public void QuitClosesTheMainWindow()
+    {
+        using (var module = new TestModule(database: false))
+        {
+            var main = Start();
+            Menu(main, "quitToolStripMenuItem");
+            Assert.True(main.IsDisposed);
+        }
+    }
+}
