@@ -72,7 +72,7 @@ namespace leg_common
       MinimizeBox = false;
       Name = "About";
       ShowInTaskbar = false;
-      StartPosition = FormStartPosition.CenterParent;
+      StartPosition = FormStartPosition.CenterScreen;
       Text = "About";
       ((System.ComponentModel.ISupportInitialize)(pictureBoxLogo)).EndInit();
       ResumeLayout(false);
