@@ -18,8 +18,8 @@ namespace Legends_Quest_Plugin
         public static void SaveEscortNPC(bool bNewObjective, System.Windows.Forms.DataGridView myGrid, ref System.Collections.Generic.List<leg_common.VarsList> myVarsList, int iObjective, string sQuestID)
         {
             string _myDescription = myGrid.Rows[myGrid.CurrentCell.RowIndex].Cells[1].Value.ToString();
-            string _myReturnWP = myGrid.Rows[myGrid.CurrentCell.RowIndex].Cells[5].Value.ToString();
-            string _EscortFinishMsg = myGrid.Rows[myGrid.CurrentCell.RowIndex].Cells[3].Value.ToString();
+            string _myReturnWP = myGrid.Rows[myGrid.CurrentCell.RowIndex].Cells[3].Value.ToString();
+            string _EscortFinishMsg = myGrid.Rows[myGrid.CurrentCell.RowIndex].Cells[5].Value.ToString();
             leg_common.VarsList _tmpVar = new leg_common.VarsList();
 
             // Walks the list backwards so that RemoveAt only shifts entries already checked; a

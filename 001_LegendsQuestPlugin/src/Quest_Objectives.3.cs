@@ -1045,15 +1045,15 @@ namespace Legends_Quest_Plugin
             {
               textBoxFakeOBJ.Text = myGrid.Rows[myGrid.CurrentCell.RowIndex].Cells[1].Value.ToString();
 
-              // On this page, column 17 sets the hide-self box and column 18 the inactive box.
+              // Column 17 sets the inactive box and column 18 the hide-self box, as the Fake page saves them.
               if (myGrid.Rows[myGrid.CurrentCell.RowIndex].Cells[17].Value.ToString() != "")
               {
-                checkboxFakeHideSelf.Checked = true;
+                checkboxFakeInactive.Checked = true;
               }
 
               if (myGrid.Rows[myGrid.CurrentCell.RowIndex].Cells[18].Value.ToString() != "")
               {
-                checkboxFakeInactive.Checked = true;
+                checkboxFakeHideSelf.Checked = true;
               }
 
               panelMainMenu.Hide();
