@@ -1015,11 +1015,10 @@ namespace Legends_Quest_Plugin
 
               comboBoxDeliverItemNPC.SelectedIndex = (iSpeakToNPCResult - 1);
 
-              // The "TRUE" marker in column 7 drives the process-others box of the SpeakToNPC
-              // page.
+              // The "TRUE" marker in column 7 ticks this page's Other Objectives box.
               if (myGrid.Rows[myGrid.CurrentCell.RowIndex].Cells[7].Value.ToString() == "TRUE")
               {
-                checkBoxSpeakToNPCProcessOthers.Checked = true;
+                checkBoxDeliverItemOtherOBJ.Checked = true;
               }
 
               if (myGrid.Rows[myGrid.CurrentCell.RowIndex].Cells[17].Value.ToString() != "")

@@ -500,10 +500,10 @@ namespace Legends_Quest_Plugin
             // index is -1, which gives 0 and the target "NPC0".
             int npcnbr = comboBoxDeliverItemNPC.SelectedIndex + 1;
             string boolTrueOrFalse = "";
-            // The Process Others checkbox is stored in grid cell 7 as the literal "TRUE" or
+            // The Other Objectives checkbox is stored in grid cell 7 as the literal "TRUE" or
             // "FALSE". The same checkbox also decides whether the OtherObjectivesDone variable is
             // written.
-            if (checkBoxSpeakToNPCProcessOthers.Checked == true)
+            if (checkBoxDeliverItemOtherOBJ.Checked == true)
             {
                 boolTrueOrFalse = "TRUE";
             }
@@ -560,7 +560,7 @@ namespace Legends_Quest_Plugin
                         "",
                         "",
                         "",
-                        ""                // unused
+                        "", "", "", ""    // unused (35 cells in all)
                         });
             }
             else
@@ -620,7 +620,7 @@ namespace Legends_Quest_Plugin
                 myVarsList.Add(myNewVars);
             }
             
-            if (checkBoxSpeakToNPCProcessOthers.Checked == true)
+            if (checkBoxDeliverItemOtherOBJ.Checked == true)
             {
                 myNewVars.ObjectiveNumber = iObjective;
                 myNewVars.Target = "NPC" + (npcnbr).ToString();
