@@ -270,6 +270,7 @@ namespace Legends_Quest_Plugin
         comboBoxLAPSetFlagTFail.Items.Add("Flag " + myNumber);
         comboBoxLACSetFlag.Items.Add("Flag " + myNumber);
         comboBoxLACSetFlagTFail.Items.Add("Flag " + myNumber);
+        comboBoxEVSetFlag.Items.Add("Flag " + myNumber);
       }
 
       if (bNewObjective == false)
