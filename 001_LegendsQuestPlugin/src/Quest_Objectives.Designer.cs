@@ -512,7 +512,7 @@ namespace Legends_Quest_Plugin
 		{
 			if (this.radioButtonUseItemCreatureItemAll.Checked)
 			{
-				DataView selectCreatureItems = leg_common.ComboBoxes.PopulateItemDataView(true,false,false,true,myGlobalItems);
+				DataView selectCreatureItems = leg_common.ComboBoxes.PopulateItemDataView(true,true,true,true,myGlobalItems);
 				comboBoxUseItemMobItem.DataSource = selectCreatureItems;
 				comboBoxUseItemMobItem.ValueMember = "ResRef";
 				comboBoxUseItemMobItem.DisplayMember = "Name";
@@ -534,7 +534,7 @@ namespace Legends_Quest_Plugin
 		{
 			if (this.radioButtonUseItemCreatureItemModule.Checked)
 			{
-				DataView selectCreatureItems = leg_common.ComboBoxes.PopulateItemDataView(true,false,false,true,myGlobalItems);
+				DataView selectCreatureItems = leg_common.ComboBoxes.PopulateItemDataView(false,true,false,true,myGlobalItems);
 				comboBoxUseItemMobItem.DataSource = selectCreatureItems;
 				comboBoxUseItemMobItem.ValueMember = "ResRef";
 				comboBoxUseItemMobItem.DisplayMember = "Name";
@@ -545,7 +545,7 @@ namespace Legends_Quest_Plugin
 		{
 			if (this.radioButtonUseItemCreatureItemCampaign.Checked)
 			{
-				DataView selectCreatureItems = leg_common.ComboBoxes.PopulateItemDataView(true,false,false,true,myGlobalItems);
+				DataView selectCreatureItems = leg_common.ComboBoxes.PopulateItemDataView(false,false,true,true,myGlobalItems);
 				comboBoxUseItemMobItem.DataSource = selectCreatureItems;
 				comboBoxUseItemMobItem.ValueMember = "ResRef";
 				comboBoxUseItemMobItem.DisplayMember = "Name";
@@ -602,7 +602,7 @@ namespace Legends_Quest_Plugin
 		{
 			if (this.radioButtonUseItemPlaceItemAll.Checked)
 			{
-				DataView selectItems = leg_common.ComboBoxes.PopulateItemDataView(true,false,false,true,myGlobalItems);
+				DataView selectItems = leg_common.ComboBoxes.PopulateItemDataView(true,true,true,true,myGlobalItems);
 				comboBoxUseItemPlaceItem.DataSource = selectItems;
 				comboBoxUseItemPlaceItem.ValueMember = "ResRef";
 				comboBoxUseItemPlaceItem.DisplayMember = "Name";
@@ -624,7 +624,7 @@ namespace Legends_Quest_Plugin
 		{
 			if (this.radioButtonUseItemPlaceItemModule.Checked)
 			{
-				DataView selectItems = leg_common.ComboBoxes.PopulateItemDataView(true,false,false,true,myGlobalItems);
+				DataView selectItems = leg_common.ComboBoxes.PopulateItemDataView(false,true,false,true,myGlobalItems);
 				comboBoxUseItemPlaceItem.DataSource = selectItems;
 				comboBoxUseItemPlaceItem.ValueMember = "ResRef";
 				comboBoxUseItemPlaceItem.DisplayMember = "Name";
@@ -635,7 +635,7 @@ namespace Legends_Quest_Plugin
 		{
 			if (this.radioButtonUseItemPlaceItemCampaign.Checked)
 			{
-				DataView selectItems = leg_common.ComboBoxes.PopulateItemDataView(true,false,false,true,myGlobalItems);
+				DataView selectItems = leg_common.ComboBoxes.PopulateItemDataView(false,false,true,true,myGlobalItems);
 				comboBoxUseItemPlaceItem.DataSource = selectItems;
 				comboBoxUseItemPlaceItem.ValueMember = "ResRef";
 				comboBoxUseItemPlaceItem.DisplayMember = "Name";
