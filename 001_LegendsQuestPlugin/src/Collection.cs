@@ -1786,10 +1786,9 @@ namespace Legends_Quest_Plugin
 						}
 						try
 						{
-							// This lookup uses the literal table name "leg_quest_questnpcs" rather
-							// than the configured prefix. A COUNT of "0" chooses INSERT, and
-							// anything else updates the existing NPC row.
-							text12 = "SELECT COUNT(*) FROM `leg_quest_questnpcs` WHERE `NPCTag` = @NPCTag;";
+							// A COUNT of "0" chooses INSERT, and anything else updates the existing
+							// NPC row.
+							text12 = "SELECT COUNT(*) FROM `" + myQuestConfig.QuestDBPrefix + "_questnpcs` WHERE `NPCTag` = @NPCTag;";
 							MySqlConnection connection = new MySqlConnection(mysConnect.ConString);
 							MySqlCommand mySqlCommand = new MySqlCommand(text12, connection);
 							mySqlCommand.Parameters.AddWithValue("@NPCTag", text3);
