@@ -111,7 +111,8 @@ public static class UI
                 else if (f.Modal && onDialog != null)
                 {
                     seen.Add(f);
-                    onDialog(f);
+                    // Posted, so that message boxes the dialog shows are answered by later ticks.
+                    f.BeginInvoke(new Action(() => onDialog(f)));
                 }
             }
         };

@@ -198,15 +198,15 @@ public class HelpersTests
             NWN2CreatureBlueprint collector = CreateBlueprint.CreateCreature("Old Collector", "oldcollector", 1, "Collectors", true, "Rats", "Quest");
             Assert.Same(collector, ModuleCreature("oldcollector"));
             Assert.Equal("oldcollector", collector.Tag);
-            Assert.Equal("Old Collector (Quest)", collector.FirstName.ToString());
+            Assert.Equal("Old Collector {Quest}", collector.FirstName.ToString());
             Assert.Equal("Collectors|Rats", collector.Classification);
             Assert.Equal(1, collector.Appearance);
             Assert.Same(collector, CreateBlueprint.CreateCreature("Old Collector", "oldcollector", 1, "Collectors", true, "Rats", "Quest"));
-            Assert.Equal("Old Collector (Quest)", collector.FirstName.ToString());
+            Assert.Equal("Old Collector {Quest}", collector.FirstName.ToString());
 
             NWN2ItemBlueprint coin = CreateBlueprint.CreateItem("Old Coin", "oldcoin", 24, "Collection Items", false, "Rats", "Quest");
             Assert.Equal(before + 1, moduleItems.Count);
-            Assert.Equal("Old Coin (Quest)", coin.LocalizedName.ToString());
+            Assert.Equal("Old Coin {Quest}", coin.LocalizedName.ToString());
             Assert.Equal(24, coin.BaseItem);
 
             TwoDAFile items = TwoDAManager.Instance.Get("blueprints_item");
@@ -231,13 +231,13 @@ public class HelpersTests
             WriteQuestSettings(module, false, false, false, true);
             Quests.UpdateItemClassificationAndName(key, "Quest Rewards", "Rats");
             Assert.Equal("Collection Items|Rats", key.Classification);
-            Assert.Equal("Old Key (Quest)", key.LocalizedName.ToString());
+            Assert.Equal("Old Key {Quest}", key.LocalizedName.ToString());
 
             NWN2CreatureBlueprint guard = ModuleCreature("c_guard");
             guard.Tag = "gate";
             CreateBlueprint.UseExistingCreature(guard, true, "Quest NPC", "Rats", "Quest");
             Assert.Equal("c_guard", guard.Tag);
-            Assert.Equal("Warden (Quest)", guard.LastName.ToString());
+            Assert.Equal("Warden {Quest}", guard.LastName.ToString());
         }
     }
 

@@ -18,9 +18,9 @@ namespace leg_common
   /// settings say CampaignLevel=TRUE. The quest settings (leg_quest.ini) decide the rest:
   /// "Organize NEW/EXISTING Blueprints by Quest" files the blueprint under
   /// "&lt;classification&gt;|&lt;quest title&gt;" instead of "&lt;classification&gt;", and
-  /// "Add "Quest" to NEW/EXISTING Blueprints" appends " (&lt;word&gt;)" to its name (the word the
-  /// caller passes, "Quest"). Existing blueprints keep their classification and name when the
-  /// EXISTING settings are off.
+  /// "Add "Quest" to NEW/EXISTING Blueprints" appends " {&lt;word&gt;}" to its name (the word the
+  /// caller passes, "Quest"), the mark the forms add to quest NPC names. Existing blueprints keep
+  /// their classification and name when the EXISTING settings are off.
   ///
   /// bQuestNPC marks a blueprint that the quest database names by tag (a quest NPC): its tag
   /// becomes its resref, the NPCTag the forms store, and a creature gets the plug-in's event
@@ -238,7 +238,7 @@ namespace leg_common
       if (String.IsNullOrEmpty(sWord))
         return;
 
-      string sMark = " (" + sWord + ")";
+      string sMark = " {" + sWord + "}";
 
       NWN2CreatureBlueprint myCreature = myBluePrint as NWN2CreatureBlueprint;
       if (myCreature != null)
