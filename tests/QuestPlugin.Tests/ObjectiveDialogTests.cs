@@ -51,15 +51,19 @@ public class ObjectiveDialogTests
             var items = UI.Get<List<GlobalPrints>>(window, "GlobalItems");
             open = () => new Quest_Objectives(add, Grid(window), ref vars, 1, UI.Get<string>(window, "sQuestID"), ref items, 0, 0, kind).ShowDialog();
         }
+        // An exception in the dialog's own handlers (Load) reaches the thread exception event.
         Exception failure = null;
         bool opened = false;
+        System.Threading.ThreadExceptionEventHandler thrown = (s, e) => failure = failure ?? e.Exception;
+        Application.ThreadException += thrown;
         var shown = UI.Run(open, DialogResult.OK, f =>
         {
             opened = true;
             try { work(f); }
-            catch (Exception e) { failure = e; }
+            catch (Exception e) { failure = failure ?? e; }
             if (f.Visible) f.Close();
         });
+        Application.ThreadException -= thrown;
         if (failure != null) ExceptionDispatchInfo.Capture(failure).Throw();
         Assert.True(opened);
         Assert.Empty(shown);
@@ -152,8 +156,8 @@ public class ObjectiveDialogTests
     public void FinishAddsTheRowEditShowsItAndSavingAgainGivesTheSameVariables(QuestType kind, string type, string finish, string rowType, string settings, string expected)
     {
         using (Module())
+        using (var window = Window())
         {
-            var window = Window();
             Dialog(window, true, kind, f => { UI.Click(f, "button" + type); Set(f, settings); UI.Click(f, finish); });
             string[] row = Row(window, 0);
             var vars = Vars(window);
@@ -179,7 +183,6 @@ public class ObjectiveDialogTests
             Assert.Equal(1, Grid(window).RowCount);
             Assert.Subset(new HashSet<string>(Vars(window)), new HashSet<string>(key));
             Assert.Subset(new HashSet<string>(vars), new HashSet<string>(Vars(window)));
-            window.Close();
         }
     }
 
@@ -189,8 +192,8 @@ public class ObjectiveDialogTests
     public void TheUseItemPagesListTheItemsOfTheChosenScope(string type, string radio, string picker)
     {
         using (Module())
+        using (var window = Window())
         {
-            var window = Window();
             Dialog(window, true, QuestType.Quest, f =>
             {
                 UI.Click(f, "button" + type);
@@ -205,7 +208,6 @@ public class ObjectiveDialogTests
                 Assert.Equal("it_gold_ring it_healpot it_longsword it_rusty_key", list("Global"));
                 Assert.Equal("it_gold_ring it_healpot it_longsword it_ruby it_rusty_key", list("All"));
             });
-            window.Close();
         }
     }
 
@@ -217,12 +219,11 @@ public class ObjectiveDialogTests
     public void EachQuestKindOffersItsObjectiveTypes(QuestType kind, string offered)
     {
         using (Module())
+        using (var window = Window())
         {
-            var window = Window();
             string enabled = null;
             Dialog(window, true, kind, f => enabled = string.Join(" ", Types.Where(t => UI.Get<Button>(f, "button" + t).Enabled)));
             Assert.Equal(offered, enabled);
-            window.Close();
         }
     }
 }
