@@ -284,7 +284,10 @@ namespace Legends_Quest_Plugin
 							{
 								continue;
 							}
-							GetNPCControl("comboBoxName", i).Text = Quests.GetSQLDataField("questnpcs", "NPCName", "NPCTag", text3);
+							// The NPC is chosen by its creature's resref: the stored name may carry a
+							// " {Quest}" marker that the creature's name does not.
+							int num4 = sQuestResRefListNPC.IndexOf(text3);
+							GetNPCControl("comboBoxName", i).Text = ((num4 != -1) ? sQuestNameListNPC[num4] : Quests.GetSQLDataField("questnpcs", "NPCName", "NPCTag", text3));
 							GetNPCControl("textBoxPreQuestOneliner", i).Text = Quests.GetSQLDataField("questnpcs", "Oneliner", "NPCTag", text3);
 							GetNPCControl("textBoxPostQuestOneliner", i).Text = Quests.GetSQLDataField("questnpcs", "Post_Oneliner", "NPCTag", text3);
 							GetNPCControl("textBoxOfferText", i).Text = mySqlDataReader3.GetString(23);
@@ -1235,7 +1238,7 @@ namespace Legends_Quest_Plugin
 				SQLExecParameterized(text12, sqlValues);
 				if (text33 != "")
 				{
-					TextBox textBox3 = (TextBox)base.Controls.Find("textBoxQuestRewardQty" + l, true)[0];
+					Control textBox3 = base.Controls.Find("textBoxQuestRewardQty" + l, true)[0];
 					sqlValues = new List<string>();
 					text12 = "INSERT INTO `" + myQuestConfig.QuestDBPrefix + "_questrewards` (`QuestID`, `Action`, `Parameter1`, `Parameter2`) VALUES (" + AddSQLParameter(sqlValues, sQuestID) + ", 'GIVEITEM', " + AddSQLParameter(sqlValues, text33) + ", " + AddSQLParameter(sqlValues, textBox3.Text.Trim()) + ");";
 					SQLExecParameterized(text12, sqlValues);
