@@ -105,7 +105,6 @@ public class QuestTests
             // advancing to NPC 2.
             Assert.Equal("LEG_QUEST_CompleteOldObjectives_1=1 LEG_QUEST_IsObjective_1=1 LEG_QUEST_LevelReq_1=3 LEG_QUEST_NPCID_1=1 LEG_QUEST_ObjectiveFor_1=2 LEG_QUEST_QuestID_1=1000 LEG_QUEST_SE_MyFlag_1= LEG_QUEST_TotalQuests=1", Vars(tom));
             Assert.Equal("LEG_QUEST_Finisher_1=1 LEG_QUEST_IsObjective_1=2 LEG_QUEST_NPCID_1=2 LEG_QUEST_ObjectiveFor_1=1 LEG_QUEST_QuestID_1=1000 LEG_QUEST_TotalQuests=1", Vars(bear));
-            Assert.Contains("LEG_QUEST_NPCAdvance_1=2", Vars(wolf));
             Assert.Contains("LEG_QUEST_IsObjective_1=1 LEG_QUEST_NPCAdvance_1=2 LEG_QUEST_ObjectiveFor_1=1 LEG_QUEST_PCNeeds_1=3 LEG_QUEST_QuestID_1=1000", Vars(wolf));
             Assert.Equal("lg_dth_nw_c2_default7", wolf.OnDeath.ToString());
 
