@@ -270,6 +270,7 @@ namespace Legends_Quest_Plugin
         comboBoxLAPSetFlagTFail.Items.Add("Flag " + myNumber);
         comboBoxLACSetFlag.Items.Add("Flag " + myNumber);
         comboBoxLACSetFlagTFail.Items.Add("Flag " + myNumber);
+        comboBoxEVSetFlag.Items.Add("Flag " + myNumber);
       }
 
       if (bNewObjective == false)
@@ -1015,11 +1016,10 @@ namespace Legends_Quest_Plugin
 
               comboBoxDeliverItemNPC.SelectedIndex = (iSpeakToNPCResult - 1);
 
-              // The "TRUE" marker in column 7 drives the process-others box of the SpeakToNPC
-              // page.
+              // The "TRUE" marker in column 7 ticks this page's Other Objectives box.
               if (myGrid.Rows[myGrid.CurrentCell.RowIndex].Cells[7].Value.ToString() == "TRUE")
               {
-                checkBoxSpeakToNPCProcessOthers.Checked = true;
+                checkBoxDeliverItemOtherOBJ.Checked = true;
               }
 
               if (myGrid.Rows[myGrid.CurrentCell.RowIndex].Cells[17].Value.ToString() != "")
@@ -1045,15 +1045,15 @@ namespace Legends_Quest_Plugin
             {
               textBoxFakeOBJ.Text = myGrid.Rows[myGrid.CurrentCell.RowIndex].Cells[1].Value.ToString();
 
-              // On this page, column 17 sets the hide-self box and column 18 the inactive box.
+              // Column 17 sets the inactive box and column 18 the hide-self box, as the Fake page saves them.
               if (myGrid.Rows[myGrid.CurrentCell.RowIndex].Cells[17].Value.ToString() != "")
               {
-                checkboxFakeHideSelf.Checked = true;
+                checkboxFakeInactive.Checked = true;
               }
 
               if (myGrid.Rows[myGrid.CurrentCell.RowIndex].Cells[18].Value.ToString() != "")
               {
-                checkboxFakeInactive.Checked = true;
+                checkboxFakeHideSelf.Checked = true;
               }
 
               panelMainMenu.Hide();
