@@ -12,7 +12,9 @@ namespace Legends_Quest_Plugin
 	/// <summary>
 	/// A lore book is a quest with no NPC to talk to. It is a Collection without the collector
 	/// page: its objectives are saved as NPC 1 under the placeholder NPC "adiscovery", with
-	/// questtype '1'.
+	/// questtype '1'. Collection writes blueprint variables only for ObtainItem objectives and the
+	/// collector, neither of which a lore book has, so this form writes none; the requirements
+	/// are shown as in Collection but, for that reason, not saved.
 	/// </summary>
 	public partial class Lore_Books : Form
 	{
@@ -27,16 +29,6 @@ namespace Legends_Quest_Plugin
 		private QuestConfig myQuestConfig = new QuestConfig();
 
 		private QuestID myQuestID = new QuestID();
-
-		private List<string> sClassList = new List<string>();
-
-		private List<string> sRaceList = new List<string>();
-
-		private List<string> sFeatList = new List<string>();
-
-		private List<string> sQuestItemRequirementList = new List<string>();
-
-		private List<string> sQuestItemRequirementResRefList = new List<string>();
 
 		private List<string> sQuestItemRewardName1 = new List<string>();
 
@@ -96,16 +88,14 @@ namespace Legends_Quest_Plugin
 			dataGridObjectivesNPC1.Columns[0].Width = 70;
 			dataGridObjectivesNPC1.Columns[0].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
 			dataGridObjectivesNPC1.Columns[0].HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleCenter;
-			sClassList = ComboBoxes.Populate2DAComboBox(comboBoxClassRequirement, "classes", "LABEL");
-			sRaceList = ComboBoxes.Populate2DAComboBox(comboBoxRaceRequirement, "racialtypes", "LABEL");
-			sFeatList = ComboBoxes.Populate2DAComboBox(comboBoxFeatRequirement, "feat", "Constant");
+			ComboBoxes.Populate2DAComboBox(comboBoxClassRequirement, "classes", "LABEL");
+			ComboBoxes.Populate2DAComboBox(comboBoxRaceRequirement, "racialtypes", "LABEL");
+			ComboBoxes.Populate2DAComboBox(comboBoxFeatRequirement, "feat", "Constant");
 			foreach (NWN2ItemBlueprint blueprints in NWN2GlobalBlueprintManager.GetBlueprintsOfType(NWN2ObjectType.Item))
 			{
 				string sTemp = Utility.StripQuotes(blueprints.LocalizedName.ToString());
 				string sTemp2 = blueprints.ResourceName.ToString();
 				comboBoxItemRequirement.Items.Add(sTemp);
-				sQuestItemRequirementList.Add(sTemp);
-				sQuestItemRequirementResRefList.Add(sTemp2);
 				comboBoxQuestRewardItem1.Items.Add(sTemp);
 				sQuestItemRewardName1.Add(sTemp);
 				sQuestItemRewardResRef1.Add(sTemp2);

@@ -1,0 +1,105 @@
+using System.Linq;
+using System.Windows.Forms;
+using Legends_Quest_Plugin;
+using Xunit;
+
+public class LoreBookTests
+{
+    static System.Collections.Generic.List<string> Open(int id, System.Action<Lore_Books> work, System.Action<Form> onDialog = null)
+    {
+        LoadingForm.ShowLoadingScreen();
+        var book = new Lore_Books(id);
+        return UI.Run(() => { book.Show(); work(book); }, DialogResult.OK, onDialog);
+    }
+
+    static string Row()
+    {
+        return string.Join("|", TestModule.Column("SELECT CONCAT_WS('|', NPCTag, Objective1_Text, Objective1_Qty, Objective2_Text, Objective2_Qty, OfferText, Title, questtype) FROM leg_quest_mainquests "));
+    }
+
+    [Fact]
+    public void NewLoreBookIsSavedThenOpenedAndEdited()
+    {
+        using (var module = DeedTests.Module())
+        {
+            // The objective dialog opens twice: a discovery, then a placeable to examine.
+            int dialogs = 0;
+            Assert.Empty(Open(0, book =>
+            {
+                UI.Get<Control>(book, "textBoxQuestName").Text = "Old Lore";
+                UI.Get<Control>(book, "textBoxXPReward").Text = "250";
+                UI.Get<Control>(book, "textBoxLevel").Text = "2";
+                UI.Click(book, "buttonQuestNext");
+                UI.Get<Control>(book, "textBoxOfferTextNPC1").Text = "You found it";
+                UI.Click(book, "buttonAddObjNPC1");
+                UI.Click(book, "buttonAddObjNPC1");
+                UI.Click(book, "buttonNextPG2");
+                UI.Click(book, "buttonQuestRewardsFinish");
+            }, dialog =>
+            {
+                if (++dialogs == 1)
+                {
+                    UI.Click(dialog, "buttonDiscoverPlace");
+                    UI.Get<Control>(dialog, "textBoxDiscoverPlaceOBJ").Text = "Find the library";
+                    UI.Click(dialog, "buttonDiscoverPlaceFinish");
+                }
+                else
+                {
+                    UI.Click(dialog, "buttonExaminePlace");
+                    UI.Get<Control>(dialog, "textBoxExaminePlaceOBJ").Text = "Read the tome";
+                    UI.Get<Control>(dialog, "textBoxExaminePlacePlace").Text = "Old Tome";
+                    UI.Get<Control>(dialog, "textBoxExaminePlaceQuantity").Text = "1";
+                    UI.Click(dialog, "buttonExaminePlaceFinish");
+                }
+            }));
+
+            Assert.Equal("adiscovery|Find the library|1|Read the tome|1|You found it|Old Lore|1", Row());
+            Assert.Equal(new[] { "leg_quest_1_1_1000|DiscoverPlace|ExaminePlaceable" },
+                TestModule.Column("SELECT CONCAT_WS('|', ObjRef1A, ObjType1, ObjType2) FROM leg_quest_objrefs WHERE QuestID = '1000' AND QuestNPC = '1'"));
+            string tome = TestModule.Column("SELECT ObjRef2A FROM leg_quest_objrefs").Single();
+            Assert.NotEqual("", tome);
+            Assert.Equal(new[] { "GIVEXP|250" }, TestModule.Column("SELECT CONCAT_WS('|', Action, Parameter1) FROM leg_quest_questrewards WHERE QuestID = '1000'"));
+            Assert.Equal(new[] { "1000|2|0" }, TestModule.Column("SELECT CONCAT_WS('|', QuestID, Level, GroupType) FROM leg_quest_questheader"));
+            Assert.Equal(new[] { "A Discovery" }, TestModule.Column("SELECT NPCName FROM leg_quest_questnpcs WHERE NPCTag = 'adiscovery'"));
+
+            // Opened again by its id it shows what was saved; the discovery is deleted, the XP raised.
+            Assert.Empty(Open(1000, book =>
+            {
+                Assert.Equal("Old Lore", UI.Get<Control>(book, "textBoxQuestName").Text);
+                Assert.Equal("250", UI.Get<Control>(book, "textBoxXPReward").Text);
+                Assert.Equal("You found it", UI.Get<Control>(book, "textBoxOfferTextNPC1").Text);
+                var grid = UI.Get<DataGridView>(book, "dataGridObjectivesNPC1");
+                Assert.Equal(new[] { "1|Find the library|DiscoverPlace", "2|Read the tome|ExaminePlaceable" },
+                    grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value + "|" + r.Cells[1].Value + "|" + r.Cells[2].Value));
+                UI.Get<Control>(book, "textBoxXPReward").Text = "300";
+                UI.Click(book, "buttonQuestNext");
+                grid.CurrentCell = grid.Rows[0].Cells[0];
+                UI.Click(book, "buttonDeleteObjNPC1");
+                UI.Click(book, "buttonNextPG2");
+                UI.Click(book, "buttonQuestRewardsFinish");
+            }));
+            Assert.Equal("adiscovery|Read the tome|1|||You found it|Old Lore|1", Row());
+            Assert.Equal(new[] { tome + "|ExaminePlaceable|" },
+                TestModule.Column("SELECT CONCAT_WS('|', ObjRef1A, ObjType1, ObjType2) FROM leg_quest_objrefs"));
+            Assert.Equal(new[] { "GIVEXP|300" }, TestModule.Column("SELECT CONCAT_WS('|', Action, Parameter1) FROM leg_quest_questrewards"));
+        }
+    }
+
+    [Fact]
+    public void ANewLoreBookWithATitleInUseIsRefused()
+    {
+        using (var module = DeedTests.Module())
+        {
+            TestModule.Exec("INSERT INTO leg_quest_mainquests (QuestID, QuestNPC, NPCTag, Title, questtype) VALUES ('1000', '1', 'adiscovery', 'Old Lore', '1')");
+            Assert.Equal(new[] { "Quest Exists: A Lore Book with this title already exists.  Each quest must have a unique title." }, Open(0, book =>
+            {
+                UI.Get<Control>(book, "textBoxQuestName").Text = "Old Lore";
+                UI.Click(book, "buttonQuestNext");
+                UI.Click(book, "buttonNextPG2");
+                UI.Click(book, "buttonQuestRewardsFinish");
+            }));
+            Assert.Equal(new[] { "1000" }, TestModule.Column("SELECT QuestID FROM leg_quest_mainquests"));
+            Assert.Empty(TestModule.Column("SELECT QuestID FROM leg_quest_questheader"));
+        }
+    }
+}
