@@ -113,11 +113,11 @@ public class QuestTests
             {
                 Assert.Equal("Wolf Trouble", UI.Get<Control>(quest, "textBoxQuestName").Text);
                 Assert.Equal("3", UI.Get<Control>(quest, "textBoxLevelRequirement").Text);
-                Assert.Equal("Old Tom (Quest)", C<ComboBox>(quest, "comboBoxNameNPC1").Text);
+                Assert.Equal("Old Tom {Quest}", C<ComboBox>(quest, "comboBoxNameNPC1").Text);
                 Assert.Equal("Still there?", C<TextBox>(quest, "textBoxContinueTextNPC1").Text);
-                Assert.Equal("Cave Bear (Quest)", C<ComboBox>(quest, "comboBoxNameNPC2").Text);
+                Assert.Equal("Cave Bear {Quest}", C<ComboBox>(quest, "comboBoxNameNPC2").Text);
                 Assert.True(C<CheckBox>(quest, "checkBoxQuestFinisherNPC2").Checked);
-                Assert.Equal("Ruby (Quest)", UI.Get<ComboBox>(quest, "comboBoxQuestRewardItem1").Text);
+                Assert.Equal("Ruby {Quest}", UI.Get<ComboBox>(quest, "comboBoxQuestRewardItem1").Text);
                 Assert.Equal(new[] { "1|Kill the wolves|KillSomething|3", "2|Talk to the bear|SpeakToNPC|2" },
                     C<DataGridView>(quest, "dataGridObjectivesNPC1").Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value + "|" + r.Cells[1].Value + "|" + r.Cells[2].Value + "|" + r.Cells[3].Value));
                 UI.Click(quest, "buttonQuestNext");
