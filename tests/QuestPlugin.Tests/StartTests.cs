@@ -29,36 +29,34 @@ public class StartTests
     {
         return UI.Run(() => Menu(main, item), DialogResult.Yes, dialog =>
         {
-            // Posted, so that the timer answering dialogs runs again while the list's button works.
             if (dialog is QuestList)
-                dialog.BeginInvoke(new System.Action(() =>
-                {
-                    var grid = UI.Get<DataGridView>(dialog, "dataGridViewQuests");
-                    if (row >= 0)
-                        grid.CurrentCell = grid.Rows[row].Cells[0];
-                    UI.Click(dialog, "buttonOK");
-                    dialog.Close();
-                }));
+            {
+                var grid = UI.Get<DataGridView>(dialog, "dataGridViewQuests");
+                if (row >= 0)
+                    grid.CurrentCell = grid.Rows[row].Cells[0];
+                UI.Click(dialog, "buttonOK");
+                dialog.Close();
+            }
             else
                 editor?.Invoke(dialog);
         });
     }
 
-    /// <summary>Two saved deeds on one creature: 1000 "Wolf Hunt" in its slot 1, 1001 "Wolf Cull" in its slot 2.</summary>
-    static TestModule TwoDeeds()
+    /// <summary>Saved on one creature: the deeds 1000 "Wolf Hunt" (its slot 1) and 1001 "Wolf Cull" (slot 2), the quest 1002 "Wolf Trouble" it gives.</summary>
+    static TestModule Saved()
     {
-        var module = new TestModule(moduleData: "BLUEPRINT Creature c_wolf\nTag=c_wolf\nVAR LEG_QUEST_TotalQuests Integer 2\n" +
-            "VAR LEG_QUEST_QuestID_1 String 1000\nVAR LEG_QUEST_QuestID_2 String 1001\nVAR LEG_QUEST_DeedQty_2 Integer 3\n");
+        var module = new TestModule(moduleData: "BLUEPRINT Creature c_wolf\nTag=c_wolf\nVAR LEG_QUEST_TotalQuests Integer 3\n" +
+            "VAR LEG_QUEST_QuestID_1 String 1000\nVAR LEG_QUEST_QuestID_2 String 1001\nVAR LEG_QUEST_DeedQty_2 Integer 3\nVAR LEG_QUEST_QuestID_3 String 1002\n");
         ConfigurationTests.Configure();
-        string[] titles = { "Wolf Hunt", "Wolf Cull" };
-        for (int i = 0; i < 2; i++)
+        string[] titles = { "Wolf Hunt", "Wolf Cull", "Wolf Trouble" };
+        for (int i = 0; i < 3; i++)
         {
             string id = "100" + i;
-            TestModule.Exec("INSERT INTO leg_quest_mainquests (QuestID, QuestNPC, NPCTag, Objective1_Text, OfferText, FinishText, Title, questtype) VALUES ('" + id + "', '1', 'adeed', 'Slay', 'Go', 'Done', '" + titles[i] + "', '2')");
+            TestModule.Exec("INSERT INTO leg_quest_mainquests (QuestID, QuestNPC, NPCTag, Objective1_Text, OfferText, ContinueText, FinishText, Title, questtype) VALUES ('" + id + "', '1', '" + (i < 2 ? "adeed" : "c_wolf") + "', 'Slay', 'Go', 'On', 'Done', '" + titles[i] + "', '" + (i < 2 ? 2 : 0) + "')");
             TestModule.Exec("INSERT INTO leg_quest_questheader (QuestID, Level) VALUES ('" + id + "', '1')");
             TestModule.Exec("INSERT INTO leg_quest_questrewards (QuestID, Action, Parameter1) VALUES ('" + id + "', 'GIVEXP', '5')");
-            TestModule.Exec("INSERT INTO leg_quest_deedcreatures (QuestID, ResRef, Name, Qty) VALUES ('" + id + "', 'c_wolf', 'Wolf', '3')");
         }
+        TestModule.Exec("INSERT INTO leg_quest_deedcreatures (QuestID, ResRef, Name, Qty) VALUES ('1000', 'c_wolf', 'Wolf', '3'), ('1001', 'c_wolf', 'Wolf', '3')");
         return module;
     }
 
@@ -75,18 +73,18 @@ public class StartTests
     }
 
     [Fact]
-    public void EditDeedListsTheSavedDeedsAndOpensTheChosenOne()
+    public void EditQuestListsTheSavedQuestAndOpensIt()
     {
-        using (var module = TwoDeeds())
+        using (var module = Saved())
         {
             var main = Start();
             string title = null;
-            Assert.Empty(Choose(main, "deedEdit", 1, editor =>
+            Assert.Empty(Choose(main, "questEdit", 0, editor =>
             {
                 title = UI.Get<Control>(editor, "textBoxQuestName").Text;
                 editor.Close();
             }));
-            Assert.Equal("Wolf Hunt", title);
+            Assert.Equal("Wolf Trouble", title);
             main.Close();
         }
     }
@@ -94,19 +92,20 @@ public class StartTests
     [Fact]
     public void DeleteDeedRemovesTheChosenDeedFromTablesAndBlueprints()
     {
-        using (var module = TwoDeeds())
+        using (var module = Saved())
         {
             var main = Start();
             Assert.Equal(new[] { "Confirm: Are you sure you wish to delete Wolf Cull?  Its objects will lose their quest variables." },
                 Choose(main, "deedDelete", 0));
 
-            foreach (string table in new[] { "mainquests", "questheader", "questrewards", "deedcreatures" })
-                Assert.Equal(new[] { "1000" }, TestModule.Column("SELECT QuestID FROM leg_quest_" + table));
+            foreach (string table in new[] { "mainquests", "questheader", "questrewards" })
+                Assert.Equal(new[] { "1000", "1002" }, TestModule.Column("SELECT QuestID FROM leg_quest_" + table + " ORDER BY QuestID"));
+            Assert.Equal(new[] { "1000" }, TestModule.Column("SELECT QuestID FROM leg_quest_deedcreatures"));
             var wolf = DeedTests.Blueprint<NWN2CreatureBlueprint>(NWN2ObjectType.Creature, "c_wolf");
-            Assert.Equal("1", DeedTests.Var(wolf, "LEG_QUEST_TotalQuests"));
-            Assert.Equal("1000", DeedTests.Var(wolf, "LEG_QUEST_QuestID_1"));
+            Assert.Equal("3", DeedTests.Var(wolf, "LEG_QUEST_TotalQuests"));
             Assert.Null(DeedTests.Var(wolf, "LEG_QUEST_QuestID_2"));
             Assert.Null(DeedTests.Var(wolf, "LEG_QUEST_DeedQty_2"));
+            Assert.Equal("1000 1002", DeedTests.Var(wolf, "LEG_QUEST_QuestID_1") + " " + DeedTests.Var(wolf, "LEG_QUEST_QuestID_3"));
             main.Close();
         }
     }
