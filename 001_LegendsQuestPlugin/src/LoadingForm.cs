@@ -45,10 +45,13 @@ namespace Legends_Quest_Plugin
             // threads are marshalled with Invoke, which blocks until the close has run.
             if (LoadScreen.InvokeRequired)
             {
-                LoadScreen.Invoke(new Action(LoadScreen.Close));
+                LoadScreen.Invoke(new Action(CloseForm));
             }
             else
             {
+                // Under Mono the editor's modal loop disables every open form, this one too, and
+                // a disabled form ignores Close.
+                LoadScreen.Enabled = true;
                 LoadScreen.Close();
             }
         }

@@ -85,6 +85,8 @@ public class StartTests
                 editor.Close();
             }));
             Assert.Equal("Wolf Trouble", title);
+            // The editor, modal, closed the loading screen when it had loaded.
+            Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), f => f is LoadingForm && f.Visible);
             main.Close();
         }
     }
