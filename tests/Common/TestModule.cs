@@ -94,6 +94,11 @@ public static class UI
     public static List<string> Run(Action action, DialogResult answer = DialogResult.OK, Action<Form> onDialog = null)
     {
         var shown = new List<string>();
+        // A failure in a dialog, or in a form's own handler, fails the test instead of leaving
+        // a modal loop open.
+        Exception failure = null;
+        System.Threading.ThreadExceptionEventHandler thrown = (s, e) => failure = failure ?? e.Exception;
+        Application.ThreadException += thrown;
         var seen = new HashSet<Form>(Application.OpenForms.Cast<Form>());
         var timer = new Timer { Interval = 30 };
         timer.Tick += (s, e) =>
@@ -112,13 +117,18 @@ public static class UI
                 {
                     seen.Add(f);
                     // Posted, so that message boxes the dialog shows are answered by later ticks.
-                    f.BeginInvoke(new Action(() => onDialog(f)));
+                    f.BeginInvoke(new Action(() =>
+                    {
+                        try { onDialog(f); }
+                        catch (Exception e) { failure = failure ?? e; if (f.Visible) f.Close(); }
+                    }));
                 }
             }
         };
         timer.Start();
         try { action(); }
-        finally { timer.Stop(); timer.Dispose(); }
+        finally { timer.Stop(); timer.Dispose(); Application.ThreadException -= thrown; }
+        if (failure != null) System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(failure).Throw();
         return shown;
     }
 }

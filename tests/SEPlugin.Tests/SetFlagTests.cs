@@ -28,6 +28,25 @@ public static class Selection
         return module;
     }
 
+    /// <summary>The plug-in as the toolset starts it: Startup, then a click on its menu item.</summary>
+    public static Main_Form Start()
+    {
+        var plugin = new Loadup();
+        var host = new NWN2Toolset.Plugins.NWN2PluginHost();
+        plugin.Load(host);
+        plugin.Startup(host);
+        plugin.PluginMenuItem.PerformActivate();
+        return Application.OpenForms.OfType<Main_Form>().Last();
+    }
+
+    /// <summary>Clicks a menu item of the main window; the dialog it opens goes to work.</summary>
+    public static System.Collections.Generic.List<string> Menu<T>(string item, System.Action<T> work) where T : Form
+    {
+        var main = Start();
+        try { return UI.Run(() => UI.Get<ToolStripMenuItem>(main, item).PerformClick(), DialogResult.OK, d => { work((T)d); if (d.Visible) d.Close(); }); }
+        finally { main.Close(); }
+    }
+
     public static NWN2GameArea Area { get { return NWN2ToolsetMainForm.App.Module.Areas[0]; } }
 
     public static INWN2Instance Instance(string tag)
@@ -55,10 +74,9 @@ public static class Selection
 
 public class SetFlagTests
 {
-    static System.Collections.Generic.List<string> Open(int code, System.Action<SetFlagOnInstance> work)
+    static System.Collections.Generic.List<string> Open(string item, System.Action<SetFlagOnInstance> work)
     {
-        var form = new SetFlagOnInstance(code);
-        return UI.Run(() => { form.Show(); if (!form.IsDisposed) work(form); });
+        return Selection.Menu(item, work);
     }
 
     static void Tick(Form form, params string[] boxes)
@@ -72,7 +90,7 @@ public class SetFlagTests
         using (var module = Selection.Open())
         {
             Selection.Select(blueprint: Selection.Ogre);
-            Assert.Empty(Open(201, f => { Tick(f, "checkBoxActivies3"); UI.Click(f, "buttonFinish"); }));
+            Assert.Empty(Open("onDeathEventToolStripMenuItem", f => { Tick(f, "checkBoxActivies3"); UI.Click(f, "buttonFinish"); }));
 
             Assert.Equal("1", leg_common.SE.GetDeathFlagID(Selection.Ogre));
             Assert.Equal("4", Selection.Var(Selection.Ogre.Variables, "LEG_QUEST_SE_FlagsOn_1"));
@@ -88,7 +106,7 @@ public class SetFlagTests
         {
             var lever = Selection.Instance("lever1");
             Selection.Select(instance: lever);
-            Assert.Empty(Open(1, f =>
+            Assert.Empty(Open("onClickedToolStripMenuItem1", f =>
             {
                 Tick(f, "checkBoxActivies1", "checkBoxActivies5", "checkBoxFlagOff2", "checkBoxAllowToggle");
                 UI.Click(f, "buttonFinish");
@@ -98,7 +116,7 @@ public class SetFlagTests
             Assert.Equal("17", Selection.Var(lever.Variables, "LEG_QUEST_SE_FlagsOn_1"));
             Assert.Equal("2", Selection.Var(lever.Variables, "LEG_QUEST_SE_FlagsOff_1"));
 
-            Open(1, f =>
+            Open("onClickedToolStripMenuItem1", f =>
             {
                 Assert.True(UI.Get<CheckBox>(f, "checkBoxActivies1").Checked && UI.Get<CheckBox>(f, "checkBoxActivies5").Checked);
                 Assert.True(UI.Get<CheckBox>(f, "checkBoxFlagOff2").Checked && UI.Get<CheckBox>(f, "checkBoxAllowToggle").Checked);
@@ -115,7 +133,7 @@ public class SetFlagTests
         using (var module = Selection.Open())
         {
             Selection.Select();
-            Assert.Empty(Open(13, f =>
+            Assert.Empty(Open("timeOfDayToolStripMenuItem", f =>
             {
                 foreach (var row in new[] { new[] { "6", "18", "checkBoxActivies1" }, new[] { "18", "6", "checkBoxActivies2" } })
                 {
@@ -131,7 +149,7 @@ public class SetFlagTests
             Assert.Equal("2", Selection.Var(area, "LEG_QUEST_SE_Times_1"));
             Assert.Equal("6|18|1", string.Join("|", new[] { "StartTime", "EndTime", "FlagsOn" }.Select(n => Selection.Var(area, "LEG_QUEST_SE_" + n + "_1_1"))));
             Assert.Equal("18|6|2", string.Join("|", new[] { "StartTime", "EndTime", "FlagsOn" }.Select(n => Selection.Var(area, "LEG_QUEST_SE_" + n + "_1_2"))));
-            Open(13, f => Assert.Equal(2, UI.Get<DataGridView>(f, "dataGridViewTimes").Rows.Count));
+            Open("timeOfDayToolStripMenuItem", f => Assert.Equal(2, UI.Get<DataGridView>(f, "dataGridViewTimes").Rows.Count));
         }
     }
 
@@ -142,7 +160,7 @@ public class SetFlagTests
         {
             var gate = Selection.Instance("wp_gate");
             Selection.Select(instance: gate);
-            Assert.Empty(Open(14, f => { Tick(f, "checkBoxActivies4"); UI.Click(f, "buttonFinish"); }));
+            Assert.Empty(Open("arrivalAtWaypointToolStripMenuItem", f => { Tick(f, "checkBoxActivies4"); UI.Click(f, "buttonFinish"); }));
             Assert.Equal("Arrival", Selection.Var(gate.Variables, "LEG_QUEST_SE_MyEvent_1"));
             Assert.Equal("8", Selection.Var(gate.Variables, "LEG_QUEST_SE_FlagsOn_1"));
         }
@@ -155,7 +173,7 @@ public class SetFlagTests
         {
             var lever = Selection.Instance("lever1");
             Selection.Select(instance: lever);
-            var shown = Open(200, f => { });
+            var shown = Open("onClickedToolStripMenuItem", f => { });
             Assert.Single(shown);
             Assert.Contains("blueprint", shown[0]);
             Assert.Equal(0, lever.Variables.Count);

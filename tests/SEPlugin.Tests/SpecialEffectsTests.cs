@@ -9,8 +9,7 @@ public class SpecialEffectsTests
 {
     static List<string> Open(System.Action<Special_Effects> work)
     {
-        var form = new Special_Effects();
-        return UI.Run(() => { form.Show(); if (!form.IsDisposed) work(form); });
+        return Selection.Menu("specialEffectsToolStripMenuItem", work);
     }
 
     static void Choose(Form form, string combo, string item)
