@@ -2334,17 +2334,17 @@ namespace Legends_Quest_Plugin
 			}
 		}
 
-		private static string AddSQLParameter(List<string> sValues, string sValue)
+		internal static string AddSQLParameter(List<string> sValues, string sValue)
 		{
 			sValues.Add(sValue);
 			return "@p" + (sValues.Count - 1);
 		}
 
-		private void SQLExecParameterized(string sSQL, List<string> sValues)
+		internal static void SQLExecParameterized(string sSQL, List<string> sValues)
 		{
 			try
 			{
-				using (MySqlConnection connection = new MySqlConnection(mysConnect.ConString))
+				using (MySqlConnection connection = new MySqlConnection(new SQLConnect().ConString))
 				{
 					MySqlCommand mySqlCommand = new MySqlCommand(sSQL, connection);
 					for (int i = 0; i < sValues.Count; i++)

@@ -6,6 +6,7 @@ using NWN2Toolset.NWN2.Data.Blueprints;
 using NWN2Toolset.NWN2.Data.Templates;
 using MySql.Data.MySqlClient;
 using leg_common;
+using static Legends_Quest_Plugin.Collection;
 
 namespace Legends_Quest_Plugin
 {
@@ -570,122 +571,9 @@ namespace Legends_Quest_Plugin
 				text12 = "INSERT INTO `" + myQuestConfig.QuestDBPrefix + "_questheader` (`QuestID`, `Gold`, `Level`, `GroupType`) VALUES (" + AddSQLParameter(sqlValues, sQuestID) + ", " + AddSQLParameter(sqlValues, textBoxGoldReward.Text.Trim()) + ", " + AddSQLParameter(sqlValues, textBoxLevel.Text.Trim()) + ", " + AddSQLParameter(sqlValues, text31) + ");";
 			}
 			SQLExecParameterized(text12, sqlValues);
-			// Item rewards are rebuilt from scratch, as in Collection: each slot either creates a
-			// new item from the typed name or reuses the chosen blueprint's name and icon.
-			sqlValues = new List<string>();
-			text12 = "DELETE FROM `" + myQuestConfig.QuestDBPrefix + "_questrewards` WHERE `QuestID` = " + AddSQLParameter(sqlValues, sQuestID) + " AND `Action` = 'GIVEITEM';";
-			SQLExecParameterized(text12, sqlValues);
-			for (int l = 1; l <= 3; l++)
-			{
-				TextBox textBox = (TextBox)base.Controls.Find("textBoxQuestRewardItem" + l, true)[0];
-				ComboBox comboBox = (ComboBox)base.Controls.Find("comboBoxQuestRewardItem" + l, true)[0];
-				List<string> list = ((l == 1) ? sQuestItemRewardName1 : ((l == 2) ? sQuestItemRewardName2 : sQuestItemRewardName3));
-				List<string> list2 = ((l == 1) ? sQuestItemRewardResRef1 : ((l == 2) ? sQuestItemRewardResRef2 : sQuestItemRewardResRef3));
-				string text32 = "";
-				string text33 = "";
-				string text34 = "";
-				if (textBox.Text != "")
-				{
-					text32 = Utility.GetCleanString(textBox.Text.Trim());
-					text33 = Utility.GetCleanTagString(text32);
-					// Slot 1 gets "temp0.tga" and slots 2 and 3 "temp0", as in Collection.
-					text34 = ((l == 1) ? "temp0.tga" : "temp0");
-					CreateBlueprint.CreateItem(text32, text33, 24, "Quest Rewards", false, text, "Quest");
-				}
-				else if (comboBox.SelectedIndex != -1)
-				{
-					num = 0;
-					foreach (string rewardName in list)
-					{
-						if (rewardName == comboBox.Text)
-						{
-							text33 = list2[num].ToString();
-							break;
-						}
-						num++;
-					}
-					NWN2ItemBlueprint iNWN2Blueprint6 = BlueprintSearch.FindItemBlueprintByResRef(text33, true, true, true);
-					text32 = iNWN2Blueprint6.LocalizedName.ToString();
-					text34 = iNWN2Blueprint6.Icon.ToString();
-					Quests.UpdateItemClassificationAndName(iNWN2Blueprint6, "Quest Rewards", text);
-				}
-				// An unused slot deletes rewarditems by an empty resref.
-				sqlValues = new List<string>();
-				text12 = "DELETE FROM `" + myQuestConfig.QuestDBPrefix + "_rewarditems` WHERE `ResRef` = " + AddSQLParameter(sqlValues, text33) + ";";
-				SQLExecParameterized(text12, sqlValues);
-				if (text33 != "")
-				{
-					TextBox textBox2 = (TextBox)base.Controls.Find("textBoxQuestRewardQty" + l, true)[0];
-					sqlValues = new List<string>();
-					text12 = "INSERT INTO `" + myQuestConfig.QuestDBPrefix + "_questrewards` (`QuestID`, `Action`, `Parameter1`, `Parameter2`) VALUES (" + AddSQLParameter(sqlValues, sQuestID) + ", 'GIVEITEM', " + AddSQLParameter(sqlValues, text33) + ", " + AddSQLParameter(sqlValues, textBox2.Text.Trim()) + ");";
-					SQLExecParameterized(text12, sqlValues);
-					sqlValues = new List<string>();
-					text12 = "INSERT INTO `" + myQuestConfig.QuestDBPrefix + "_rewarditems` (`ResRef`, `Description`, `Name`, `Icon`, `FeatID`) VALUES (" + AddSQLParameter(sqlValues, text33) + ", '', " + AddSQLParameter(sqlValues, Utility.StripQuotes(text32)) + ", " + AddSQLParameter(sqlValues, text34) + ", '');";
-					SQLExecParameterized(text12, sqlValues);
-				}
-			}
-			sqlValues = new List<string>();
-			text12 = "DELETE FROM `" + myQuestConfig.QuestDBPrefix + "_questrewards` WHERE `QuestID` = " + AddSQLParameter(sqlValues, sQuestID) + " AND `Action` = 'TAKEITEM';";
-			SQLExecParameterized(text12, sqlValues);
-			text12 = "SELECT * FROM `" + myQuestConfig.QuestDBPrefix + "_objrefs` WHERE `QuestID` = @QuestID;";
-			try
-			{
-				MySqlConnection connection2 = new MySqlConnection(mysConnect.ConString);
-				MySqlCommand mySqlCommand2 = new MySqlCommand(text12, connection2);
-				mySqlCommand2.Parameters.AddWithValue("@QuestID", sQuestID);
-				connection2.Open();
-				MySqlDataReader mySqlDataReader2 = mySqlCommand2.ExecuteReader();
-				while (mySqlDataReader2.Read())
-				{
-					// Columns 1 to 30 are ObjRef1A through ObjRef10C. Any value that resolves to an
-					// item blueprint becomes a TAKEITEM reward with quantity -1.
-					for (int l = 1; l <= 30; l++)
-					{
-						string text41 = mySqlDataReader2.GetValue(l).ToString();
-						if (BlueprintSearch.FindItemBlueprintByResRef(text41, true, true, true) != null)
-						{
-							sqlValues = new List<string>();
-							text12 = "INSERT INTO `" + myQuestConfig.QuestDBPrefix + "_questrewards` (`QuestID`, `Action`, `Parameter1`, `Parameter2`) VALUES (" + AddSQLParameter(sqlValues, sQuestID) + ", 'TAKEITEM', " + AddSQLParameter(sqlValues, text41) + ", '-1');";
-							SQLExecParameterized(text12, sqlValues);
-						}
-					}
-				}
-				mySqlDataReader2.Close();
-				connection2.Close();
-			}
-			catch (MySqlException ex2)
-			{
-				MessageBox.Show("Error " + ex2.Number + " has occurred: " + ex2.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
-			}
+			Quest.SaveRewardItems(this, sQuestID, text, new List<string>[] { sQuestItemRewardName1, sQuestItemRewardName2, sQuestItemRewardName3 }, new List<string>[] { sQuestItemRewardResRef1, sQuestItemRewardResRef2, sQuestItemRewardResRef3 });
 			Hide();
 			Close();
-		}
-
-		private static string AddSQLParameter(List<string> sValues, string sValue)
-		{
-			sValues.Add(sValue);
-			return "@p" + (sValues.Count - 1);
-		}
-
-		private void SQLExecParameterized(string sSQL, List<string> sValues)
-		{
-			try
-			{
-				using (MySqlConnection connection = new MySqlConnection(mysConnect.ConString))
-				{
-					MySqlCommand mySqlCommand = new MySqlCommand(sSQL, connection);
-					for (int i = 0; i < sValues.Count; i++)
-					{
-						mySqlCommand.Parameters.AddWithValue("@p" + i, sValues[i]);
-					}
-					connection.Open();
-					mySqlCommand.ExecuteNonQuery();
-				}
-			}
-			catch (MySqlException ex)
-			{
-				MessageBox.Show("Error " + ex.Number + " has occurred: " + ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
-			}
 		}
 	}
 }

@@ -7,6 +7,7 @@ using NWN2Toolset.NWN2.Data.Blueprints;
 using NWN2Toolset.NWN2.Data.Templates;
 using MySql.Data.MySqlClient;
 using leg_common;
+using static Legends_Quest_Plugin.Collection;
 
 namespace Legends_Quest_Plugin
 {
@@ -284,10 +285,7 @@ namespace Legends_Quest_Plugin
 							{
 								continue;
 							}
-							// The NPC is chosen by its creature's resref: the stored name may carry a
-							// " {Quest}" marker that the creature's name does not.
-							int num4 = sQuestResRefListNPC.IndexOf(text3);
-							GetNPCControl("comboBoxName", i).Text = ((num4 != -1) ? sQuestNameListNPC[num4] : Quests.GetSQLDataField("questnpcs", "NPCName", "NPCTag", text3));
+							GetNPCControl("comboBoxName", i).Text = Quests.GetSQLDataField("questnpcs", "NPCName", "NPCTag", text3);
 							GetNPCControl("textBoxPreQuestOneliner", i).Text = Quests.GetSQLDataField("questnpcs", "Oneliner", "NPCTag", text3);
 							GetNPCControl("textBoxPostQuestOneliner", i).Text = Quests.GetSQLDataField("questnpcs", "Post_Oneliner", "NPCTag", text3);
 							GetNPCControl("textBoxOfferText", i).Text = mySqlDataReader3.GetString(23);
@@ -1193,6 +1191,20 @@ namespace Legends_Quest_Plugin
 				text12 = "INSERT INTO `" + myQuestConfig.QuestDBPrefix + "_questheader` (`QuestID`, `Gold`, `Level`, `GroupType`) VALUES (" + AddSQLParameter(sqlValues, sQuestID) + ", " + AddSQLParameter(sqlValues, textBoxGoldReward.Text.Trim()) + ", " + AddSQLParameter(sqlValues, textBoxLevel.Text.Trim()) + ", " + AddSQLParameter(sqlValues, text31) + ");";
 			}
 			SQLExecParameterized(text12, sqlValues);
+			SaveRewardItems(this, sQuestID, text, new List<string>[] { sQuestItemRewardName1, sQuestItemRewardName2, sQuestItemRewardName3 }, new List<string>[] { sQuestItemRewardResRef1, sQuestItemRewardResRef2, sQuestItemRewardResRef3 });
+			Hide();
+			Close();
+		}
+
+		/// <summary>
+		/// The reward items of the rewards page (its three slots), the items the objectives take, as
+		/// Collection saves them; shared by the quest and lore book editors.
+		/// </summary>
+		internal static void SaveRewardItems(Form form, string sQuestID, string sTitle, List<string>[] sNames, List<string>[] sResRefs)
+		{
+			QuestConfig myQuestConfig = new QuestConfig();
+			List<string> sqlValues;
+			string text12;
 			// Item rewards are rebuilt from scratch, as in Collection: each slot either creates a
 			// new item from the typed name or reuses the chosen blueprint's name and icon.
 			sqlValues = new List<string>();
@@ -1200,10 +1212,10 @@ namespace Legends_Quest_Plugin
 			SQLExecParameterized(text12, sqlValues);
 			for (int l = 1; l <= 3; l++)
 			{
-				TextBox textBox2 = (TextBox)base.Controls.Find("textBoxQuestRewardItem" + l, true)[0];
-				ComboBox comboBox2 = (ComboBox)base.Controls.Find("comboBoxQuestRewardItem" + l, true)[0];
-				List<string> list = ((l == 1) ? sQuestItemRewardName1 : ((l == 2) ? sQuestItemRewardName2 : sQuestItemRewardName3));
-				List<string> list2 = ((l == 1) ? sQuestItemRewardResRef1 : ((l == 2) ? sQuestItemRewardResRef2 : sQuestItemRewardResRef3));
+				TextBox textBox2 = (TextBox)form.Controls.Find("textBoxQuestRewardItem" + l, true)[0];
+				ComboBox comboBox2 = (ComboBox)form.Controls.Find("comboBoxQuestRewardItem" + l, true)[0];
+				List<string> list = sNames[l - 1];
+				List<string> list2 = sResRefs[l - 1];
 				string text32 = "";
 				string text33 = "";
 				string text34 = "";
@@ -1213,11 +1225,11 @@ namespace Legends_Quest_Plugin
 					text33 = Utility.GetCleanTagString(text32);
 					// Slot 1 gets "temp0.tga" and slots 2 and 3 "temp0", as in Collection.
 					text34 = ((l == 1) ? "temp0.tga" : "temp0");
-					CreateBlueprint.CreateItem(text32, text33, 24, "Quest Rewards", false, text, "Quest");
+					CreateBlueprint.CreateItem(text32, text33, 24, "Quest Rewards", false, sTitle, "Quest");
 				}
 				else if (comboBox2.SelectedIndex != -1)
 				{
-					num = 0;
+					int num = 0;
 					foreach (string rewardName in list)
 					{
 						if (rewardName == comboBox2.Text)
@@ -1230,7 +1242,7 @@ namespace Legends_Quest_Plugin
 					NWN2ItemBlueprint iNWN2Blueprint6 = BlueprintSearch.FindItemBlueprintByResRef(text33, true, true, true);
 					text32 = iNWN2Blueprint6.LocalizedName.ToString();
 					text34 = iNWN2Blueprint6.Icon.ToString();
-					Quests.UpdateItemClassificationAndName(iNWN2Blueprint6, "Quest Rewards", text);
+					Quests.UpdateItemClassificationAndName(iNWN2Blueprint6, "Quest Rewards", sTitle);
 				}
 				// An unused slot deletes rewarditems by an empty resref.
 				sqlValues = new List<string>();
@@ -1238,7 +1250,7 @@ namespace Legends_Quest_Plugin
 				SQLExecParameterized(text12, sqlValues);
 				if (text33 != "")
 				{
-					Control textBox3 = base.Controls.Find("textBoxQuestRewardQty" + l, true)[0];
+					Control textBox3 = form.Controls.Find("textBoxQuestRewardQty" + l, true)[0];
 					sqlValues = new List<string>();
 					text12 = "INSERT INTO `" + myQuestConfig.QuestDBPrefix + "_questrewards` (`QuestID`, `Action`, `Parameter1`, `Parameter2`) VALUES (" + AddSQLParameter(sqlValues, sQuestID) + ", 'GIVEITEM', " + AddSQLParameter(sqlValues, text33) + ", " + AddSQLParameter(sqlValues, textBox3.Text.Trim()) + ");";
 					SQLExecParameterized(text12, sqlValues);
@@ -1253,7 +1265,7 @@ namespace Legends_Quest_Plugin
 			text12 = "SELECT * FROM `" + myQuestConfig.QuestDBPrefix + "_objrefs` WHERE `QuestID` = @QuestID;";
 			try
 			{
-				MySqlConnection connection2 = new MySqlConnection(mysConnect.ConString);
+				MySqlConnection connection2 = new MySqlConnection(new SQLConnect().ConString);
 				MySqlCommand mySqlCommand2 = new MySqlCommand(text12, connection2);
 				mySqlCommand2.Parameters.AddWithValue("@QuestID", sQuestID);
 				connection2.Open();
@@ -1280,8 +1292,6 @@ namespace Legends_Quest_Plugin
 			{
 				MessageBox.Show("Error " + ex2.Number + " has occurred: " + ex2.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 			}
-			Hide();
-			Close();
 		}
 
 		private void UpdateRequirements(INWN2Blueprint myBluePrint, string myType, int iQuestPosition)
@@ -1351,33 +1361,6 @@ namespace Legends_Quest_Plugin
 			if (text3 != "")
 			{
 				BlueprintVars.UpdateBluePrintVariable(myBluePrint, "LEG_QUEST_ItemReq_" + iQuestPosition, "String", text3, myType);
-			}
-		}
-
-		private static string AddSQLParameter(List<string> sValues, string sValue)
-		{
-			sValues.Add(sValue);
-			return "@p" + (sValues.Count - 1);
-		}
-
-		private void SQLExecParameterized(string sSQL, List<string> sValues)
-		{
-			try
-			{
-				using (MySqlConnection connection = new MySqlConnection(mysConnect.ConString))
-				{
-					MySqlCommand mySqlCommand = new MySqlCommand(sSQL, connection);
-					for (int i = 0; i < sValues.Count; i++)
-					{
-						mySqlCommand.Parameters.AddWithValue("@p" + i, sValues[i]);
-					}
-					connection.Open();
-					mySqlCommand.ExecuteNonQuery();
-				}
-			}
-			catch (MySqlException ex)
-			{
-				MessageBox.Show("Error " + ex.Number + " has occurred: " + ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 			}
 		}
 	}

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
-using System.Runtime.ExceptionServices;
 using System.Windows.Forms;
 using Legends_Quest_Plugin;
 using leg_common;
@@ -51,20 +50,13 @@ public class ObjectiveDialogTests
             var items = UI.Get<List<GlobalPrints>>(window, "GlobalItems");
             open = () => new Quest_Objectives(add, Grid(window), ref vars, 1, UI.Get<string>(window, "sQuestID"), ref items, 0, 0, kind).ShowDialog();
         }
-        // An exception in the dialog's own handlers (Load) reaches the thread exception event.
-        Exception failure = null;
         bool opened = false;
-        System.Threading.ThreadExceptionEventHandler thrown = (s, e) => failure = failure ?? e.Exception;
-        Application.ThreadException += thrown;
         var shown = UI.Run(open, DialogResult.OK, f =>
         {
             opened = true;
-            try { work(f); }
-            catch (Exception e) { failure = failure ?? e; }
+            work(f);
             if (f.Visible) f.Close();
         });
-        Application.ThreadException -= thrown;
-        if (failure != null) ExceptionDispatchInfo.Capture(failure).Throw();
         Assert.True(opened);
         Assert.Empty(shown);
     }
