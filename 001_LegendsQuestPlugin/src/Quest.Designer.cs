@@ -24,6 +24,10 @@ namespace Legends_Quest_Plugin
             this.checkBoxInfiniteRepeats = new System.Windows.Forms.CheckBox();
             this.label101 = new System.Windows.Forms.Label();
             this.textBoxRepeats = new System.Windows.Forms.MaskedTextBox();
+            this.label103 = new System.Windows.Forms.Label();
+            this.comboBoxStory = new System.Windows.Forms.ComboBox();
+            this.label104 = new System.Windows.Forms.Label();
+            this.textBoxStorySequence = new System.Windows.Forms.MaskedTextBox();
             this.radioButtonDifficulty3 = new System.Windows.Forms.RadioButton();
             this.radioButtonDifficulty2 = new System.Windows.Forms.RadioButton();
             this.radioButtonDifficulty1 = new System.Windows.Forms.RadioButton();
@@ -153,6 +157,44 @@ namespace Legends_Quest_Plugin
             this.textBoxRepeats.Size = new System.Drawing.Size(33, 20);
             this.textBoxRepeats.TabIndex = 95;
             this.textBoxRepeats.Text = "0";
+            // 
+            // label103
+            // 
+            this.label103.AutoSize = true;
+            this.label103.Location = new System.Drawing.Point(182, 19);
+            this.label103.Name = "label103";
+            this.label103.Size = new System.Drawing.Size(37, 13);
+            this.label103.TabIndex = 101;
+            this.label103.Text = "Story:";
+            // 
+            // comboBoxStory
+            // 
+            this.comboBoxStory.FormattingEnabled = true;
+            this.comboBoxStory.Items.AddRange(new object[] {
+            ""});
+            this.comboBoxStory.Location = new System.Drawing.Point(219, 15);
+            this.comboBoxStory.Name = "comboBoxStory";
+            this.comboBoxStory.Size = new System.Drawing.Size(110, 21);
+            this.comboBoxStory.Sorted = true;
+            this.comboBoxStory.TabIndex = 102;
+            // 
+            // label104
+            // 
+            this.label104.AutoSize = true;
+            this.label104.Location = new System.Drawing.Point(331, 19);
+            this.label104.Name = "label104";
+            this.label104.Size = new System.Drawing.Size(29, 13);
+            this.label104.TabIndex = 103;
+            this.label104.Text = "Seq:";
+            // 
+            // textBoxStorySequence
+            // 
+            this.textBoxStorySequence.Location = new System.Drawing.Point(360, 15);
+            this.textBoxStorySequence.Mask = "000";
+            this.textBoxStorySequence.Name = "textBoxStorySequence";
+            this.textBoxStorySequence.Size = new System.Drawing.Size(24, 20);
+            this.textBoxStorySequence.TabIndex = 104;
+            this.textBoxStorySequence.Text = "0";
             // 
             // radioButtonDifficulty3
             // 
@@ -531,6 +573,10 @@ namespace Legends_Quest_Plugin
             this.groupBox3.Controls.Add(this.checkBoxInfiniteRepeats);
             this.groupBox3.Controls.Add(this.label102);
             this.groupBox3.Controls.Add(this.textBoxRepeatInterval);
+            this.groupBox3.Controls.Add(this.label103);
+            this.groupBox3.Controls.Add(this.comboBoxStory);
+            this.groupBox3.Controls.Add(this.label104);
+            this.groupBox3.Controls.Add(this.textBoxStorySequence);
             this.groupBox3.Location = new System.Drawing.Point(9, 19);
             this.groupBox3.Name = "groupBox3";
             this.groupBox3.Size = new System.Drawing.Size(388, 147);
@@ -944,7 +990,7 @@ namespace Legends_Quest_Plugin
 
         /// <summary>
         /// The page of NPC iNPC (panelQuestPage2 for NPC 1 to panelQuestPage6 for NPC 5) with
-        /// Collection's NPC controls and objective grid. Each control's name ends in "NPC" + iNPC,
+        /// Collection's NPC controls and objective grid, and the NPC's PROP item pick. Each control's name ends in "NPC" + iNPC,
         /// so the code finds it with Controls.Find; its Tag holds iNPC, or for Previous and Next
         /// the page they go to.
         /// </summary>
@@ -968,6 +1014,8 @@ namespace Legends_Quest_Plugin
             groupBox.Text = "NPC " + iNPC;
             AddNPCControl(groupBox, new System.Windows.Forms.Label(), "", "Quest ID:", 425, 17, 52, 13);
             AddNPCControl(groupBox, new System.Windows.Forms.Label(), "labelQuestIDNPC" + iNPC, "QuestID", 480, 17, 46, 13);
+            AddNPCControl(groupBox, new System.Windows.Forms.Label(), "", "PROP Item:", 10, 17, 58, 13);
+            ((System.Windows.Forms.ComboBox)AddNPCControl(groupBox, new System.Windows.Forms.ComboBox(), "comboBoxPropItemNPC" + iNPC, "", 120, 13, 295, 21)).Sorted = true;
             AddNPCControl(groupBox, new System.Windows.Forms.Button(), "buttonNameNPC" + iNPC + "New", "New", 10, 36, 80, 25).Click += new System.EventHandler(this.buttonNPCNew_Click);
             AddNPCControl(groupBox, new System.Windows.Forms.Button(), "buttonNameNPC" + iNPC + "UseExisting", "Use Existing", 95, 36, 88, 25).Click += new System.EventHandler(this.buttonNPCUseExisting_Click);
             AddNPCControl(groupBox, new System.Windows.Forms.Label(), "", "Name:", 195, 41, 38, 13);
@@ -1091,6 +1139,10 @@ namespace Legends_Quest_Plugin
         private System.Windows.Forms.CheckBox checkBoxInfiniteRepeats;
         private System.Windows.Forms.Label label101;
         private System.Windows.Forms.MaskedTextBox textBoxRepeats;
+        private System.Windows.Forms.Label label103;
+        private System.Windows.Forms.ComboBox comboBoxStory;
+        private System.Windows.Forms.Label label104;
+        private System.Windows.Forms.MaskedTextBox textBoxStorySequence;
         private System.Windows.Forms.Button buttonQuestRewardsFinish;
         private System.Windows.Forms.Button buttonQuestRewardsPrevious;
         private System.Windows.Forms.Panel panelQuestPage7;

@@ -15,7 +15,8 @@ namespace Legends_Quest_Plugin
 	/// The quest editor: Collection generalised to five quest NPCs. panelQuest holds the quest's
 	/// own settings, panelQuestPage2 to panelQuestPage6 hold NPC 1 to NPC 5 (their controls are
 	/// named "…NPC" + n and found with Controls.Find), panelQuestPage7 the item rewards. Each NPC
-	/// with a creature is saved as one mainquests, objrefs and questnpcs row, with questtype '0'.
+	/// with a creature is saved as one mainquests, objrefs and questnpcs row, with questtype '0',
+	/// and its PROP items as propitems rows.
 	/// </summary>
 	public partial class Quest : Form
 	{
@@ -118,7 +119,7 @@ namespace Legends_Quest_Plugin
 			try
 			{
 				MySqlConnection connection = new MySqlConnection(mysConnect.ConString);
-				string cmdText = "SELECT QuestID, Title FROM `" + myQuestConfig.QuestDBPrefix + "_mainquests` GROUP BY `QuestID` ORDER BY `Title`";
+				string cmdText = "SELECT QuestID, Title FROM `" + myQuestConfig.QuestDBPrefix + "_mainquests` GROUP BY `QuestID` ORDER BY `Title`; SELECT `story` FROM `" + myQuestConfig.QuestDBPrefix + "_stories`";
 				MySqlCommand mySqlCommand = new MySqlCommand(cmdText, connection);
 				connection.Open();
 				MySqlDataReader mySqlDataReader = mySqlCommand.ExecuteReader();
@@ -133,6 +134,12 @@ namespace Legends_Quest_Plugin
 						comboBoxQuestStarted.Items.Add(text);
 						comboBoxQuestFinished.Items.Add(text);
 					}
+				}
+				// The second result: the story titles, after the empty one for no story.
+				mySqlDataReader.NextResult();
+				while (mySqlDataReader.Read())
+				{
+					comboBoxStory.Items.Add(mySqlDataReader.GetValue(0).ToString());
 				}
 				mySqlDataReader.Close();
 				connection.Close();
@@ -167,6 +174,10 @@ namespace Legends_Quest_Plugin
 				comboBoxQuestRewardItem3.Items.Add(sTemp);
 				sQuestItemRewardName3.Add(sTemp);
 				sQuestItemRewardResRef3.Add(sTemp2);
+				for (int i = 1; i <= 5; i++)
+				{
+					((ComboBox)GetNPCControl("comboBoxPropItem", i)).Items.Add(sTemp);
+				}
 			}
 			foreach (NWN2CreatureBlueprint blueprints2 in NWN2GlobalBlueprintManager.GetBlueprintsOfType(NWN2ObjectType.Creature, false, true, true))
 			{
@@ -486,6 +497,35 @@ namespace Legends_Quest_Plugin
 				{
 					MessageBox.Show("Error " + ex6.Number + " has occurred: " + ex6.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 				}
+				comboBoxStory.Text = Quests.GetSQLDataField("mainquests", "story", "QuestID", sQuestID);
+				textBoxStorySequence.Text = Quests.GetSQLDataField("mainquests", "story_sequence", "QuestID", sQuestID);
+				// An NPC's PROP item pick shows its propitems row that is not the tool item of one
+				// of its Use an Item objectives.
+				text4 = "SELECT `NPCID`, `Parameter1` FROM `" + myQuestConfig.QuestDBPrefix + "_propitems` WHERE `QuestID` = @QuestID;";
+				try
+				{
+					MySqlConnection connection7 = new MySqlConnection(mysConnect.ConString);
+					MySqlCommand mySqlCommand7 = new MySqlCommand(text4, connection7);
+					mySqlCommand7.Parameters.AddWithValue("@QuestID", sQuestID);
+					connection7.Open();
+					MySqlDataReader mySqlDataReader6 = mySqlCommand7.ExecuteReader();
+					while (mySqlDataReader6.Read())
+					{
+						int num4 = Convert.ToInt32(mySqlDataReader6.GetString(0));
+						string text22 = mySqlDataReader6.GetString(1);
+						int num5 = sQuestItemRequirementResRefList.IndexOf(text22);
+						if (num5 != -1 && !GetToolItems(num4).Contains(text22))
+						{
+							GetNPCControl("comboBoxPropItem", num4).Text = sQuestItemRequirementList[num5];
+						}
+					}
+					mySqlDataReader6.Close();
+					connection7.Close();
+				}
+				catch (MySqlException ex7)
+				{
+					MessageBox.Show("Error " + ex7.Number + " has occurred: " + ex7.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+				}
 			}
 			for (int i = 1; i <= 5; i++)
 			{
@@ -535,6 +575,24 @@ namespace Legends_Quest_Plugin
 		private int GetAdvanceNPC(int iNPC)
 		{
 			return (GetFinisher(iNPC) == 0 && iNPC < 5) ? (iNPC + 1) : 0;
+		}
+
+		/// <summary>
+		/// The tool items (cell 9) of NPC iNPC's Use an Item objectives, which that NPC gives as
+		/// PROP items.
+		/// </summary>
+		private List<string> GetToolItems(int iNPC)
+		{
+			List<string> list = new List<string>();
+			foreach (DataGridViewRow row in ((DataGridView)GetNPCControl("dataGridObjectives", iNPC)).Rows)
+			{
+				string text = row.Cells[2].Value + "";
+				if ((text == "UseItemMob" || text == "UseItemPlace") && !list.Contains(row.Cells[9].Value + ""))
+				{
+					list.Add(row.Cells[9].Value + "");
+				}
+			}
+			return list;
 		}
 
 		private void buttonAddObj_Click(object sender, EventArgs e)
@@ -1192,6 +1250,36 @@ namespace Legends_Quest_Plugin
 			}
 			SQLExecParameterized(text12, sqlValues);
 			SaveRewardItems(this, sQuestID, text, new List<string>[] { sQuestItemRewardName1, sQuestItemRewardName2, sQuestItemRewardName3 }, new List<string>[] { sQuestItemRewardResRef1, sQuestItemRewardResRef2, sQuestItemRewardResRef3 });
+			// The quest's story and its place in it, on all its mainquests rows; an emptied
+			// sequence box is the column's default 0.
+			sqlValues = new List<string>();
+			text12 = "UPDATE `" + myQuestConfig.QuestDBPrefix + "_mainquests` SET `story` = " + AddSQLParameter(sqlValues, comboBoxStory.Text) + ", `story_sequence` = " + AddSQLParameter(sqlValues, (textBoxStorySequence.Text == "") ? "0" : textBoxStorySequence.Text) + " WHERE `QuestID` = " + AddSQLParameter(sqlValues, sQuestID) + ";";
+			SQLExecParameterized(text12, sqlValues);
+			// PROP items are rebuilt from scratch: for each NPC with a creature, its pick (first) and
+			// the tool items of its Use an Item objectives, one row each, filled as the reward items'
+			// GIVEITEM rows are (Parameter1 the resref, Parameter2 the quantity), NPCID its number.
+			sqlValues = new List<string>();
+			text12 = "DELETE FROM `" + myQuestConfig.QuestDBPrefix + "_propitems` WHERE `QuestID` = " + AddSQLParameter(sqlValues, sQuestID) + ";";
+			SQLExecParameterized(text12, sqlValues);
+			for (int j = 1; j <= 5; j++)
+			{
+				if (array[j] == null)
+				{
+					continue;
+				}
+				List<string> list5 = GetToolItems(j);
+				int num10 = sQuestItemRequirementList.IndexOf(GetNPCControl("comboBoxPropItem", j).Text);
+				if (num10 != -1 && !list5.Contains(sQuestItemRequirementResRefList[num10]))
+				{
+					list5.Insert(0, sQuestItemRequirementResRefList[num10]);
+				}
+				foreach (string item8 in list5)
+				{
+					sqlValues = new List<string>();
+					text12 = "INSERT INTO `" + myQuestConfig.QuestDBPrefix + "_propitems` (`QuestID`, `Action`, `Parameter1`, `Parameter2`, `NPCID`) VALUES (" + AddSQLParameter(sqlValues, sQuestID) + ", 'GIVEITEM', " + AddSQLParameter(sqlValues, item8) + ", '1', " + AddSQLParameter(sqlValues, j + "") + ");";
+					SQLExecParameterized(text12, sqlValues);
+				}
+			}
 			Hide();
 			Close();
 		}

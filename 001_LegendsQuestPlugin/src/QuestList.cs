@@ -108,7 +108,7 @@ namespace Legends_Quest_Plugin
                 MySqlConnection myConnection = new MySqlConnection(mysConnect.ConString);
                 myConnection.Open();
 
-                foreach (string sTable in new string[] { "mainquests", "objrefs", "questheader", "questrewards", "deedcreatures" })
+                foreach (string sTable in new string[] { "mainquests", "objrefs", "questheader", "questrewards", "deedcreatures", "propitems" })
                 {
                     MySqlCommand myCommand = new MySqlCommand("DELETE FROM `" + myQuestConfig.QuestDBPrefix + "_" + sTable + "` WHERE `QuestID` = @QuestID;", myConnection);
                     myCommand.Parameters.AddWithValue("@QuestID", sQuestID);

@@ -36,7 +36,10 @@ public class QuestTests
     {
         using (var module = DeedTests.Module())
         {
-            // NPC 1 gets a kill and a talk to NPC 2; NPC 2, who completes the quest, a delivery to NPC 1.
+            // NPC 1 gets a kill, a talk to NPC 2 and the ruby to use on a bandit; NPC 2, who
+            // completes the quest, a delivery to NPC 1 of its PROP item. The quest is the second
+            // of a story.
+            TestModule.Exec("INSERT INTO leg_quest_stories (story) VALUES ('The Lost Crown')");
             int dialogs = 0;
             Assert.Empty(Open(0, quest =>
             {
@@ -44,6 +47,8 @@ public class QuestTests
                 UI.Get<Control>(quest, "textBoxXPReward").Text = "100";
                 UI.Get<Control>(quest, "textBoxLevel").Text = "2";
                 UI.Get<Control>(quest, "textBoxLevelRequirement").Text = "3";
+                Select(UI.Get<ComboBox>(quest, "comboBoxStory"), "The Lost Crown");
+                UI.Get<Control>(quest, "textBoxStorySequence").Text = "2";
                 UI.Click(quest, "buttonQuestNext");
                 C<Button>(quest, "buttonNameNPC1New").PerformClick();
                 C<TextBox>(quest, "textBoxNameNPC1").Text = "Old Tom";
@@ -52,8 +57,10 @@ public class QuestTests
                 C<TextBox>(quest, "textBoxContinueTextNPC1").Text = "Still there?";
                 C<Button>(quest, "buttonAddObjNPC1").PerformClick();
                 C<Button>(quest, "buttonAddObjNPC1").PerformClick();
+                C<Button>(quest, "buttonAddObjNPC1").PerformClick();
                 C<Button>(quest, "buttonNextPG2").PerformClick();
                 Select(C<ComboBox>(quest, "comboBoxNameNPC2"), "Cave Bear");
+                Select(C<ComboBox>(quest, "comboBoxPropItemNPC2"), "Ruby");
                 C<CheckBox>(quest, "checkBoxQuestFinisherNPC2").Checked = true;
                 C<TextBox>(quest, "textBoxFinishTextNPC2").Text = "Well done";
                 C<Button>(quest, "buttonAddObjNPC2").PerformClick();
@@ -79,6 +86,14 @@ public class QuestTests
                         UI.Get<ComboBox>(dialog, "comboBoxSpeakToNPC").SelectedIndex = 1;
                         UI.Click(dialog, "buttonFinishSpeakToNPC");
                         break;
+                    case 3:
+                        UI.Click(dialog, "buttonUseItemMob");
+                        UI.Get<Control>(dialog, "textBoxUseItemMobOBJ").Text = "Anoint the bandit";
+                        UI.Get<Control>(dialog, "textBoxUseItemMobCreature").Text = "Bandit";
+                        UI.Get<ComboBox>(dialog, "comboBoxUseItemMobItem").SelectedValue = "it_ruby";
+                        UI.Get<Control>(dialog, "textBoxUseItemMobQty").Text = "1";
+                        UI.Click(dialog, "buttonUseItemMobFinish");
+                        break;
                     default:
                         UI.Click(dialog, "buttonDeliverItem");
                         UI.Get<Control>(dialog, "textBoxDeliverItemOBJ").Text = "Bring the ruby to Tom";
@@ -87,16 +102,21 @@ public class QuestTests
                         break;
                 }
             }));
-            Assert.Equal(3, dialogs);
+            Assert.Equal(4, dialogs);
 
             string rows = "SELECT CONCAT_WS('|', QuestNPC, NPCTag, Objective1_Text, Objective1_Qty, Objective2_Text, Objective2_Qty, OfferText, ContinueText, FinishText, Title, questtype) FROM leg_quest_mainquests ORDER BY QuestNPC";
             Assert.Equal(new[] { "1|oldtom|Kill the wolves|3|Talk to the bear|2|Kill them|Still there?||Wolf Trouble|0", "2|c_bear|Bring the ruby to Tom|1||0|||Well done|Wolf Trouble|0" }, TestModule.Column(rows));
             Assert.Equal(new[] { "1|c_wolf|KillSomething|SpeakToNPC", "2||DeliverItem|" },
                 TestModule.Column("SELECT CONCAT_WS('|', QuestNPC, ObjRef1A, ObjType1, ObjType2) FROM leg_quest_objrefs WHERE QuestID = '1000' ORDER BY QuestNPC"));
             Assert.Equal(new[] { "c_bear|Cave Bear {Quest}||1", "oldtom|Old Tom {Quest}|Wolves!|1" }, TestModule.Column("SELECT CONCAT_WS('|', NPCTag, NPCName, OneLiner, NPCType) FROM leg_quest_questnpcs ORDER BY NPCTag"));
-            Assert.Equal(new[] { "GIVEITEM|it_ruby|1", "GIVEXP|100|" }, TestModule.Column("SELECT CONCAT_WS('|', Action, Parameter1, Parameter2) FROM leg_quest_questrewards ORDER BY Action"));
+            Assert.Equal(new[] { "GIVEITEM|it_ruby|1", "GIVEXP|100|", "TAKEITEM|it_ruby|-1" }, TestModule.Column("SELECT CONCAT_WS('|', Action, Parameter1, Parameter2) FROM leg_quest_questrewards ORDER BY Action"));
             Assert.Equal(new[] { "it_ruby|Ruby" }, TestModule.Column("SELECT CONCAT_WS('|', ResRef, Name) FROM leg_quest_rewarditems"));
             Assert.Equal(new[] { "1000|2|0" }, TestModule.Column("SELECT CONCAT_WS('|', QuestID, Level, GroupType) FROM leg_quest_questheader"));
+            // NPC 1 gives the bandit's tool, NPC 2 its pick.
+            string props = "SELECT CONCAT_WS('|', NPCID, Action, Parameter1, Parameter2) FROM leg_quest_propitems WHERE QuestID = '1000' ORDER BY NPCID";
+            Assert.Equal(new[] { "1|GIVEITEM|it_ruby|1", "2|GIVEITEM|it_ruby|1" }, TestModule.Column(props));
+            string story = "SELECT CONCAT_WS('|', QuestNPC, story, story_sequence) FROM leg_quest_mainquests ORDER BY QuestNPC";
+            Assert.Equal(new[] { "1|The Lost Crown|2", "2|The Lost Crown|2" }, TestModule.Column(story));
             var tom = DeedTests.Blueprint<NWN2CreatureBlueprint>(NWN2ObjectType.Creature, "oldtom");
             var bear = DeedTests.Blueprint<NWN2CreatureBlueprint>(NWN2ObjectType.Creature, "c_bear");
             var wolf = DeedTests.Blueprint<NWN2CreatureBlueprint>(NWN2ObjectType.Creature, "c_wolf");
@@ -113,12 +133,14 @@ public class QuestTests
             {
                 Assert.Equal("Wolf Trouble", UI.Get<Control>(quest, "textBoxQuestName").Text);
                 Assert.Equal("3", UI.Get<Control>(quest, "textBoxLevelRequirement").Text);
+                Assert.Equal("The Lost Crown|2", UI.Get<Control>(quest, "comboBoxStory").Text + "|" + UI.Get<Control>(quest, "textBoxStorySequence").Text);
+                Assert.Equal("|Ruby {Quest}", C<ComboBox>(quest, "comboBoxPropItemNPC1").Text + "|" + C<ComboBox>(quest, "comboBoxPropItemNPC2").Text);
                 Assert.Equal("Old Tom {Quest}", C<ComboBox>(quest, "comboBoxNameNPC1").Text);
                 Assert.Equal("Still there?", C<TextBox>(quest, "textBoxContinueTextNPC1").Text);
                 Assert.Equal("Cave Bear {Quest}", C<ComboBox>(quest, "comboBoxNameNPC2").Text);
                 Assert.True(C<CheckBox>(quest, "checkBoxQuestFinisherNPC2").Checked);
                 Assert.Equal("Ruby {Quest}", UI.Get<ComboBox>(quest, "comboBoxQuestRewardItem1").Text);
-                Assert.Equal(new[] { "1|Kill the wolves|KillSomething|3", "2|Talk to the bear|SpeakToNPC|2" },
+                Assert.Equal(new[] { "1|Kill the wolves|KillSomething|3", "2|Talk to the bear|SpeakToNPC|2", "3|Anoint the bandit|UseItemMob|1" },
                     C<DataGridView>(quest, "dataGridObjectivesNPC1").Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value + "|" + r.Cells[1].Value + "|" + r.Cells[2].Value + "|" + r.Cells[3].Value));
                 UI.Click(quest, "buttonQuestNext");
                 C<Button>(quest, "buttonNextPG2").PerformClick();
@@ -134,10 +156,25 @@ public class QuestTests
                 UI.Get<Control>(dialog, "textBoxDeliverItemOBJ").Text = "Bring Tom the ruby";
                 UI.Click(dialog, "buttonDeliverItemFinish");
             }));
-            Assert.Equal(4, dialogs);
+            Assert.Equal(5, dialogs);
             Assert.Equal(new[] { "1|oldtom|Kill the wolves|3|Talk to the bear|2|Kill them|Still there?||Wolf Trouble|0", "2|c_bear|Bring Tom the ruby|1|||||Well done|Wolf Trouble|0" }, TestModule.Column(rows));
             Assert.Contains("LEG_QUEST_IsObjective_1=1 LEG_QUEST_LevelReq_1=3 LEG_QUEST_NPCID_1=1", Vars(tom));
             Assert.Contains("LEG_QUEST_Finisher_1=1", Vars(bear));
+            Assert.Equal(new[] { "1|GIVEITEM|it_ruby|1", "2|GIVEITEM|it_ruby|1" }, TestModule.Column(props));
+
+            // Renamed in File > Stories, the story takes the quest along.
+            var form = new stories();
+            Assert.Single(UI.Run(() =>
+            {
+                form.Show();
+                var grid = UI.Get<DataGridView>(form, "dataGridStories");
+                grid.CurrentCell = grid.Rows[0].Cells[0];
+                UI.Click(form, "buttonEdit");
+                UI.Get<TextBox>(form, "textBoxStoryTitle").Text = "The King's Crown";
+                UI.Click(form, "buttonAdd");
+            }, DialogResult.Yes));
+            form.Close();
+            Assert.Equal(new[] { "1|The King's Crown|2", "2|The King's Crown|2" }, TestModule.Column(story));
         }
     }
 

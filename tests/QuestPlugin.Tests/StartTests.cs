@@ -55,6 +55,7 @@ public class StartTests
             TestModule.Exec("INSERT INTO leg_quest_mainquests (QuestID, QuestNPC, NPCTag, Objective1_Text, OfferText, ContinueText, FinishText, Title, questtype) VALUES ('" + id + "', '1', '" + (i < 2 ? "adeed" : "c_wolf") + "', 'Slay', 'Go', 'On', 'Done', '" + titles[i] + "', '" + (i < 2 ? 2 : 0) + "')");
             TestModule.Exec("INSERT INTO leg_quest_questheader (QuestID, Level) VALUES ('" + id + "', '1')");
             TestModule.Exec("INSERT INTO leg_quest_questrewards (QuestID, Action, Parameter1) VALUES ('" + id + "', 'GIVEXP', '5')");
+            TestModule.Exec("INSERT INTO leg_quest_propitems (QuestID, Action, Parameter1, NPCID) VALUES ('" + id + "', 'GIVEITEM', 'it_ruby', '1')");
         }
         TestModule.Exec("INSERT INTO leg_quest_deedcreatures (QuestID, ResRef, Name, Qty) VALUES ('1000', 'c_wolf', 'Wolf', '3'), ('1001', 'c_wolf', 'Wolf', '3')");
         return module;
@@ -100,7 +101,7 @@ public class StartTests
             Assert.Equal(new[] { "Confirm: Are you sure you wish to delete Wolf Cull?  Its objects will lose their quest variables." },
                 Choose(main, "deedDelete", 0));
 
-            foreach (string table in new[] { "mainquests", "questheader", "questrewards" })
+            foreach (string table in new[] { "mainquests", "questheader", "questrewards", "propitems" })
                 Assert.Equal(new[] { "1000", "1002" }, TestModule.Column("SELECT QuestID FROM leg_quest_" + table + " ORDER BY QuestID"));
             Assert.Equal(new[] { "1000" }, TestModule.Column("SELECT QuestID FROM leg_quest_deedcreatures"));
             var wolf = DeedTests.Blueprint<NWN2CreatureBlueprint>(NWN2ObjectType.Creature, "c_wolf");
