@@ -13,9 +13,8 @@ namespace Legends_Quest_Plugin
 	/// <summary>
 	/// A lore book is a quest with no NPC to talk to. It is a Collection without the collector
 	/// page: its objectives are saved as NPC 1 under the placeholder NPC "adiscovery", with
-	/// questtype '1'. Collection writes blueprint variables only for ObtainItem objectives and the
-	/// collector, neither of which a lore book has, so this form writes none; the requirements
-	/// are shown as in Collection but, for that reason, not saved.
+	/// questtype '1'. Each objective's blueprints are had and get its variables as in Quest
+	/// (Quest.SaveObjectiveTargets); the requirements are shown as in Collection but not saved.
 	/// </summary>
 	public partial class Lore_Books : Form
 	{
@@ -516,6 +515,10 @@ namespace Legends_Quest_Plugin
 					text12 = "INSERT INTO `" + myQuestConfig.QuestDBPrefix + "_objrefs` (" + text17 + "`QuestNPC`, `QuestID`) VALUES (" + text18 + "'1', " + AddSQLParameter(sqlValues, sQuestID) + ");";
 				}
 				SQLExecParameterized(text12, sqlValues);
+			}
+			for (int j = 0; j < num5; j++)
+			{
+				Quest.SaveObjectiveTargets(dataGridView, j, myVarsListNPC1, new Dictionary<string, int>(), text, true);
 			}
 			// The placeholder NPC row is created once, on the first save that finds it missing.
 			if (Quests.GetSQLDataField("questnpcs", "NPCTag", "NPCTag", "adiscovery") == "")

@@ -757,7 +757,6 @@ namespace Legends_Quest_Plugin
 			INWN2Blueprint[] array = new INWN2Blueprint[6];
 			bool[] array2 = new bool[6];
 			int[] array3 = new int[6];
-			int num4 = 0;
 			if (bEdit)
 			{
 				for (int i = 1; i <= 5; i++)
@@ -989,8 +988,6 @@ namespace Legends_Quest_Plugin
 					text12 = "DELETE FROM `" + myQuestConfig.QuestDBPrefix + "_objrefs` WHERE `QuestID` = " + AddSQLParameter(sqlValues, sQuestID) + " AND `QuestNPC` = " + AddSQLParameter(sqlValues, text9) + ";";
 					SQLExecParameterized(text12, sqlValues);
 				}
-				int num6 = 0;
-				string text42 = "";
 				for (int j = 0; j < num5; j++)
 				{
 					object value11 = dataGridView.Rows[j].Cells[2].Value;
@@ -1015,74 +1012,9 @@ namespace Legends_Quest_Plugin
 							}
 						}
 						break;
-					case "KillSomething":
-					case "ObtainItem":
-					{
-						string text44 = dataGridView.Rows[j].Cells[6].Value.ToString();
-						string text45 = dataGridView.Rows[j].Cells[4].Value.ToString();
-						string text46 = dataGridView.Rows[j].Cells[5].Value.ToString();
-						string text47 = dataGridView.Rows[j].Cells[7].Value.ToString();
-						string sTemp = "Item";
-						INWN2Blueprint iNWN2Blueprint4;
-						// Target1Parm1 chooses the source: NEW creates the creature (appearance in
-						// cell 12) or item, COPY copies the item named in Target1Parm2, anything
-						// else takes the blueprint in cell 4. A creature to kill gets the death
-						// script, as a deed's creatures do.
-						if (text43 == "KillSomething")
-						{
-							sTemp = "NPC";
-							if (text44 == "NEW")
-							{
-								iNWN2Blueprint4 = CreateBlueprint.CreateCreature(text46, text45, Convert.ToInt32(dataGridView.Rows[j].Cells[12].Value.ToString()), "Quest Creatures", false, text, "Quest");
-							}
-							else
-							{
-								iNWN2Blueprint4 = BlueprintSearch.FindCreatureBlueprintByResRef(text45, true, true, true);
-								CreateBlueprint.UseExistingCreature((NWN2CreatureBlueprint)iNWN2Blueprint4, false, "Quest Creatures", text, "Quest");
-							}
-							Scripts.SetLegendsCreatureScript((NWN2CreatureBlueprint)iNWN2Blueprint4, EventType.OnDeath, "leg_all_masterdeath", "dth");
-						}
-						else if (text44 == "NEW")
-						{
-							iNWN2Blueprint4 = CreateBlueprint.CreateItem(text46, text45, 24, "Quest Items", false, text, "Quest");
-						}
-						else if (text44 == "COPY")
-						{
-							iNWN2Blueprint4 = CreateBlueprint.CreateItemCopy(text47, "Quest Items", text, "Quest");
-						}
-						else
-						{
-							iNWN2Blueprint4 = BlueprintSearch.FindItemBlueprintByResRef(text45, true, true, true);
-							CreateBlueprint.UseExistingItem((NWN2ItemBlueprint)iNWN2Blueprint4, false, "Quest Items", text, "Quest");
-						}
-						// The next free quest slot is the blueprint's total plus one; the total is
-						// raised only when a variable targets it. A position kept by the edit pass
-						// wins, so an edited quest keeps its suffix.
-						text42 = BlueprintVars.GetBluePrintVariable(iNWN2Blueprint4, "LEG_QUEST_TotalQuests", "Integer", sTemp);
-						num6 = 0;
-						if (text42 != "")
-						{
-							num6 = Convert.ToInt32(text42);
-						}
-						num6++;
-						foreach (VarsList item6 in list4)
-						{
-							if (item6.ObjectiveNumber - 1 == j && item6.Target == text45)
-							{
-								BlueprintVars.UpdateBluePrintVariable(iNWN2Blueprint4, "LEG_QUEST_TotalQuests", "Integer", num6 + "", sTemp);
-								break;
-							}
-						}
-						num4 = (myVarVar.ContainsKey(text45) ? myVarVar[text45] : num6);
-						foreach (VarsList item7 in list4)
-						{
-							if (item7.ObjectiveNumber - 1 == j && item7.Target == text45)
-							{
-								BlueprintVars.UpdateBluePrintVariable(iNWN2Blueprint4, item7.VarName + "" + num4, item7.VarType, item7.VarValue, sTemp);
-							}
-						}
+					default:
+						SaveObjectiveTargets(dataGridView, j, list4, myVarVar, text, false);
 						break;
-					}
 					}
 				}
 			}
@@ -1132,7 +1064,7 @@ namespace Legends_Quest_Plugin
 				}
 				foreach (VarsList item4 in myVarsListNPC[j])
 				{
-					if (item4.Target == "NPC")
+					if (item4.Target == "NPC" || item4.Target == "OBJQID")
 					{
 						BlueprintVars.UpdateBluePrintVariable(iNWN2Blueprint5, item4.VarName + "" + num8, item4.VarType, item4.VarValue, sTemp);
 					}
@@ -1194,6 +1126,126 @@ namespace Legends_Quest_Plugin
 			SaveRewardItems(this, sQuestID, text, new List<string>[] { sQuestItemRewardName1, sQuestItemRewardName2, sQuestItemRewardName3 }, new List<string>[] { sQuestItemRewardResRef1, sQuestItemRewardResRef2, sQuestItemRewardResRef3 });
 			Hide();
 			Close();
+		}
+
+		/// <summary>
+		/// Objective row j of an objective grid, of a type other than SpeakToNPC and DeliverItem; shared
+		/// by the quest and lore book editors. Each blueprint the row names (Target1 in cells 4 to 7,
+		/// Target2 in cells 9 to 12: resref, name, Parm1, Parm2) is had as its Parm1 says and gets the
+		/// row's variables that target its resref, in its quest slot. Target1 is the creature of
+		/// KillSomething, LootCreature and UseItemMob, the trigger of DiscoverPlace and Eavesdrop, the
+		/// item of ObtainItem and else a placeable; Target2 is an item. The timer settings (Target
+		/// "OBJQID") belong to the holder of the objective: a quest writes them on the NPC's creature,
+		/// and bOnTarget (a lore book, whose holder has no creature) on Target1.
+		/// </summary>
+		internal static void SaveObjectiveTargets(DataGridView dataGridView, int j, List<VarsList> list4, Dictionary<string, int> myVarVar, string text, bool bOnTarget)
+		{
+			string text43 = dataGridView.Rows[j].Cells[2].Value.ToString();
+			for (int m = 4; m <= 9; m += 5)
+			{
+				string text44 = dataGridView.Rows[j].Cells[m + 2].Value.ToString();
+				string text45 = dataGridView.Rows[j].Cells[m].Value.ToString();
+				string text46 = dataGridView.Rows[j].Cells[m + 1].Value.ToString();
+				string text47 = dataGridView.Rows[j].Cells[m + 3].Value.ToString();
+				if (text45 == "")
+				{
+					continue;
+				}
+				string sTemp = "Item";
+				INWN2Blueprint iNWN2Blueprint4;
+				// Parm1 chooses the source: NEW creates the blueprint (a creature to kill with the
+				// appearance in cell 12), COPY copies the one named in Parm2, anything else takes the
+				// blueprint of the resref. A trigger's resref is made by the dialog, so it is new
+				// until a saved quest is opened again. A creature gets the death script, as a deed's
+				// creatures do.
+				if (m == 4 && (text43 == "KillSomething" || text43 == "LootCreature" || text43 == "UseItemMob"))
+				{
+					sTemp = "NPC";
+					if (text44 == "NEW")
+					{
+						iNWN2Blueprint4 = CreateBlueprint.CreateCreature(text46, text45, (text43 == "KillSomething") ? Convert.ToInt32(dataGridView.Rows[j].Cells[12].Value.ToString()) : 1, "Quest Creatures", false, text, "Quest");
+					}
+					else if (text44 == "COPY")
+					{
+						iNWN2Blueprint4 = CreateBlueprint.CreateCreatureCopy(text47, "Quest Creatures", text, "Quest");
+					}
+					else
+					{
+						iNWN2Blueprint4 = BlueprintSearch.FindCreatureBlueprintByResRef(text45, true, true, true);
+						CreateBlueprint.UseExistingCreature((NWN2CreatureBlueprint)iNWN2Blueprint4, false, "Quest Creatures", text, "Quest");
+					}
+					Scripts.SetLegendsCreatureScript((NWN2CreatureBlueprint)iNWN2Blueprint4, EventType.OnDeath, "leg_all_masterdeath", "dth");
+				}
+				else if (m == 4 && (text43 == "DiscoverPlace" || text43 == "Eavesdrop"))
+				{
+					sTemp = "Trigger";
+					if (text44 == "USEEXISTING")
+					{
+						iNWN2Blueprint4 = BlueprintSearch.FindTriggerBlueprintByResRef(text45, true, true, true);
+						CreateBlueprint.UseExistingBlueprint(iNWN2Blueprint4, "Quest Triggers", text, "Quest");
+					}
+					else
+					{
+						iNWN2Blueprint4 = CreateBlueprint.CreateTrigger(text46, text45, "Quest Triggers", text, "Quest");
+					}
+				}
+				else if (m == 4 && text43 != "ObtainItem")
+				{
+					sTemp = "Placeable";
+					if (text44 == "NEW")
+					{
+						iNWN2Blueprint4 = CreateBlueprint.CreatePlaceable(text46, text45, "Quest Placeables", text, "Quest");
+					}
+					else if (text44 == "COPY")
+					{
+						iNWN2Blueprint4 = CreateBlueprint.CreatePlaceableCopy(text47, "Quest Placeables", text, "Quest");
+					}
+					else
+					{
+						iNWN2Blueprint4 = BlueprintSearch.FindPlaceableBlueprintByResRef(text45, true, true, true);
+						CreateBlueprint.UseExistingBlueprint(iNWN2Blueprint4, "Quest Placeables", text, "Quest");
+					}
+				}
+				else if (text44 == "NEW")
+				{
+					iNWN2Blueprint4 = CreateBlueprint.CreateItem(text46, text45, 24, "Quest Items", false, text, "Quest");
+				}
+				else if (text44 == "COPY")
+				{
+					iNWN2Blueprint4 = CreateBlueprint.CreateItemCopy(text47, "Quest Items", text, "Quest");
+				}
+				else
+				{
+					iNWN2Blueprint4 = BlueprintSearch.FindItemBlueprintByResRef(text45, true, true, true);
+					CreateBlueprint.UseExistingItem((NWN2ItemBlueprint)iNWN2Blueprint4, false, "Quest Items", text, "Quest");
+				}
+				// The next free quest slot is the blueprint's total plus one; the total is raised
+				// only when a variable targets it. A position kept by the edit pass wins, so an
+				// edited quest keeps its suffix.
+				string text42 = BlueprintVars.GetBluePrintVariable(iNWN2Blueprint4, "LEG_QUEST_TotalQuests", "Integer", sTemp);
+				int num6 = 0;
+				if (text42 != "")
+				{
+					num6 = Convert.ToInt32(text42);
+				}
+				num6++;
+				foreach (VarsList item6 in list4)
+				{
+					if (item6.ObjectiveNumber - 1 == j && item6.Target == text45)
+					{
+						BlueprintVars.UpdateBluePrintVariable(iNWN2Blueprint4, "LEG_QUEST_TotalQuests", "Integer", num6 + "", sTemp);
+						break;
+					}
+				}
+				int num4 = (myVarVar.ContainsKey(text45) ? myVarVar[text45] : num6);
+				foreach (VarsList item7 in list4)
+				{
+					if (item7.ObjectiveNumber - 1 == j && (item7.Target == text45 || (bOnTarget && m == 4 && item7.Target == "OBJQID")))
+					{
+						BlueprintVars.UpdateBluePrintVariable(iNWN2Blueprint4, item7.VarName + "" + num4, item7.VarType, item7.VarValue, sTemp);
+					}
+				}
+			}
 		}
 
 		/// <summary>

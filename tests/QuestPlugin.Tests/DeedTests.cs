@@ -14,9 +14,9 @@ public class DeedTests
         "BLUEPRINT Creature c_bear\nTag=c_bear\nFirstName=Cave\nLastName=Bear\n" +
         "BLUEPRINT Item it_ruby\nTag=it_ruby\nLocalizedName=Ruby\nIcon=it_gem_ruby\n";
 
-    internal static TestModule Module()
+    internal static TestModule Module(string moreBlueprints = "")
     {
-        var module = new TestModule(moduleData: Blueprints);
+        var module = new TestModule(moduleData: Blueprints + moreBlueprints);
         File.WriteAllText(module.File_("leg_all_masterdeath.nss"), "void main()\n{\n}\n");
         File.WriteAllText(module.File_("nw_c2_default7.nss"), "void main()\n{\n\tSpeakString(\"argh\");\n}\n");
         ConfigurationTests.Configure();

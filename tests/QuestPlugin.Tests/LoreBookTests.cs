@@ -1,6 +1,9 @@
 using System.Linq;
 using System.Windows.Forms;
 using Legends_Quest_Plugin;
+using NWN2Toolset.NWN2.Data;
+using NWN2Toolset.NWN2.Data.Blueprints;
+using NWN2Toolset.NWN2.Data.Templates;
 using Xunit;
 
 public class LoreBookTests
@@ -22,7 +25,7 @@ public class LoreBookTests
     {
         using (var module = DeedTests.Module())
         {
-            // The objective dialog opens twice: a discovery, then a placeable to examine.
+            // The objective dialog opens twice: a discovery, then a new chest to search for the ruby.
             int dialogs = 0;
             Assert.Empty(Open(0, book =>
             {
@@ -45,20 +48,27 @@ public class LoreBookTests
                 }
                 else
                 {
-                    UI.Click(dialog, "buttonExaminePlace");
-                    UI.Get<Control>(dialog, "textBoxExaminePlaceOBJ").Text = "Read the tome";
-                    UI.Get<Control>(dialog, "textBoxExaminePlacePlace").Text = "Old Tome";
-                    UI.Get<Control>(dialog, "textBoxExaminePlaceQuantity").Text = "1";
-                    UI.Click(dialog, "buttonExaminePlaceFinish");
+                    UI.Click(dialog, "buttonLootPlace");
+                    UI.Get<Control>(dialog, "textBoxLootPlaceOBJ").Text = "Read the tome";
+                    UI.Get<Control>(dialog, "textBoxLootPlacePlaceable").Text = "Old Chest";
+                    UI.Get<ComboBox>(dialog, "comboBoxLootPlaceItem").SelectedValue = "it_ruby";
+                    UI.Get<Control>(dialog, "textBoxLootPlaceQuantity").Text = "1";
+                    UI.Click(dialog, "buttonLootPlaceFinish");
                 }
             }));
 
             Assert.Equal("adiscovery|Find the library|1|Read the tome|1|You found it|Old Lore|1", Row());
-            Assert.Equal(new[] { "leg_quest_1_1_1000|DiscoverPlace|ExaminePlaceable" },
+            Assert.Equal(new[] { "leg_quest_1_1_1000|DiscoverPlace|LootPlaceable" },
                 TestModule.Column("SELECT CONCAT_WS('|', ObjRef1A, ObjType1, ObjType2) FROM leg_quest_objrefs WHERE QuestID = '1000' AND QuestNPC = '1'"));
             string tome = TestModule.Column("SELECT ObjRef2A FROM leg_quest_objrefs").Single();
             Assert.NotEqual("", tome);
-            Assert.Equal(new[] { "GIVEXP|250" }, TestModule.Column("SELECT CONCAT_WS('|', Action, Parameter1) FROM leg_quest_questrewards WHERE QuestID = '1000'"));
+            // The new chest holds the objective's variables and, the lore book having no holder
+            // creature, its timer settings.
+            var chest = DeedTests.Blueprint<NWN2PlaceableBlueprint>(NWN2ObjectType.Placeable, tome);
+            Assert.Equal("Old Chest {Quest}", chest.LocalizedName.ToString());
+            Assert.Equal("LEG_QUEST_Action_1=Searching LEG_QUEST_AltMessage_1= LEG_QUEST_AltProgBar_1= LEG_QUEST_IsObjective_1=2 LEG_QUEST_Item_1=it_ruby LEG_QUEST_ObjectiveFor_1=1 LEG_QUEST_PCNeeds_1=1 LEG_QUEST_QuestID_1=1000 LEG_QUEST_SE_MyFlag_1= LEG_QUEST_TimerOff_1= LEG_QUEST_TimerRequired_1= LEG_QUEST_TimerSEFail_1= LEG_QUEST_TotalQuests=1",
+                string.Join(" ", chest.Variables.Cast<NWN2ScriptVariable>().Select(v => v.Name + "=" + v.Value).Where(v => v.StartsWith("LEG_QUEST_")).OrderBy(v => v)));
+            Assert.Equal(new[] { "GIVEXP|250", "TAKEITEM|it_ruby" }, TestModule.Column("SELECT CONCAT_WS('|', Action, Parameter1) FROM leg_quest_questrewards WHERE QuestID = '1000'"));
             Assert.Equal(new[] { "1000|2|0" }, TestModule.Column("SELECT CONCAT_WS('|', QuestID, Level, GroupType) FROM leg_quest_questheader"));
             Assert.Equal(new[] { "A Discovery" }, TestModule.Column("SELECT NPCName FROM leg_quest_questnpcs WHERE NPCTag = 'adiscovery'"));
 
@@ -69,7 +79,7 @@ public class LoreBookTests
                 Assert.Equal("250", UI.Get<Control>(book, "textBoxXPReward").Text);
                 Assert.Equal("You found it", UI.Get<Control>(book, "textBoxOfferTextNPC1").Text);
                 var grid = UI.Get<DataGridView>(book, "dataGridObjectivesNPC1");
-                Assert.Equal(new[] { "1|Find the library|DiscoverPlace", "2|Read the tome|ExaminePlaceable" },
+                Assert.Equal(new[] { "1|Find the library|DiscoverPlace", "2|Read the tome|LootPlaceable" },
                     grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value + "|" + r.Cells[1].Value + "|" + r.Cells[2].Value));
                 UI.Get<Control>(book, "textBoxXPReward").Text = "300";
                 UI.Click(book, "buttonQuestNext");
@@ -79,9 +89,9 @@ public class LoreBookTests
                 UI.Click(book, "buttonQuestRewardsFinish");
             }));
             Assert.Equal("adiscovery|Read the tome|1|||You found it|Old Lore|1", Row());
-            Assert.Equal(new[] { tome + "|ExaminePlaceable|" },
+            Assert.Equal(new[] { tome + "|LootPlaceable|" },
                 TestModule.Column("SELECT CONCAT_WS('|', ObjRef1A, ObjType1, ObjType2) FROM leg_quest_objrefs"));
-            Assert.Equal(new[] { "GIVEXP|300" }, TestModule.Column("SELECT CONCAT_WS('|', Action, Parameter1) FROM leg_quest_questrewards"));
+            Assert.Equal(new[] { "GIVEXP|300", "TAKEITEM|it_ruby" }, TestModule.Column("SELECT CONCAT_WS('|', Action, Parameter1) FROM leg_quest_questrewards"));
         }
     }
 

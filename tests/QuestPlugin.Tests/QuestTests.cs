@@ -34,9 +34,10 @@ public class QuestTests
     [Fact]
     public void NewQuestWithTwoNPCsIsSavedThenOpenedAndAnObjectiveEdited()
     {
-        using (var module = DeedTests.Module())
+        using (var module = DeedTests.Module("BLUEPRINT Placeable plc_well\nTag=plc_well\nLocalizedName=Old Well\n"))
         {
-            // NPC 1 gets a kill and a talk to NPC 2; NPC 2, who completes the quest, a delivery to NPC 1.
+            // NPC 1 gets a kill, a talk to NPC 2, the well to examine and a place to discover (its
+            // timer stops when done); NPC 2, who completes the quest, a delivery to NPC 1.
             int dialogs = 0;
             Assert.Empty(Open(0, quest =>
             {
@@ -50,8 +51,8 @@ public class QuestTests
                 C<TextBox>(quest, "textBoxPreQuestOnelinerNPC1").Text = "Wolves!";
                 C<TextBox>(quest, "textBoxOfferTextNPC1").Text = "Kill them";
                 C<TextBox>(quest, "textBoxContinueTextNPC1").Text = "Still there?";
-                C<Button>(quest, "buttonAddObjNPC1").PerformClick();
-                C<Button>(quest, "buttonAddObjNPC1").PerformClick();
+                for (int objective = 1; objective <= 4; objective++)
+                    C<Button>(quest, "buttonAddObjNPC1").PerformClick();
                 C<Button>(quest, "buttonNextPG2").PerformClick();
                 Select(C<ComboBox>(quest, "comboBoxNameNPC2"), "Cave Bear");
                 C<CheckBox>(quest, "checkBoxQuestFinisherNPC2").Checked = true;
@@ -79,6 +80,20 @@ public class QuestTests
                         UI.Get<ComboBox>(dialog, "comboBoxSpeakToNPC").SelectedIndex = 1;
                         UI.Click(dialog, "buttonFinishSpeakToNPC");
                         break;
+                    case 3:
+                        UI.Click(dialog, "buttonExaminePlace");
+                        UI.Get<Control>(dialog, "textBoxExaminePlaceOBJ").Text = "Look into the well";
+                        UI.Get<ComboBox>(dialog, "comboBoxExaminePlacePlace").SelectedValue = "plc_well";
+                        UI.Get<Control>(dialog, "textBoxExaminePlaceQuantity").Text = "1";
+                        UI.Click(dialog, "buttonExaminePlaceFinish");
+                        break;
+                    case 4:
+                        UI.Click(dialog, "buttonDiscoverPlace");
+                        UI.Get<Control>(dialog, "textBoxDiscoverPlaceOBJ").Text = "Find the den";
+                        UI.Get<Control>(dialog, "textBoxDiscoverPlaceText").Text = "Wolf Den";
+                        UI.Get<CheckBox>(dialog, "checkBoxStopTimerDIP").Checked = true;
+                        UI.Click(dialog, "buttonDiscoverPlaceFinish");
+                        break;
                     default:
                         UI.Click(dialog, "buttonDeliverItem");
                         UI.Get<Control>(dialog, "textBoxDeliverItemOBJ").Text = "Bring the ruby to Tom";
@@ -87,7 +102,7 @@ public class QuestTests
                         break;
                 }
             }));
-            Assert.Equal(3, dialogs);
+            Assert.Equal(5, dialogs);
 
             string rows = "SELECT CONCAT_WS('|', QuestNPC, NPCTag, Objective1_Text, Objective1_Qty, Objective2_Text, Objective2_Qty, OfferText, ContinueText, FinishText, Title, questtype) FROM leg_quest_mainquests ORDER BY QuestNPC";
             Assert.Equal(new[] { "1|oldtom|Kill the wolves|3|Talk to the bear|2|Kill them|Still there?||Wolf Trouble|0", "2|c_bear|Bring the ruby to Tom|1||0|||Well done|Wolf Trouble|0" }, TestModule.Column(rows));
@@ -102,11 +117,16 @@ public class QuestTests
             var wolf = DeedTests.Blueprint<NWN2CreatureBlueprint>(NWN2ObjectType.Creature, "c_wolf");
             // Tom: NPC 1 with the requirement and the delivery of NPC 2's objective 1; the bear:
             // NPC 2, the finisher, spoken to for NPC 1's objective 2; the wolf: NPC 1's kill,
-            // advancing to NPC 2.
-            Assert.Equal("LEG_QUEST_CompleteOldObjectives_1=1 LEG_QUEST_IsObjective_1=1 LEG_QUEST_LevelReq_1=3 LEG_QUEST_NPCID_1=1 LEG_QUEST_ObjectiveFor_1=2 LEG_QUEST_QuestID_1=1000 LEG_QUEST_SE_MyFlag_1= LEG_QUEST_TotalQuests=1", Vars(tom));
+            // advancing to NPC 2; the well and the new den trigger: NPC 1's objectives 3 and 4.
+            // Tom, NPC 1, holds the timer settings of his objectives.
+            Assert.Equal("LEG_QUEST_CompleteOldObjectives_1=1 LEG_QUEST_IsObjective_1=1 LEG_QUEST_LevelReq_1=3 LEG_QUEST_NPCID_1=1 LEG_QUEST_ObjectiveFor_1=2 LEG_QUEST_QuestID_1=1000 LEG_QUEST_SE_MyFlag_1= LEG_QUEST_TimerOff_1=1 LEG_QUEST_TimerRequired_1= LEG_QUEST_TotalQuests=1", Vars(tom));
             Assert.Equal("LEG_QUEST_Finisher_1=1 LEG_QUEST_IsObjective_1=2 LEG_QUEST_NPCID_1=2 LEG_QUEST_ObjectiveFor_1=1 LEG_QUEST_QuestID_1=1000 LEG_QUEST_TotalQuests=1", Vars(bear));
             Assert.Contains("LEG_QUEST_IsObjective_1=1 LEG_QUEST_NPCAdvance_1=2 LEG_QUEST_ObjectiveFor_1=1 LEG_QUEST_PCNeeds_1=3 LEG_QUEST_QuestID_1=1000", Vars(wolf));
             Assert.Equal("lg_dth_nw_c2_default7", wolf.OnDeath.ToString());
+            var well = DeedTests.Blueprint<NWN2PlaceableBlueprint>(NWN2ObjectType.Placeable, "plc_well");
+            var den = DeedTests.Blueprint<NWN2TriggerBlueprint>(NWN2ObjectType.Trigger, "leg_quest_1_4_1000");
+            Assert.Equal("Wolf Den {Quest}", den.LocalizedName.ToString());
+            Assert.Equal(new[] { "1000", "3", "Examining", "1000", "4", "Explore" }, new INWN2Blueprint[] { well, den }.SelectMany(b => new[] { "QuestID", "IsObjective", "Action" }.Select(n => DeedTests.Var(b, "LEG_QUEST_" + n + "_1"))));
 
             // Opened again by its id it shows what was saved; NPC 2's objective text is changed.
             Assert.Empty(Open(1000, quest =>
@@ -118,7 +138,7 @@ public class QuestTests
                 Assert.Equal("Cave Bear {Quest}", C<ComboBox>(quest, "comboBoxNameNPC2").Text);
                 Assert.True(C<CheckBox>(quest, "checkBoxQuestFinisherNPC2").Checked);
                 Assert.Equal("Ruby {Quest}", UI.Get<ComboBox>(quest, "comboBoxQuestRewardItem1").Text);
-                Assert.Equal(new[] { "1|Kill the wolves|KillSomething|3", "2|Talk to the bear|SpeakToNPC|2" },
+                Assert.Equal(new[] { "1|Kill the wolves|KillSomething|3", "2|Talk to the bear|SpeakToNPC|2", "3|Look into the well|ExaminePlaceable|1", "4|Find the den|DiscoverPlace|1" },
                     C<DataGridView>(quest, "dataGridObjectivesNPC1").Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value + "|" + r.Cells[1].Value + "|" + r.Cells[2].Value + "|" + r.Cells[3].Value));
                 UI.Click(quest, "buttonQuestNext");
                 C<Button>(quest, "buttonNextPG2").PerformClick();
@@ -134,7 +154,7 @@ public class QuestTests
                 UI.Get<Control>(dialog, "textBoxDeliverItemOBJ").Text = "Bring Tom the ruby";
                 UI.Click(dialog, "buttonDeliverItemFinish");
             }));
-            Assert.Equal(4, dialogs);
+            Assert.Equal(6, dialogs);
             Assert.Equal(new[] { "1|oldtom|Kill the wolves|3|Talk to the bear|2|Kill them|Still there?||Wolf Trouble|0", "2|c_bear|Bring Tom the ruby|1|||||Well done|Wolf Trouble|0" }, TestModule.Column(rows));
             Assert.Contains("LEG_QUEST_IsObjective_1=1 LEG_QUEST_LevelReq_1=3 LEG_QUEST_NPCID_1=1", Vars(tom));
             Assert.Contains("LEG_QUEST_Finisher_1=1", Vars(bear));

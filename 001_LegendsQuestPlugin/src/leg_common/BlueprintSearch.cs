@@ -38,7 +38,7 @@ namespace leg_common
       return FindBlueprintByResRef(NWN2ObjectType.Trigger, sResRef, bGlobal, bModule, bCampaign) as NWN2TriggerBlueprint;
     }
 
-    private static INWN2Blueprint FindBlueprintByResRef(NWN2ObjectType myType, string sResRef, bool bGlobal, bool bModule, bool bCampaign)
+    internal static INWN2Blueprint FindBlueprintByResRef(NWN2ObjectType myType, string sResRef, bool bGlobal, bool bModule, bool bCampaign)
     {
       if (String.IsNullOrEmpty(sResRef))
         return null;

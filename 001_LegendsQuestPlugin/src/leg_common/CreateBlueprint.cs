@@ -80,6 +80,40 @@ namespace leg_common
     }
 
     /// <summary>
+    /// A new placeable blueprint with resref and tag sTag and name sName, as CreateItem makes an
+    /// item.
+    /// </summary>
+    public static NWN2PlaceableBlueprint CreatePlaceable(string sName, string sTag, string sClassification, string sQuestTitle, string sQuestWord)
+    {
+      return CreateNamed(NWN2ObjectType.Placeable, sName, sTag, sClassification, sQuestTitle, sQuestWord) as NWN2PlaceableBlueprint;
+    }
+
+    /// <summary>
+    /// A new trigger blueprint with resref and tag sTag and name sName, as CreateItem makes an item.
+    /// </summary>
+    public static NWN2TriggerBlueprint CreateTrigger(string sName, string sTag, string sClassification, string sQuestTitle, string sQuestWord)
+    {
+      return CreateNamed(NWN2ObjectType.Trigger, sName, sTag, sClassification, sQuestTitle, sQuestWord) as NWN2TriggerBlueprint;
+    }
+
+    private static INWN2Blueprint CreateNamed(NWN2ObjectType myType, string sName, string sTag, string sClassification, string sQuestTitle, string sQuestWord)
+    {
+      INWN2Blueprint myBluePrint = GetOrAddBlueprint(myType, sTag);
+      if (myBluePrint == null)
+        return null;
+
+      QuestConfig myQuestConfig = new QuestConfig();
+
+      myBluePrint.Tag = sTag;
+      myBluePrint.LocalizedName = new OEIExoLocString(sName ?? "");
+      if (myQuestConfig.QuestIDOnBluePrints == "TRUE")
+        AddWordToName(myBluePrint, sQuestWord);
+      myBluePrint.Classification = GetClassification(sClassification, sQuestTitle, myQuestConfig.OrganizeBlueprints == "TRUE");
+
+      return myBluePrint;
+    }
+
+    /// <summary>
     /// A new item blueprint copied from the item sOriginalResRef (module, campaign or global). Its
     /// resref and tag are the first of sOriginalResRef + "0", + "1", ... that no item blueprint
     /// has, the rule the objective dialog used to name the copy. Name, icon, base item and the
@@ -88,35 +122,67 @@ namespace leg_common
     /// </summary>
     public static NWN2ItemBlueprint CreateItemCopy(string sOriginalResRef, string sClassification, string sQuestTitle, string sQuestWord)
     {
-      NWN2ItemBlueprint myOriginal = BlueprintSearch.FindItemBlueprintByResRef(sOriginalResRef, true, true, true);
+      return CreateCopy(NWN2ObjectType.Item, sOriginalResRef, sClassification, sQuestTitle, sQuestWord) as NWN2ItemBlueprint;
+    }
+
+    /// <summary>
+    /// As CreateItemCopy, for a creature: first and last name and appearance are copied.
+    /// </summary>
+    public static NWN2CreatureBlueprint CreateCreatureCopy(string sOriginalResRef, string sClassification, string sQuestTitle, string sQuestWord)
+    {
+      return CreateCopy(NWN2ObjectType.Creature, sOriginalResRef, sClassification, sQuestTitle, sQuestWord) as NWN2CreatureBlueprint;
+    }
+
+    /// <summary>
+    /// As CreateItemCopy, for a placeable.
+    /// </summary>
+    public static NWN2PlaceableBlueprint CreatePlaceableCopy(string sOriginalResRef, string sClassification, string sQuestTitle, string sQuestWord)
+    {
+      return CreateCopy(NWN2ObjectType.Placeable, sOriginalResRef, sClassification, sQuestTitle, sQuestWord) as NWN2PlaceableBlueprint;
+    }
+
+    private static INWN2Blueprint CreateCopy(NWN2ObjectType myType, string sOriginalResRef, string sClassification, string sQuestTitle, string sQuestWord)
+    {
+      INWN2Blueprint myOriginal = BlueprintSearch.FindBlueprintByResRef(myType, sOriginalResRef, true, true, true);
       if (myOriginal == null)
         return null;
 
       int i = 0;
-      while (BlueprintSearch.FindItemBlueprintByResRef(sOriginalResRef + i.ToString(), true, true, true) != null)
+      while (BlueprintSearch.FindBlueprintByResRef(myType, sOriginalResRef + i.ToString(), true, true, true) != null)
         i++;
       string sResRef = sOriginalResRef + i.ToString();
 
-      NWN2ItemBlueprint myItem = GetOrAddBlueprint(NWN2ObjectType.Item, sResRef) as NWN2ItemBlueprint;
-      if (myItem == null)
+      INWN2Blueprint myCopy = GetOrAddBlueprint(myType, sResRef);
+      if (myCopy == null)
         return null;
 
       QuestConfig myQuestConfig = new QuestConfig();
 
-      myItem.Tag = sResRef;
-      myItem.LocalizedName = new OEIExoLocString(myOriginal.LocalizedName.ToString());
-      myItem.Icon = myOriginal.Icon;
-      myItem.BaseItem = myOriginal.BaseItem;
+      myCopy.Tag = sResRef;
+      myCopy.LocalizedName = new OEIExoLocString(myOriginal.LocalizedName.ToString());
+      NWN2ItemBlueprint myItem = myCopy as NWN2ItemBlueprint;
+      if (myItem != null)
+      {
+        myItem.Icon = ((NWN2ItemBlueprint)myOriginal).Icon;
+        myItem.BaseItem = ((NWN2ItemBlueprint)myOriginal).BaseItem;
+      }
+      NWN2CreatureBlueprint myCreature = myCopy as NWN2CreatureBlueprint;
+      if (myCreature != null)
+      {
+        myCreature.FirstName = new OEIExoLocString(((NWN2CreatureBlueprint)myOriginal).FirstName.ToString());
+        myCreature.LastName = new OEIExoLocString(((NWN2CreatureBlueprint)myOriginal).LastName.ToString());
+        myCreature.Appearance = ((NWN2CreatureBlueprint)myOriginal).Appearance;
+      }
       foreach (NWN2ScriptVariable myVar in myOriginal.Variables)
       {
         if (!IsQuestVariable(myVar.Name))
-          myItem.Variables.Set(myVar.Name, myVar.Type, myVar.Value);
+          myCopy.Variables.Set(myVar.Name, myVar.Type, myVar.Value);
       }
       if (myQuestConfig.QuestIDOnBluePrints == "TRUE")
-        AddWordToName(myItem, sQuestWord);
-      myItem.Classification = GetClassification(sClassification, sQuestTitle, myQuestConfig.OrganizeBlueprints == "TRUE");
+        AddWordToName(myCopy, sQuestWord);
+      myCopy.Classification = GetClassification(sClassification, sQuestTitle, myQuestConfig.OrganizeBlueprints == "TRUE");
 
-      return myItem;
+      return myCopy;
     }
 
     /// <summary>
@@ -145,6 +211,17 @@ namespace leg_common
         return;
 
       UseExisting(myItem, bQuestNPC, sClassification, sQuestTitle, sQuestWord);
+    }
+
+    /// <summary>
+    /// As UseExistingItem, for a placeable or trigger blueprint.
+    /// </summary>
+    public static void UseExistingBlueprint(INWN2Blueprint myBluePrint, string sClassification, string sQuestTitle, string sQuestWord)
+    {
+      if (myBluePrint == null)
+        return;
+
+      UseExisting(myBluePrint, false, sClassification, sQuestTitle, sQuestWord);
     }
 
     private static void UseExisting(INWN2Blueprint myBluePrint, bool bQuestNPC, string sClassification, string sQuestTitle, string sQuestWord)
