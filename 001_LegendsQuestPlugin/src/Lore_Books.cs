@@ -439,6 +439,12 @@ namespace Legends_Quest_Plugin
 			DataGridView dataGridView = dataGridObjectivesNPC1;
 			int num5 = dataGridView.Rows.Count;
 			bool flag4 = Quests.GetSQLDataField("mainquests", "NPCTag", "QuestID", sQuestID, "QuestNPC", "1") != "";
+			// The objective blueprints of an edited lore book keep their slots, as in Quest.
+			Dictionary<string, int> myVarVar = new Dictionary<string, int>();
+			if (bEdit)
+			{
+				Quest.KeepObjectiveSlots(dataGridView, num5, myVarsListNPC1, myVarVar, sQuestID, "1");
+			}
 			if (bEdit && flag4)
 			{
 				sqlValues = new List<string>();
@@ -518,7 +524,7 @@ namespace Legends_Quest_Plugin
 			}
 			for (int j = 0; j < num5; j++)
 			{
-				Quest.SaveObjectiveTargets(dataGridView, j, myVarsListNPC1, new Dictionary<string, int>(), text, true);
+				Quest.SaveObjectiveTargets(dataGridView, j, myVarsListNPC1, myVarVar, text, true);
 			}
 			// The placeholder NPC row is created once, on the first save that finds it missing.
 			if (Quests.GetSQLDataField("questnpcs", "NPCTag", "NPCTag", "adiscovery") == "")

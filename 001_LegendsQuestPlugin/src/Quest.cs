@@ -714,7 +714,7 @@ namespace Legends_Quest_Plugin
 		/// Removes quest sQuestID from the blueprint sResRef, looked up as creature, placeable, item
 		/// and trigger in that order as Collection does; the first match wins.
 		/// </summary>
-		private void RemoveQuestVars(string sResRef)
+		private static void RemoveQuestVars(string sResRef, string sQuestID)
 		{
 			if (BlueprintSearch.FindCreatureBlueprintByResRef(sResRef, true, true, true) != null)
 			{
@@ -823,54 +823,7 @@ namespace Legends_Quest_Plugin
 				array[i] = iNWN2Blueprint3;
 				if (bEdit)
 				{
-					// As in Collection: for each of the ten slots, a stored reference that the grid
-					// no longer holds loses the quest's variables; an unchanged one that a new
-					// variable targets keeps its position in myVarVar and is cleared for rewriting.
-					for (int j = 0; j <= 9; j++)
-					{
-						for (int k = 4; k <= 14; k += 5)
-						{
-							string text10 = ((k == 4) ? "A" : ((k == 9) ? "B" : "C"));
-							string sSQLDataField = Quests.GetSQLDataField("objrefs", "ObjRef" + (j + 1) + text10, "QuestID", sQuestID, "QuestNPC", text9);
-							object value = ((j < num5) ? dataGridView.Rows[j].Cells[k].Value : null);
-							if (value == null || value.ToString() != sSQLDataField)
-							{
-								if (sSQLDataField != "")
-								{
-									RemoveQuestVars(sSQLDataField);
-								}
-								continue;
-							}
-							foreach (VarsList item3 in list4)
-							{
-								if (!(item3.Target == sSQLDataField))
-								{
-									continue;
-								}
-								if (BlueprintSearch.FindCreatureBlueprintByResRef(sSQLDataField, true, true, true) != null)
-								{
-									myVarVar.Add(sSQLDataField, Quests.GetCreatureQuestPosition(BlueprintSearch.FindCreatureBlueprintByResRef(sSQLDataField, true, true, true), sQuestID));
-									Quests.RemoveBluePrintQuestVars(sSQLDataField, BluePrintType.Creature, sQuestID, true, "", false);
-								}
-								else if (BlueprintSearch.FindPlaceableBlueprintByResRef(sSQLDataField, true, true, true) != null)
-								{
-									myVarVar.Add(sSQLDataField, Quests.GetPlaceableQuestPosition(BlueprintSearch.FindPlaceableBlueprintByResRef(sSQLDataField, true, true, true), sQuestID));
-									Quests.RemoveBluePrintQuestVars(sSQLDataField, BluePrintType.Placeable, sQuestID, true, "", false);
-								}
-								else if (BlueprintSearch.FindItemBlueprintByResRef(sSQLDataField, true, true, true) != null)
-								{
-									myVarVar.Add(sSQLDataField, Quests.GetItemQuestPosition(BlueprintSearch.FindItemBlueprintByResRef(sSQLDataField, true, true, true), sQuestID));
-									Quests.RemoveBluePrintQuestVars(sSQLDataField, BluePrintType.Item, sQuestID, true, "", false);
-								}
-								else if (BlueprintSearch.FindTriggerBlueprintByResRef(sSQLDataField, true, true, true) != null)
-								{
-									myVarVar.Add(sSQLDataField, Quests.GetTriggerQuestPosition(BlueprintSearch.FindTriggerBlueprintByResRef(sSQLDataField, true, true, true), sQuestID));
-									Quests.RemoveBluePrintQuestVars(sSQLDataField, BluePrintType.Trigger, sQuestID, true, "", false);
-								}
-								break;
-							}
-						}
-					}
+					KeepObjectiveSlots(dataGridView, num5, list4, myVarVar, sQuestID, text9);
 					string sSQLDataField4 = Quests.GetSQLDataField("mainquests", "NPCTag", "QuestID", sQuestID, "QuestNPC", text9);
 					if (sSQLDataField4 != "")
 					{
@@ -1126,6 +1079,62 @@ namespace Legends_Quest_Plugin
 			SaveRewardItems(this, sQuestID, text, new List<string>[] { sQuestItemRewardName1, sQuestItemRewardName2, sQuestItemRewardName3 }, new List<string>[] { sQuestItemRewardResRef1, sQuestItemRewardResRef2, sQuestItemRewardResRef3 });
 			Hide();
 			Close();
+		}
+
+		/// <summary>
+		/// The edit pass of NPC text9's objective grid (its first num5 rows) against its stored
+		/// objrefs; shared by the quest and lore book editors.
+		/// </summary>
+		internal static void KeepObjectiveSlots(DataGridView dataGridView, int num5, List<VarsList> list4, Dictionary<string, int> myVarVar, string sQuestID, string text9)
+		{
+			// As in Collection: for each of the ten slots, a stored reference that the grid
+			// no longer holds loses the quest's variables; an unchanged one that a new
+			// variable targets keeps its position in myVarVar and is cleared for rewriting.
+			for (int j = 0; j <= 9; j++)
+			{
+				for (int k = 4; k <= 14; k += 5)
+				{
+					string text10 = ((k == 4) ? "A" : ((k == 9) ? "B" : "C"));
+					string sSQLDataField = Quests.GetSQLDataField("objrefs", "ObjRef" + (j + 1) + text10, "QuestID", sQuestID, "QuestNPC", text9);
+					object value = ((j < num5) ? dataGridView.Rows[j].Cells[k].Value : null);
+					if (value == null || value.ToString() != sSQLDataField)
+					{
+						if (sSQLDataField != "")
+						{
+							RemoveQuestVars(sSQLDataField, sQuestID);
+						}
+						continue;
+					}
+					foreach (VarsList item3 in list4)
+					{
+						if (!(item3.Target == sSQLDataField))
+						{
+							continue;
+						}
+						if (BlueprintSearch.FindCreatureBlueprintByResRef(sSQLDataField, true, true, true) != null)
+						{
+							myVarVar.Add(sSQLDataField, Quests.GetCreatureQuestPosition(BlueprintSearch.FindCreatureBlueprintByResRef(sSQLDataField, true, true, true), sQuestID));
+							Quests.RemoveBluePrintQuestVars(sSQLDataField, BluePrintType.Creature, sQuestID, true, "", false);
+						}
+						else if (BlueprintSearch.FindPlaceableBlueprintByResRef(sSQLDataField, true, true, true) != null)
+						{
+							myVarVar.Add(sSQLDataField, Quests.GetPlaceableQuestPosition(BlueprintSearch.FindPlaceableBlueprintByResRef(sSQLDataField, true, true, true), sQuestID));
+							Quests.RemoveBluePrintQuestVars(sSQLDataField, BluePrintType.Placeable, sQuestID, true, "", false);
+						}
+						else if (BlueprintSearch.FindItemBlueprintByResRef(sSQLDataField, true, true, true) != null)
+						{
+							myVarVar.Add(sSQLDataField, Quests.GetItemQuestPosition(BlueprintSearch.FindItemBlueprintByResRef(sSQLDataField, true, true, true), sQuestID));
+							Quests.RemoveBluePrintQuestVars(sSQLDataField, BluePrintType.Item, sQuestID, true, "", false);
+						}
+						else if (BlueprintSearch.FindTriggerBlueprintByResRef(sSQLDataField, true, true, true) != null)
+						{
+							myVarVar.Add(sSQLDataField, Quests.GetTriggerQuestPosition(BlueprintSearch.FindTriggerBlueprintByResRef(sSQLDataField, true, true, true), sQuestID));
+							Quests.RemoveBluePrintQuestVars(sSQLDataField, BluePrintType.Trigger, sQuestID, true, "", false);
+						}
+						break;
+					}
+				}
+			}
 		}
 
 		/// <summary>

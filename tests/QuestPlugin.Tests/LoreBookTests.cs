@@ -91,6 +91,9 @@ public class LoreBookTests
             Assert.Equal("adiscovery|Read the tome|1|||You found it|Old Lore|1", Row());
             Assert.Equal(new[] { tome + "|LootPlaceable|" },
                 TestModule.Column("SELECT CONCAT_WS('|', ObjRef1A, ObjType1, ObjType2) FROM leg_quest_objrefs"));
+            // The deleted discovery's trigger loses the quest; the chest, now objective 1, keeps slot 1.
+            Assert.Null(DeedTests.Var(DeedTests.Blueprint<NWN2TriggerBlueprint>(NWN2ObjectType.Trigger, "leg_quest_1_1_1000"), "LEG_QUEST_QuestID_1"));
+            Assert.Equal("1|1", DeedTests.Var(chest, "LEG_QUEST_TotalQuests") + "|" + DeedTests.Var(chest, "LEG_QUEST_IsObjective_1"));
             Assert.Equal(new[] { "GIVEXP|300", "TAKEITEM|it_ruby" }, TestModule.Column("SELECT CONCAT_WS('|', Action, Parameter1) FROM leg_quest_questrewards"));
         }
     }
