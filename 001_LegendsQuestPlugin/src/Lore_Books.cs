@@ -13,9 +13,8 @@ namespace Legends_Quest_Plugin
 	/// <summary>
 	/// A lore book is a quest with no NPC to talk to. It is a Collection without the collector
 	/// page: its objectives are saved as NPC 1 under the placeholder NPC "adiscovery", with
-	/// questtype '1'. Collection writes blueprint variables only for ObtainItem objectives and the
-	/// collector, neither of which a lore book has, so this form writes none; the requirements
-	/// are shown as in Collection but, for that reason, not saved.
+	/// questtype '1'. Each objective's blueprints are had and get its variables as in Quest
+	/// (Quest.SaveObjectiveTargets); the requirements are shown as in Collection but not saved.
 	/// </summary>
 	public partial class Lore_Books : Form
 	{
@@ -440,6 +439,12 @@ namespace Legends_Quest_Plugin
 			DataGridView dataGridView = dataGridObjectivesNPC1;
 			int num5 = dataGridView.Rows.Count;
 			bool flag4 = Quests.GetSQLDataField("mainquests", "NPCTag", "QuestID", sQuestID, "QuestNPC", "1") != "";
+			// The objective blueprints of an edited lore book keep their slots, as in Quest.
+			Dictionary<string, int> myVarVar = new Dictionary<string, int>();
+			if (bEdit)
+			{
+				Quest.KeepObjectiveSlots(dataGridView, num5, myVarsListNPC1, myVarVar, sQuestID, "1");
+			}
 			if (bEdit && flag4)
 			{
 				sqlValues = new List<string>();
@@ -516,6 +521,10 @@ namespace Legends_Quest_Plugin
 					text12 = "INSERT INTO `" + myQuestConfig.QuestDBPrefix + "_objrefs` (" + text17 + "`QuestNPC`, `QuestID`) VALUES (" + text18 + "'1', " + AddSQLParameter(sqlValues, sQuestID) + ");";
 				}
 				SQLExecParameterized(text12, sqlValues);
+			}
+			for (int j = 0; j < num5; j++)
+			{
+				Quest.SaveObjectiveTargets(dataGridView, j, myVarsListNPC1, myVarVar, text, true);
 			}
 			// The placeholder NPC row is created once, on the first save that finds it missing.
 			if (Quests.GetSQLDataField("questnpcs", "NPCTag", "NPCTag", "adiscovery") == "")
