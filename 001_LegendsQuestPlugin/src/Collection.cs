@@ -522,7 +522,7 @@ namespace Legends_Quest_Plugin
 				// This reads column ordinals from the joined row of mainquests, questrewards and
 				// questheader. Reordering table columns would shift values such as 26 (title) and
 				// 39 (difficulty).
-				string text4 = "SELECT * FROM `" + myQuestConfig.QuestDBPrefix + "_mainquests` AS t1, `" + myQuestConfig.QuestDBPrefix + "_questrewards` AS t2, `" + myQuestConfig.QuestDBPrefix + "_questheader` AS t3 WHERE t1.`QuestID` = t2.`QuestID` AND t1.`QuestID` = t3.`QuestID` AND t1.`QuestID` = '" + sQuestID + "' AND t2.`Action` = 'GIVEXP' AND t1.`QuestNPC` = '1'; ";
+				string text4 = "SELECT * FROM `" + myQuestConfig.QuestDBPrefix + "_mainquests` AS t1 LEFT JOIN `" + myQuestConfig.QuestDBPrefix + "_questrewards` AS t2 ON t1.`QuestID` = t2.`QuestID` AND t2.`Action` = 'GIVEXP', `" + myQuestConfig.QuestDBPrefix + "_questheader` AS t3 WHERE t1.`QuestID` = t3.`QuestID` AND t1.`QuestID` = '" + sQuestID + "' AND t1.`QuestNPC` = '1'; ";
 				try
 				{
 					MySqlConnection connection3 = new MySqlConnection(mysConnect.ConString);
@@ -532,7 +532,7 @@ namespace Legends_Quest_Plugin
 					while (mySqlDataReader2.Read())
 					{
 						textBoxQuestName.Text = mySqlDataReader2.GetString(26);
-						textBoxXPReward.Text = mySqlDataReader2.GetString(32);
+						textBoxXPReward.Text = mySqlDataReader2.GetValue(32).ToString();
 						textBoxGoldReward.Text = mySqlDataReader2.GetString(37);
 						textBoxLevel.Text = mySqlDataReader2.GetString(38);
 						switch (mySqlDataReader2.GetString(39))
@@ -568,7 +568,7 @@ namespace Legends_Quest_Plugin
 				for (int i = 1; i <= 1; i++)
 				{
 					text3 = "";
-					text4 = "SELECT * FROM `" + myQuestConfig.QuestDBPrefix + "_mainquests` AS t1, `" + myQuestConfig.QuestDBPrefix + "_questrewards` AS t2, `" + myQuestConfig.QuestDBPrefix + "_questheader` AS t3 WHERE t1.`QuestID` = t2.`QuestID` AND t1.`QuestID` = t3.`QuestID` AND t1.`QuestID` = '" + sQuestID + "' AND t2.`Action` = 'GIVEXP' AND t1.`QuestNPC` = '" + i + " '; ";
+					text4 = "SELECT * FROM `" + myQuestConfig.QuestDBPrefix + "_mainquests` AS t1 LEFT JOIN `" + myQuestConfig.QuestDBPrefix + "_questrewards` AS t2 ON t1.`QuestID` = t2.`QuestID` AND t2.`Action` = 'GIVEXP', `" + myQuestConfig.QuestDBPrefix + "_questheader` AS t3 WHERE t1.`QuestID` = t3.`QuestID` AND t1.`QuestID` = '" + sQuestID + "' AND t1.`QuestNPC` = '" + i + " '; ";
 					DataGridView dataGridView = (DataGridView)base.Controls.Find("dataGridObjectivesNPC" + i, true)[0];
 					bool flag = false;
 					try
@@ -723,7 +723,7 @@ namespace Legends_Quest_Plugin
 				for (int i = 2; i <= 2; i++)
 				{
 					text3 = "";
-					text4 = "SELECT * FROM `" + myQuestConfig.QuestDBPrefix + "_mainquests` AS t1, `" + myQuestConfig.QuestDBPrefix + "_questrewards` AS t2, `" + myQuestConfig.QuestDBPrefix + "_questheader` AS t3 WHERE t1.`QuestID` = t2.`QuestID` AND t1.`QuestID` = t3.`QuestID` AND t1.`QuestID` = '" + sQuestID + "' AND t2.`Action` = 'GIVEXP' AND t1.`QuestNPC` = '" + i + " '; ";
+					text4 = "SELECT * FROM `" + myQuestConfig.QuestDBPrefix + "_mainquests` AS t1 LEFT JOIN `" + myQuestConfig.QuestDBPrefix + "_questrewards` AS t2 ON t1.`QuestID` = t2.`QuestID` AND t2.`Action` = 'GIVEXP', `" + myQuestConfig.QuestDBPrefix + "_questheader` AS t3 WHERE t1.`QuestID` = t3.`QuestID` AND t1.`QuestID` = '" + sQuestID + "' AND t1.`QuestNPC` = '" + i + " '; ";
 					try
 					{
 						MySqlConnection connection5 = new MySqlConnection(mysConnect.ConString);

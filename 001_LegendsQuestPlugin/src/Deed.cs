@@ -170,7 +170,7 @@ namespace Legends_Quest_Plugin
                 bEdit = true;
 
                 // Load General Quest Settings
-                string query = "SELECT * FROM `" + myQuestConfig.QuestDBPrefix + "_mainquests` AS t1, `" + myQuestConfig.QuestDBPrefix + "_questrewards` AS t2, `" + myQuestConfig.QuestDBPrefix + "_questheader` AS t3 WHERE t1.`QuestID` = t2.`QuestID` AND t1.`QuestID` = t3.`QuestID` AND t1.`QuestID` = '" + sQuestID + "' AND t2.`Action` = 'GIVEXP' AND t1.`QuestNPC` = '1'; ";
+                string query = "SELECT * FROM `" + myQuestConfig.QuestDBPrefix + "_mainquests` AS t1 LEFT JOIN `" + myQuestConfig.QuestDBPrefix + "_questrewards` AS t2 ON t1.`QuestID` = t2.`QuestID` AND t2.`Action` = 'GIVEXP', `" + myQuestConfig.QuestDBPrefix + "_questheader` AS t3 WHERE t1.`QuestID` = t3.`QuestID` AND t1.`QuestID` = '" + sQuestID + "' AND t1.`QuestNPC` = '1'; ";
 
                 try
                 {
@@ -183,7 +183,7 @@ namespace Legends_Quest_Plugin
                     {
                         textBoxObjective.Text = myReader.GetString(3);
                         textBoxQuestName.Text = myReader.GetString(26);
-                        textBoxXPReward.Text = myReader.GetString(32);
+                        textBoxXPReward.Text = myReader.GetValue(32).ToString();
                         textBoxLevel.Text = myReader.GetString(38);
                         
                         string sDifficulty = myReader.GetString(39);

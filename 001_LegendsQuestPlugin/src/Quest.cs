@@ -224,8 +224,8 @@ namespace Legends_Quest_Plugin
 				myQuestID.CurrentQuestID = sQuestID;
 				bEdit = true;
 				// Column ordinals of the joined row of mainquests, questrewards and questheader, as
-				// in Collection. Without a GIVEXP row nothing is read.
-				string text4 = "SELECT * FROM `" + myQuestConfig.QuestDBPrefix + "_mainquests` AS t1, `" + myQuestConfig.QuestDBPrefix + "_questrewards` AS t2, `" + myQuestConfig.QuestDBPrefix + "_questheader` AS t3 WHERE t1.`QuestID` = t2.`QuestID` AND t1.`QuestID` = t3.`QuestID` AND t1.`QuestID` = @QuestID AND t2.`Action` = 'GIVEXP' AND t1.`QuestNPC` = @QuestNPC;";
+				// in Collection. Without a GIVEXP row the XP box stays empty.
+				string text4 = "SELECT * FROM `" + myQuestConfig.QuestDBPrefix + "_mainquests` AS t1 LEFT JOIN `" + myQuestConfig.QuestDBPrefix + "_questrewards` AS t2 ON t1.`QuestID` = t2.`QuestID` AND t2.`Action` = 'GIVEXP', `" + myQuestConfig.QuestDBPrefix + "_questheader` AS t3 WHERE t1.`QuestID` = t3.`QuestID` AND t1.`QuestID` = @QuestID AND t1.`QuestNPC` = @QuestNPC;";
 				try
 				{
 					MySqlConnection connection3 = new MySqlConnection(mysConnect.ConString);
@@ -237,7 +237,7 @@ namespace Legends_Quest_Plugin
 					while (mySqlDataReader2.Read())
 					{
 						textBoxQuestName.Text = mySqlDataReader2.GetString(26);
-						textBoxXPReward.Text = mySqlDataReader2.GetString(32);
+						textBoxXPReward.Text = mySqlDataReader2.GetValue(32).ToString();
 						textBoxGoldReward.Text = mySqlDataReader2.GetString(37);
 						textBoxLevel.Text = mySqlDataReader2.GetString(38);
 						switch (mySqlDataReader2.GetString(39))

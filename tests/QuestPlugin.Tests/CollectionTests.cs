@@ -115,8 +115,8 @@ public class CollectionTests
             Assert.Null(Var(NWN2ObjectType.Item, "it_ruby", "LEG_QUEST_QuestID_1"));
             Assert.Equal("1000", Var(NWN2ObjectType.Item, "moonstone", "LEG_QUEST_QuestID_1"));
 
-            // A second collection with an existing creature as its collector; then one that
-            // repeats a title, which is refused.
+            // A second collection, without XP, with an existing creature as its collector, opened
+            // again; then one that repeats a title, which is refused.
             Assert.Empty(Open(new Collection(0), c =>
             {
                 UI.Get<Control>(c, "textBoxQuestName").Text = "Pelts";
@@ -131,6 +131,11 @@ public class CollectionTests
             }, ObtainItem("Find a ruby", existing: "Ruby")));
             Assert.Equal(new[] { "1|adiscovery|Find a ruby||3", "2|c_bear|||3" }, Objectives("1001"));
             Assert.Equal("1001", Var(NWN2ObjectType.Creature, "c_bear", "LEG_QUEST_QuestID_1"));
+            Assert.Empty(Open(new Collection(1001), c =>
+            {
+                Assert.Equal("Pelts||Find a ruby|Cave Bear {Quest}", UI.Get<Control>(c, "textBoxQuestName").Text + "|" + UI.Get<Control>(c, "textBoxXPReward").Text + "|" + UI.Get<DataGridView>(c, "dataGridObjectivesNPC1").Rows[0].Cells[1].Value + "|" + UI.Get<Control>(c, "comboBoxNameNPC2").Text);
+                c.Close();
+            }));
 
             var shown = Open(new Collection(0), c =>
             {

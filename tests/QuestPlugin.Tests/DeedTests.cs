@@ -130,19 +130,19 @@ public class DeedTests
 public class DeedWithoutCreaturesTests
 {
     [Fact]
-    public void ADeedWithoutCreaturesOpensAgainAndTheLoadingScreenCloses()
+    public void ADeedWithoutCreaturesOrXPOpensAgainAndTheLoadingScreenCloses()
     {
         using (var module = DeedTests.Module())
         {
             TestModule.Exec("INSERT INTO leg_quest_mainquests (QuestID, QuestNPC, NPCTag, Objective1_Text, OfferText, FinishText, Title, questtype) VALUES ('1000', '1', 'adeed', 'Slay', 'Go', 'Done', 'Empty Deed', '2')");
             TestModule.Exec("INSERT INTO leg_quest_questheader (QuestID, Level) VALUES ('1000', '1')");
-            TestModule.Exec("INSERT INTO leg_quest_questrewards (QuestID, Action, Parameter1) VALUES ('1000', 'GIVEXP', '5')");
             LoadingForm.ShowLoadingScreen();
             var deed = new Deed(1000);
             UI.Run(() =>
             {
                 deed.Show();
                 Assert.Equal("Empty Deed", UI.Get<Control>(deed, "textBoxQuestName").Text);
+                Assert.Equal("", UI.Get<Control>(deed, "textBoxXPReward").Text);
                 Assert.Equal("1000", UI.Get<Control>(deed, "labelQuestID").Text);
                 System.Threading.Thread.Sleep(300);
                 Application.DoEvents();

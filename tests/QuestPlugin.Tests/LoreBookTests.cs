@@ -5,7 +5,7 @@ using Xunit;
 
 public class LoreBookTests
 {
-    static System.Collections.Generic.List<string> Open(int id, System.Action<Lore_Books> work, System.Action<Form> onDialog = null)
+    internal static System.Collections.Generic.List<string> Open(int id, System.Action<Lore_Books> work, System.Action<Form> onDialog = null)
     {
         LoadingForm.ShowLoadingScreen();
         var book = new Lore_Books(id);

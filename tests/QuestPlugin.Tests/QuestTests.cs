@@ -142,6 +142,42 @@ public class QuestTests
     }
 
     [Fact]
+    public void AQuestAndALoreBookSavedWithoutXPOpenAgainWithTheirData()
+    {
+        using (var module = DeedTests.Module())
+        {
+            Assert.Empty(Open(0, quest =>
+            {
+                UI.Get<Control>(quest, "textBoxQuestName").Text = "Silent Quest";
+                UI.Click(quest, "buttonQuestNext");
+                Select(C<ComboBox>(quest, "comboBoxNameNPC1"), "Cave Bear");
+                C<TextBox>(quest, "textBoxOfferTextNPC1").Text = "Hush";
+                for (int page = 2; page <= 6; page++)
+                    C<Button>(quest, "buttonNextPG" + page).PerformClick();
+                UI.Click(quest, "buttonQuestRewardsFinish");
+            }));
+            Assert.Empty(Open(1000, quest =>
+            {
+                Assert.Equal("Silent Quest|Hush|", UI.Get<Control>(quest, "textBoxQuestName").Text + "|" + C<TextBox>(quest, "textBoxOfferTextNPC1").Text + "|" + UI.Get<Control>(quest, "textBoxXPReward").Text);
+                quest.Close();
+            }));
+            Assert.Empty(LoreBookTests.Open(0, book =>
+            {
+                UI.Get<Control>(book, "textBoxQuestName").Text = "Silent Lore";
+                UI.Click(book, "buttonQuestNext");
+                UI.Get<Control>(book, "textBoxOfferTextNPC1").Text = "Hush";
+                UI.Click(book, "buttonNextPG2");
+                UI.Click(book, "buttonQuestRewardsFinish");
+            }));
+            Assert.Empty(LoreBookTests.Open(1001, book =>
+            {
+                Assert.Equal("Silent Lore|Hush|", UI.Get<Control>(book, "textBoxQuestName").Text + "|" + UI.Get<Control>(book, "textBoxOfferTextNPC1").Text + "|" + UI.Get<Control>(book, "textBoxXPReward").Text);
+                book.Close();
+            }));
+        }
+    }
+
+    [Fact]
     public void FinishWithoutATitleIsRefused()
     {
         using (var module = DeedTests.Module())
