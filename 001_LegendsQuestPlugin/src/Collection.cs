@@ -1120,6 +1120,12 @@ namespace Legends_Quest_Plugin
 					}
 				}
 			}
+			// A collector is required, before pass 1 writes anything.
+			if (textBoxNameNPC2.Text == "" && comboBoxNameNPC2.SelectedIndex == -1)
+			{
+				MessageBox.Show("You must have 1 NPC to act as a collector.", "No Collector", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+				return;
+			}
 			// Pass 1 saves the collection items under the fixed "adiscovery" tag. Pass 2 saves the
 			// collector NPC. The two passes share the UPDATE/INSERT logic for mainquests and
 			// objrefs.
@@ -1188,13 +1194,6 @@ namespace Legends_Quest_Plugin
 						iNWN2Blueprint3 = BlueprintSearch.FindCreatureBlueprintByResRef(text3, true, true, true);
 						Scripts.UpdateCreatureScripts((NWN2CreatureBlueprint)iNWN2Blueprint3);
 						CreateBlueprint.UseExistingCreature((NWN2CreatureBlueprint)iNWN2Blueprint3, true, "Quest NPC", text, "Quest");
-					}
-					else
-					{
-						// A collector is required. Returning here happens after pass 1 has already
-						// written the NPC 1 rows to the database.
-						MessageBox.Show("You must have 1 NPC to act as a collector.", "No Collector", MessageBoxButtons.OK, MessageBoxIcon.Hand);
-						return;
 					}
 				}
 				else

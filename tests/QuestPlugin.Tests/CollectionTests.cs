@@ -115,14 +115,18 @@ public class CollectionTests
             Assert.Null(Var(NWN2ObjectType.Item, "it_ruby", "LEG_QUEST_QuestID_1"));
             Assert.Equal("1000", Var(NWN2ObjectType.Item, "moonstone", "LEG_QUEST_QuestID_1"));
 
-            // A second collection, without XP, with an existing creature as its collector, opened
-            // again; then one that repeats a title, which is refused.
-            Assert.Empty(Open(new Collection(0), c =>
+            // A second collection, without XP: refused without a collector, then saved once with
+            // an existing creature as its collector, and opened again; then one that repeats a
+            // title, which is refused.
+            Assert.Equal(new[] { "No Collector: You must have 1 NPC to act as a collector." }, Open(new Collection(0), c =>
             {
                 UI.Get<Control>(c, "textBoxQuestName").Text = "Pelts";
                 UI.Click(c, "buttonQuestNext");
                 UI.Click(c, "buttonAddObjNPC1");
                 UI.Click(c, "buttonNextPG2");
+                UI.Click(c, "buttonNextPG3");
+                UI.Click(c, "buttonQuestRewardsFinish");
+                UI.Click(c, "buttonQuestRewardsPrevious");
                 UI.Click(c, "buttonNameNPC2UseExisting");
                 var combo = UI.Get<ComboBox>(c, "comboBoxNameNPC2");
                 combo.SelectedIndex = combo.Items.IndexOf("Cave Bear");
@@ -131,6 +135,7 @@ public class CollectionTests
             }, ObtainItem("Find a ruby", existing: "Ruby")));
             Assert.Equal(new[] { "1|adiscovery|Find a ruby||3", "2|c_bear|||3" }, Objectives("1001"));
             Assert.Equal("1001", Var(NWN2ObjectType.Creature, "c_bear", "LEG_QUEST_QuestID_1"));
+            Assert.Equal("1", Var(NWN2ObjectType.Item, "it_ruby", "LEG_QUEST_TotalQuests"));
             Assert.Empty(Open(new Collection(1001), c =>
             {
                 Assert.Equal("Pelts||Find a ruby|Cave Bear {Quest}", UI.Get<Control>(c, "textBoxQuestName").Text + "|" + UI.Get<Control>(c, "textBoxXPReward").Text + "|" + UI.Get<DataGridView>(c, "dataGridObjectivesNPC1").Rows[0].Cells[1].Value + "|" + UI.Get<Control>(c, "comboBoxNameNPC2").Text);
