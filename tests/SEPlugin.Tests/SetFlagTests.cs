@@ -167,6 +167,27 @@ public class SetFlagTests
     }
 
     [Fact]
+    public void SkillAndSubraceRequirementsListTheGameTables()
+    {
+        using (var module = Selection.Open())
+        {
+            Selection.Select(instance: Selection.Instance("lever1"));
+            Open("onClickedToolStripMenuItem1", f =>
+            {
+                UI.Get<RadioButton>(f, "radioButtonSubRace").Checked = true;
+                Assert.Contains("Moon_Elf", UI.Get<ComboBox>(f, "comboBoxMulti").Items.Cast<string>());
+                UI.Get<RadioButton>(f, "radioButtonSkill").Checked = true;
+                Assert.Contains("Hide", UI.Get<ComboBox>(f, "comboBoxMulti").Items.Cast<string>());
+            });
+            Selection.Menu<Special_Effects>("specialEffectsToolStripMenuItem", f =>
+            {
+                UI.Get<RadioButton>(f, "radioButtonSkill").Checked = true;
+                Assert.Contains("Hide", UI.Get<ComboBox>(f, "comboBoxMulti").Items.Cast<string>());
+            });
+        }
+    }
+
+    [Fact]
     public void ABlueprintCodeWithAnInstanceSelectedTellsTheUserAndStoresNothing()
     {
         using (var module = Selection.Open())
