@@ -430,7 +430,6 @@ namespace Legends_Quest_Plugin
 				MessageBox.Show("A Lore Book with this title already exists.  Each quest must have a unique title.", "Quest Exists", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 				return;
 			}
-			int num = 0;
 			string text12 = "";
 			List<string> sqlValues = new List<string>();
 			// The objectives are saved as NPC 1 under the placeholder tag "adiscovery", as a

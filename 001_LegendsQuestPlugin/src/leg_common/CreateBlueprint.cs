@@ -63,18 +63,9 @@ namespace leg_common
     /// </summary>
     public static NWN2ItemBlueprint CreateItem(string sName, string sTag, int iBaseItem, string sClassification, bool bQuestNPC, string sQuestTitle, string sQuestWord)
     {
-      NWN2ItemBlueprint myItem = GetOrAddBlueprint(NWN2ObjectType.Item, sTag) as NWN2ItemBlueprint;
-      if (myItem == null)
-        return null;
-
-      QuestConfig myQuestConfig = new QuestConfig();
-
-      myItem.Tag = sTag;
-      myItem.BaseItem = iBaseItem;
-      myItem.LocalizedName = new OEIExoLocString(sName ?? "");
-      if (myQuestConfig.QuestIDOnBluePrints == "TRUE")
-        AddWordToName(myItem, sQuestWord);
-      myItem.Classification = GetClassification(sClassification, sQuestTitle, myQuestConfig.OrganizeBlueprints == "TRUE");
+      NWN2ItemBlueprint myItem = CreateNamed(NWN2ObjectType.Item, sName, sTag, sClassification, sQuestTitle, sQuestWord) as NWN2ItemBlueprint;
+      if (myItem != null)
+        myItem.BaseItem = iBaseItem;
 
       return myItem;
     }
@@ -96,6 +87,10 @@ namespace leg_common
       return CreateNamed(NWN2ObjectType.Trigger, sName, sTag, sClassification, sQuestTitle, sQuestWord) as NWN2TriggerBlueprint;
     }
 
+    /// <summary>
+    /// The blueprint of that type with resref and tag sTag and name sName, named and filed as the
+    /// quest settings say; the Create members above share it.
+    /// </summary>
     private static INWN2Blueprint CreateNamed(NWN2ObjectType myType, string sName, string sTag, string sClassification, string sQuestTitle, string sQuestWord)
     {
       INWN2Blueprint myBluePrint = GetOrAddBlueprint(myType, sTag);
