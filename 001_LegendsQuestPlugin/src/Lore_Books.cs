@@ -323,6 +323,8 @@ namespace Legends_Quest_Plugin
 				{
 					continue;
 				}
+				// Each ObjectiveSaves routine reads the current row.
+				myGrid.CurrentCell = myGrid.Rows[i].Cells[0];
 				switch (value.ToString())
 				{
 				case "KillSomething":

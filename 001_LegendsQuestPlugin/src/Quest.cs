@@ -652,6 +652,8 @@ namespace Legends_Quest_Plugin
 				{
 					continue;
 				}
+				// Each ObjectiveSaves routine reads the current row.
+				myGrid.CurrentCell = myGrid.Rows[i].Cells[0];
 				switch (value.ToString())
 				{
 				case "DeliverItem":
@@ -1073,11 +1075,17 @@ namespace Legends_Quest_Plugin
 				{
 					BlueprintVars.UpdateBluePrintVariable(iNWN2Blueprint5, "LEG_QUEST_Finisher_" + num8, "Integer", "1", sTemp);
 				}
+				// A timer entry that one objective sets is not overwritten by another objective's empty one.
+				List<string> timersSet = new List<string>();
 				foreach (VarsList item4 in myVarsListNPC[j])
 				{
-					if (item4.Target == "NPC" || item4.Target == "OBJQID")
+					if (item4.Target == "NPC" || (item4.Target == "OBJQID" && (item4.VarValue != "" || !timersSet.Contains(item4.VarName))))
 					{
 						BlueprintVars.UpdateBluePrintVariable(iNWN2Blueprint5, item4.VarName + "" + num8, item4.VarType, item4.VarValue, sTemp);
+						if (item4.Target == "OBJQID" && item4.VarValue != "")
+						{
+							timersSet.Add(item4.VarName);
+						}
 					}
 					if (item4.Target == "NPS")
 					{
@@ -1318,7 +1326,7 @@ namespace Legends_Quest_Plugin
 				}
 				// The next free quest slot is the blueprint's total plus one; the total is raised
 				// only when a variable targets it. A position kept by the edit pass wins, so an
-				// edited quest keeps its suffix.
+				// edited quest keeps its suffix and takes no new slot.
 				string text42 = BlueprintVars.GetBluePrintVariable(iNWN2Blueprint4, "LEG_QUEST_TotalQuests", "Integer", sTemp);
 				int num6 = 0;
 				if (text42 != "")
@@ -1328,7 +1336,7 @@ namespace Legends_Quest_Plugin
 				num6++;
 				foreach (VarsList item6 in list4)
 				{
-					if (item6.ObjectiveNumber - 1 == j && item6.Target == text45)
+					if (item6.ObjectiveNumber - 1 == j && item6.Target == text45 && !myVarVar.ContainsKey(text45))
 					{
 						BlueprintVars.UpdateBluePrintVariable(iNWN2Blueprint4, "LEG_QUEST_TotalQuests", "Integer", num6 + "", sTemp);
 						break;

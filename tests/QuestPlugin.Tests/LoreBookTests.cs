@@ -25,7 +25,8 @@ public class LoreBookTests
     {
         using (var module = DeedTests.Module())
         {
-            // The objective dialog opens twice: a discovery, then a new chest to search for the ruby.
+            // The objective dialog opens three times: a new chest to search for the ruby, a
+            // discovery, then a new shelf to examine.
             int dialogs = 0;
             Assert.Empty(Open(0, book =>
             {
@@ -34,17 +35,25 @@ public class LoreBookTests
                 UI.Get<Control>(book, "textBoxLevel").Text = "2";
                 UI.Click(book, "buttonQuestNext");
                 UI.Get<Control>(book, "textBoxOfferTextNPC1").Text = "You found it";
-                UI.Click(book, "buttonAddObjNPC1");
-                UI.Click(book, "buttonAddObjNPC1");
+                for (int objective = 1; objective <= 3; objective++)
+                    UI.Click(book, "buttonAddObjNPC1");
                 UI.Click(book, "buttonNextPG2");
                 UI.Click(book, "buttonQuestRewardsFinish");
             }, dialog =>
             {
-                if (++dialogs == 1)
+                if (++dialogs == 2)
                 {
                     UI.Click(dialog, "buttonDiscoverPlace");
                     UI.Get<Control>(dialog, "textBoxDiscoverPlaceOBJ").Text = "Find the library";
                     UI.Click(dialog, "buttonDiscoverPlaceFinish");
+                }
+                else if (dialogs == 3)
+                {
+                    UI.Click(dialog, "buttonExaminePlace");
+                    UI.Get<Control>(dialog, "textBoxExaminePlaceOBJ").Text = "Study the shelf";
+                    UI.Get<Control>(dialog, "textBoxExaminePlacePlace").Text = "Dusty Shelf";
+                    UI.Get<Control>(dialog, "textBoxExaminePlaceQuantity").Text = "1";
+                    UI.Click(dialog, "buttonExaminePlaceFinish");
                 }
                 else
                 {
@@ -57,17 +66,17 @@ public class LoreBookTests
                 }
             }));
 
-            Assert.Equal("adiscovery|Find the library|1|Read the tome|1|You found it|Old Lore|1", Row());
-            Assert.Equal(new[] { "leg_quest_1_1_1000|DiscoverPlace|LootPlaceable" },
-                TestModule.Column("SELECT CONCAT_WS('|', ObjRef1A, ObjType1, ObjType2) FROM leg_quest_objrefs WHERE QuestID = '1000' AND QuestNPC = '1'"));
-            string tome = TestModule.Column("SELECT ObjRef2A FROM leg_quest_objrefs").Single();
+            Assert.Equal("adiscovery|Read the tome|1|Find the library|1|You found it|Old Lore|1", Row());
+            Assert.Equal(new[] { "leg_quest_1_2_1000|LootPlaceable|DiscoverPlace" },
+                TestModule.Column("SELECT CONCAT_WS('|', ObjRef2A, ObjType1, ObjType2) FROM leg_quest_objrefs WHERE QuestID = '1000' AND QuestNPC = '1'"));
+            string tome = TestModule.Column("SELECT ObjRef1A FROM leg_quest_objrefs").Single();
             Assert.NotEqual("", tome);
             // The new chest holds the objective's variables and, the lore book having no holder
             // creature, its timer settings.
             var chest = DeedTests.Blueprint<NWN2PlaceableBlueprint>(NWN2ObjectType.Placeable, tome);
             Assert.Equal("Old Chest {Quest}", chest.LocalizedName.ToString());
-            Assert.Equal("LEG_QUEST_Action_1=Searching LEG_QUEST_AltMessage_1= LEG_QUEST_AltProgBar_1= LEG_QUEST_IsObjective_1=2 LEG_QUEST_Item_1=it_ruby LEG_QUEST_ObjectiveFor_1=1 LEG_QUEST_PCNeeds_1=1 LEG_QUEST_QuestID_1=1000 LEG_QUEST_SE_MyFlag_1= LEG_QUEST_TimerOff_1= LEG_QUEST_TimerRequired_1= LEG_QUEST_TimerSEFail_1= LEG_QUEST_TotalQuests=1",
-                string.Join(" ", chest.Variables.Cast<NWN2ScriptVariable>().Select(v => v.Name + "=" + v.Value).Where(v => v.StartsWith("LEG_QUEST_")).OrderBy(v => v)));
+            string chestVars = "LEG_INFO_TimerBarDuration_1= LEG_QUEST_Action_1=Searching LEG_QUEST_AltMessage_1= LEG_QUEST_AltProgBar_1= LEG_QUEST_IsObjective_1=1 LEG_QUEST_Item_1=it_ruby LEG_QUEST_ObjectiveFor_1=1 LEG_QUEST_PCNeeds_1=1 LEG_QUEST_QuestID_1=1000 LEG_QUEST_SE_MyFlag_1= LEG_QUEST_TimerOff_1= LEG_QUEST_TimerRequired_1= LEG_QUEST_TimerSEFail_1= LEG_QUEST_TotalQuests=1";
+            Assert.Equal(chestVars, QuestTests.Vars(chest));
             Assert.Equal(new[] { "GIVEXP|250", "TAKEITEM|it_ruby" }, TestModule.Column("SELECT CONCAT_WS('|', Action, Parameter1) FROM leg_quest_questrewards WHERE QuestID = '1000'"));
             Assert.Equal(new[] { "1000|2|0" }, TestModule.Column("SELECT CONCAT_WS('|', QuestID, Level, GroupType) FROM leg_quest_questheader"));
             Assert.Equal(new[] { "A Discovery" }, TestModule.Column("SELECT NPCName FROM leg_quest_questnpcs WHERE NPCTag = 'adiscovery'"));
@@ -79,21 +88,24 @@ public class LoreBookTests
                 Assert.Equal("250", UI.Get<Control>(book, "textBoxXPReward").Text);
                 Assert.Equal("You found it", UI.Get<Control>(book, "textBoxOfferTextNPC1").Text);
                 var grid = UI.Get<DataGridView>(book, "dataGridObjectivesNPC1");
-                Assert.Equal(new[] { "1|Find the library|DiscoverPlace", "2|Read the tome|LootPlaceable" },
+                Assert.Equal(new[] { "1|Read the tome|LootPlaceable", "2|Find the library|DiscoverPlace", "3|Study the shelf|ExaminePlaceable" },
                     grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value + "|" + r.Cells[1].Value + "|" + r.Cells[2].Value));
                 UI.Get<Control>(book, "textBoxXPReward").Text = "300";
                 UI.Click(book, "buttonQuestNext");
-                grid.CurrentCell = grid.Rows[0].Cells[0];
+                grid.CurrentCell = grid.Rows[1].Cells[0];
                 UI.Click(book, "buttonDeleteObjNPC1");
                 UI.Click(book, "buttonNextPG2");
                 UI.Click(book, "buttonQuestRewardsFinish");
             }));
-            Assert.Equal("adiscovery|Read the tome|1|||You found it|Old Lore|1", Row());
-            Assert.Equal(new[] { tome + "|LootPlaceable|" },
+            Assert.Equal("adiscovery|Read the tome|1|Study the shelf|1|You found it|Old Lore|1", Row());
+            Assert.Equal(new[] { tome + "|LootPlaceable|ExaminePlaceable" },
                 TestModule.Column("SELECT CONCAT_WS('|', ObjRef1A, ObjType1, ObjType2) FROM leg_quest_objrefs"));
-            // The deleted discovery's trigger loses the quest; the chest, now objective 1, keeps slot 1.
-            Assert.Null(DeedTests.Var(DeedTests.Blueprint<NWN2TriggerBlueprint>(NWN2ObjectType.Trigger, "leg_quest_1_1_1000"), "LEG_QUEST_QuestID_1"));
-            Assert.Equal("1|1", DeedTests.Var(chest, "LEG_QUEST_TotalQuests") + "|" + DeedTests.Var(chest, "LEG_QUEST_IsObjective_1"));
+            // The deleted discovery's trigger loses the quest; the chest keeps its slot 1 alone, and
+            // the shelf, now objective 2, has its own variables.
+            Assert.Null(DeedTests.Var(DeedTests.Blueprint<NWN2TriggerBlueprint>(NWN2ObjectType.Trigger, "leg_quest_1_2_1000"), "LEG_QUEST_QuestID_1"));
+            Assert.Equal(chestVars, QuestTests.Vars(chest));
+            var shelf = DeedTests.Blueprint<NWN2PlaceableBlueprint>(NWN2ObjectType.Placeable, TestModule.Column("SELECT ObjRef2A FROM leg_quest_objrefs").Single());
+            Assert.Equal("1000|2|Examining", DeedTests.Var(shelf, "LEG_QUEST_QuestID_1") + "|" + DeedTests.Var(shelf, "LEG_QUEST_IsObjective_1") + "|" + DeedTests.Var(shelf, "LEG_QUEST_Action_1"));
             Assert.Equal(new[] { "GIVEXP|300", "TAKEITEM|it_ruby" }, TestModule.Column("SELECT CONCAT_WS('|', Action, Parameter1) FROM leg_quest_questrewards"));
         }
     }

@@ -26,9 +26,9 @@ public class QuestTests
         combo.SelectedIndex = combo.Items.IndexOf(text);
     }
 
-    static string Vars(INWN2Blueprint blueprint)
+    internal static string Vars(INWN2Blueprint blueprint)
     {
-        return string.Join(" ", blueprint.Variables.Cast<NWN2ScriptVariable>().Where(v => v.Name.StartsWith("LEG_QUEST_")).Select(v => v.Name + "=" + v.Value).OrderBy(s => s));
+        return string.Join(" ", blueprint.Variables.Cast<NWN2ScriptVariable>().Where(v => v.Name.StartsWith("LEG_")).Select(v => v.Name + "=" + v.Value).OrderBy(s => s));
     }
 
     [Fact]
@@ -98,6 +98,7 @@ public class QuestTests
                         UI.Get<Control>(dialog, "textBoxExaminePlaceOBJ").Text = "Look into the well";
                         UI.Get<ComboBox>(dialog, "comboBoxExaminePlacePlace").SelectedValue = "plc_well";
                         UI.Get<Control>(dialog, "textBoxExaminePlaceQuantity").Text = "1";
+                        UI.Get<Control>(dialog, "maskedTextBoxTimerEAP").Text = "120";
                         UI.Click(dialog, "buttonExaminePlaceFinish");
                         break;
                     case 5:
@@ -136,8 +137,9 @@ public class QuestTests
             // Tom: NPC 1 with the requirement and the delivery of NPC 2's objective 1; the bear:
             // NPC 2, the finisher, spoken to for NPC 1's objective 2; the wolf: NPC 1's kill,
             // advancing to NPC 2; the well and the new den trigger: NPC 1's objectives 4 and 5.
-            // Tom, NPC 1, holds the timer settings of his objectives.
-            Assert.Equal("LEG_QUEST_CompleteOldObjectives_1=1 LEG_QUEST_IsObjective_1=1 LEG_QUEST_LevelReq_1=3 LEG_QUEST_NPCID_1=1 LEG_QUEST_ObjectiveFor_1=2 LEG_QUEST_QuestID_1=1000 LEG_QUEST_SE_MyFlag_1= LEG_QUEST_TimerOff_1=1 LEG_QUEST_TimerRequired_1= LEG_QUEST_TotalQuests=1", Vars(tom));
+            // Tom, NPC 1, holds the timer settings of his objectives: the well's 120 seconds stay
+            // though the den, after it, sets no duration.
+            Assert.Equal("LEG_INFO_TimerBarDuration_1=120 LEG_QUEST_CompleteOldObjectives_1=1 LEG_QUEST_IsObjective_1=1 LEG_QUEST_LevelReq_1=3 LEG_QUEST_NPCID_1=1 LEG_QUEST_ObjectiveFor_1=2 LEG_QUEST_QuestID_1=1000 LEG_QUEST_SE_MyFlag_1= LEG_QUEST_TimerOff_1=1 LEG_QUEST_TimerRequired_1= LEG_QUEST_TotalQuests=1", Vars(tom));
             Assert.Equal("LEG_QUEST_Finisher_1=1 LEG_QUEST_IsObjective_1=2 LEG_QUEST_NPCID_1=2 LEG_QUEST_ObjectiveFor_1=1 LEG_QUEST_QuestID_1=1000 LEG_QUEST_TotalQuests=1", Vars(bear));
             Assert.Contains("LEG_QUEST_IsObjective_1=1 LEG_QUEST_NPCAdvance_1=2 LEG_QUEST_ObjectiveFor_1=1 LEG_QUEST_PCNeeds_1=3 LEG_QUEST_QuestID_1=1000", Vars(wolf));
             Assert.Equal("lg_dth_nw_c2_default7", wolf.OnDeath.ToString());
