@@ -907,15 +907,16 @@ namespace Legends_Quest_Plugin
 					}
 				}
 				dataGridObjectivesNPC1.Rows.RemoveAt(dataGridObjectivesNPC1.CurrentCell.RowIndex);
-				UpdateDeleteGrid(dataGridObjectivesNPC1, ref myVarsListNPC1, 1, 0, 0);
+				UpdateDeleteGrid(dataGridObjectivesNPC1, ref myVarsListNPC1, 1, 0, 0, sQuestID, QuestType.Collection);
 			}
 		}
 
 		/// <summary>
 		/// Renumbers rows 1..n after a delete, then re-saves each row's variables under its new
-		/// number through the matching ObjectiveSaves routine.
+		/// number through the matching ObjectiveSaves routine; shared by the quest and lore book
+		/// editors, whose ObtainItem rows take their own quest type.
 		/// </summary>
-		private void UpdateDeleteGrid(DataGridView myGrid, ref List<VarsList> myList, int iNPC, int myAdvanceNPC, int myFinisher)
+		internal static void UpdateDeleteGrid(DataGridView myGrid, ref List<VarsList> myList, int iNPC, int myAdvanceNPC, int myFinisher, string sQuestID, QuestType myQuestType)
 		{
 			int rowCount = myGrid.RowCount;
 			for (int i = 0; i <= rowCount - 1; i++)
@@ -971,7 +972,7 @@ namespace Legends_Quest_Plugin
 					ObjectiveSaves.SaveExaminePlaceable(false, myGrid, ref myList, i + 1, sQuestID, iNPC, myAdvanceNPC, myFinisher);
 					break;
 				case "ObtainItem":
-					ObjectiveSaves.SaveObtainItem(false, myGrid, ref myList, i + 1, sQuestID, iNPC, QuestType.Collection);
+					ObjectiveSaves.SaveObtainItem(false, myGrid, ref myList, i + 1, sQuestID, iNPC, myQuestType);
 					break;
 				case "UseItemPlace":
 					ObjectiveSaves.SaveUseItemPlace(false, myGrid, ref myList, i + 1, sQuestID, iNPC);

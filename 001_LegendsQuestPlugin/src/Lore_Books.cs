@@ -301,54 +301,7 @@ namespace Legends_Quest_Plugin
 					}
 				}
 				dataGridObjectivesNPC1.Rows.RemoveAt(dataGridObjectivesNPC1.CurrentCell.RowIndex);
-				UpdateDeleteGrid(dataGridObjectivesNPC1, ref myVarsListNPC1, 1, 0, 0);
-			}
-		}
-
-		/// <summary>
-		/// Renumbers rows 1..n after a delete, then re-saves each row's variables under its new
-		/// number, for the objective types a lore book allows.
-		/// </summary>
-		private void UpdateDeleteGrid(DataGridView myGrid, ref List<VarsList> myList, int iNPC, int myAdvanceNPC, int myFinisher)
-		{
-			int rowCount = myGrid.RowCount;
-			for (int i = 0; i <= rowCount - 1; i++)
-			{
-				myGrid.Rows[i].Cells[0].Value = i + 1;
-			}
-			for (int i = 0; i <= rowCount - 1; i++)
-			{
-				object value = myGrid.Rows[i].Cells[2].Value;
-				if (value == null)
-				{
-					continue;
-				}
-				// Each ObjectiveSaves routine reads the current row.
-				myGrid.CurrentCell = myGrid.Rows[i].Cells[0];
-				switch (value.ToString())
-				{
-				case "KillSomething":
-					ObjectiveSaves.SaveKillSomething(false, myGrid, ref myList, i + 1, sQuestID, iNPC, myAdvanceNPC, myFinisher);
-					break;
-				case "DestroyPlaceable":
-					ObjectiveSaves.SaveDestroyPlaceable(false, myGrid, ref myList, i + 1, sQuestID, iNPC, myAdvanceNPC, myFinisher);
-					break;
-				case "PutItem":
-					ObjectiveSaves.SavePutItem(false, myGrid, ref myList, i + 1, sQuestID, iNPC, myAdvanceNPC, myFinisher);
-					break;
-				case "LootPlaceable":
-					ObjectiveSaves.SaveLootPlaceable(false, myGrid, ref myList, i + 1, sQuestID, iNPC, myAdvanceNPC, myFinisher);
-					break;
-				case "LootCreature":
-					ObjectiveSaves.SaveLootCreature(false, myGrid, ref myList, i + 1, sQuestID, iNPC, myAdvanceNPC, myFinisher);
-					break;
-				case "DiscoverPlace":
-					ObjectiveSaves.SaveDiscoverPlace(false, myGrid, ref myList, i + 1, sQuestID, iNPC, myAdvanceNPC, myFinisher);
-					break;
-				case "ExaminePlaceable":
-					ObjectiveSaves.SaveExaminePlaceable(false, myGrid, ref myList, i + 1, sQuestID, iNPC, myAdvanceNPC, myFinisher);
-					break;
-				}
+				UpdateDeleteGrid(dataGridObjectivesNPC1, ref myVarsListNPC1, 1, 0, 0, sQuestID, QuestType.LoreBook);
 			}
 		}
 

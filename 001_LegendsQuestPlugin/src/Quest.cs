@@ -630,72 +630,7 @@ namespace Legends_Quest_Plugin
 					}
 				}
 				dataGridView.Rows.RemoveAt(dataGridView.CurrentCell.RowIndex);
-				UpdateDeleteGrid(dataGridView, ref myVarsListNPC[num2], num2, GetAdvanceNPC(num2), GetFinisher(num2));
-			}
-		}
-
-		/// <summary>
-		/// Renumbers rows 1..n after a delete, then re-saves each row's variables under its new
-		/// number through the matching ObjectiveSaves routine.
-		/// </summary>
-		private void UpdateDeleteGrid(DataGridView myGrid, ref List<VarsList> myList, int iNPC, int myAdvanceNPC, int myFinisher)
-		{
-			int rowCount = myGrid.RowCount;
-			for (int i = 0; i <= rowCount - 1; i++)
-			{
-				myGrid.Rows[i].Cells[0].Value = i + 1;
-			}
-			for (int i = 0; i <= rowCount - 1; i++)
-			{
-				object value = myGrid.Rows[i].Cells[2].Value;
-				if (value == null)
-				{
-					continue;
-				}
-				// Each ObjectiveSaves routine reads the current row.
-				myGrid.CurrentCell = myGrid.Rows[i].Cells[0];
-				switch (value.ToString())
-				{
-				case "DeliverItem":
-					ObjectiveSaves.SaveDeliverItem(false, myGrid, ref myList, i + 1, sQuestID, iNPC);
-					break;
-				case "SpeakToNPC":
-					ObjectiveSaves.SaveSpeakToNPC(false, myGrid, ref myList, i + 1, sQuestID, iNPC);
-					break;
-				case "KillSomething":
-					ObjectiveSaves.SaveKillSomething(false, myGrid, ref myList, i + 1, sQuestID, iNPC, myAdvanceNPC, myFinisher);
-					break;
-				case "DestroyPlaceable":
-					ObjectiveSaves.SaveDestroyPlaceable(false, myGrid, ref myList, i + 1, sQuestID, iNPC, myAdvanceNPC, myFinisher);
-					break;
-				case "PutItem":
-					ObjectiveSaves.SavePutItem(false, myGrid, ref myList, i + 1, sQuestID, iNPC, myAdvanceNPC, myFinisher);
-					break;
-				case "LootPlaceable":
-					ObjectiveSaves.SaveLootPlaceable(false, myGrid, ref myList, i + 1, sQuestID, iNPC, myAdvanceNPC, myFinisher);
-					break;
-				case "UseItemMob":
-					ObjectiveSaves.SaveUseItemMob(false, myGrid, ref myList, i + 1, sQuestID, iNPC);
-					break;
-				case "LootCreature":
-					ObjectiveSaves.SaveLootCreature(false, myGrid, ref myList, i + 1, sQuestID, iNPC, myAdvanceNPC, myFinisher);
-					break;
-				case "DiscoverPlace":
-					ObjectiveSaves.SaveDiscoverPlace(false, myGrid, ref myList, i + 1, sQuestID, iNPC, myAdvanceNPC, myFinisher);
-					break;
-				case "ExaminePlaceable":
-					ObjectiveSaves.SaveExaminePlaceable(false, myGrid, ref myList, i + 1, sQuestID, iNPC, myAdvanceNPC, myFinisher);
-					break;
-				case "ObtainItem":
-					ObjectiveSaves.SaveObtainItem(false, myGrid, ref myList, i + 1, sQuestID, iNPC, QuestType.Quest);
-					break;
-				case "UseItemPlace":
-					ObjectiveSaves.SaveUseItemPlace(false, myGrid, ref myList, i + 1, sQuestID, iNPC);
-					break;
-				case "EscortNPC":
-					ObjectiveSaves.SaveEscortNPC(false, myGrid, ref myList, i + 1, sQuestID);
-					break;
-				}
+				UpdateDeleteGrid(dataGridView, ref myVarsListNPC[num2], num2, GetAdvanceNPC(num2), GetFinisher(num2), sQuestID, QuestType.Quest);
 			}
 		}
 
