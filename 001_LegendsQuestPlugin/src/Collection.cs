@@ -966,8 +966,20 @@ namespace Legends_Quest_Plugin
 					ObjectiveSaves.SaveLootCreature(false, myGrid, ref myList, i + 1, sQuestID, iNPC, myAdvanceNPC, myFinisher);
 					break;
 				case "DiscoverPlace":
+				{
+					// As the dialog's edit path, the trigger's resref follows the new number; a saved
+					// trigger is made again under it with its own name, as a new row's trigger is.
+					string sTag = "leg_quest_" + iNPC + "_" + (i + 1) + "_" + sQuestID;
+					NWN2TriggerBlueprint myTrigger = BlueprintSearch.FindTriggerBlueprintByResRef(myGrid.Rows[i].Cells[4].Value.ToString(), true, true, true);
+					if (myGrid.Rows[i].Cells[4].Value.ToString() != sTag && myGrid.Rows[i].Cells[6].Value.ToString() == "USEEXISTING" && myTrigger != null)
+					{
+						myGrid.Rows[i].Cells[5].Value = Utility.StripQuotes(myTrigger.LocalizedName.ToString());
+						myGrid.Rows[i].Cells[6].Value = "";
+					}
+					myGrid.Rows[i].Cells[4].Value = sTag;
 					ObjectiveSaves.SaveDiscoverPlace(false, myGrid, ref myList, i + 1, sQuestID, iNPC, myAdvanceNPC, myFinisher);
 					break;
+				}
 				case "ExaminePlaceable":
 					ObjectiveSaves.SaveExaminePlaceable(false, myGrid, ref myList, i + 1, sQuestID, iNPC, myAdvanceNPC, myFinisher);
 					break;
