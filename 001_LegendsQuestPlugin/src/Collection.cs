@@ -670,9 +670,8 @@ namespace Legends_Quest_Plugin
 										string bluePrintVariable5 = BlueprintVars.GetBluePrintVariable(nWN2ItemBlueprint, "LEG_QUEST_ItemReq_" + itemQuestPosition2, "String", "Item");
 										if (bluePrintVariable5 != "")
 										{
-											// If the stored resref no longer resolves, the chained
-											// LocalizedName access throws.
-											string text15 = BlueprintSearch.FindItemBlueprintByResRef(bluePrintVariable5, true, true, true).LocalizedName.ToString();
+											NWN2ItemBlueprint itemRequirement = BlueprintSearch.FindItemBlueprintByResRef(bluePrintVariable5, true, true, true);
+											string text15 = itemRequirement != null ? itemRequirement.LocalizedName.ToString() : "";
 											comboBoxItemRequirement.Text = text15;
 										}
 										string bluePrintVariable6 = BlueprintVars.GetBluePrintVariable(nWN2ItemBlueprint, "LEG_QUEST_ClassReq_" + itemQuestPosition2, "String", "Item");

@@ -356,7 +356,7 @@ namespace Legends_Quest_Plugin
                 {
                     NWN2Toolset.NWN2.Data.Blueprints.NWN2ItemBlueprint myItem = BlueprintSearch.FindItemBlueprintByResRef(sItemRequirementResRef, true, true, true);
 
-                    String sName = myItem.LocalizedName.ToString();
+                    String sName = myItem != null ? myItem.LocalizedName.ToString() : "";
 
                     comboBoxItemRequirement.Text = sName;
                 }

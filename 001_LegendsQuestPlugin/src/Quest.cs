@@ -439,7 +439,8 @@ namespace Legends_Quest_Plugin
 								string bluePrintVariable5 = BlueprintVars.GetBluePrintVariable(nWN2CreatureBlueprint, "LEG_QUEST_ItemReq_" + num2, "String", "NPC");
 								if (bluePrintVariable5 != "")
 								{
-									comboBoxItemRequirement.Text = BlueprintSearch.FindItemBlueprintByResRef(bluePrintVariable5, true, true, true).LocalizedName.ToString();
+									NWN2ItemBlueprint itemRequirement = BlueprintSearch.FindItemBlueprintByResRef(bluePrintVariable5, true, true, true);
+									comboBoxItemRequirement.Text = itemRequirement != null ? itemRequirement.LocalizedName.ToString() : "";
 								}
 								string bluePrintVariable6 = BlueprintVars.GetBluePrintVariable(nWN2CreatureBlueprint, "LEG_QUEST_ClassReq_" + num2, "String", "NPC");
 								if (bluePrintVariable6 != "" && ComboBoxes.Get2DARow("classes", "LABEL", Convert.ToInt32(bluePrintVariable6)) != "")

@@ -63,6 +63,8 @@ public class DeedTests
                 UI.Get<Control>(deed, "textBoxLevel").Text = "3";
                 UI.Get<Control>(deed, "textBoxOfferTextNPC1").Text = "Hunt them";
                 UI.Get<Control>(deed, "textBoxFinishTextNPC1").Text = "Well hunted";
+                var item = UI.Get<ComboBox>(deed, "comboBoxItemRequirement");
+                item.SelectedIndex = item.Items.IndexOf("Ruby");
                 UI.Click(deed, "buttonDeedNext");
                 PickCreature(deed, "Grey Wolf");
                 PickCreature(deed, "Cave Bear");
@@ -82,13 +84,16 @@ public class DeedTests
                 Assert.Equal("1", Var(creature, "LEG_QUEST_TotalQuests"));
                 Assert.Equal("1000", Var(creature, "LEG_QUEST_QuestID_1"));
                 Assert.Equal("10", Var(creature, "LEG_QUEST_DeedQty_1"));
+                Assert.Equal("it_ruby", Var(creature, "LEG_QUEST_ItemReq_1"));
             }
             // A creature with a death script of its own gets a wrapper that runs both.
             Assert.Equal("lg_dth_nw_c2_default7", wolf.OnDeath.ToString());
             Assert.Contains("ExecuteScript(\"leg_all_masterdeath\", OBJECT_SELF);", File.ReadAllText(module.File_("lg_dth_nw_c2_default7.nss")));
             Assert.Equal("leg_all_masterdeath", bear.OnDeath.ToString());
 
-            // Opened again by its id, the deed shows what was saved; the bear is taken out.
+            // Opened again by its id, the deed shows what was saved, its required item gone from
+            // the module meanwhile; the bear is taken out.
+            NWN2ToolsetMainForm.App.Module.GetBlueprintCollectionForType(NWN2ObjectType.Item).Remove(Blueprint<NWN2ItemBlueprint>(NWN2ObjectType.Item, "it_ruby"));
             Assert.Empty(Open(1000, deed =>
             {
                 Assert.Equal("Beast Slayer", UI.Get<Control>(deed, "textBoxQuestName").Text);
@@ -96,6 +101,7 @@ public class DeedTests
                 Assert.Equal("10", UI.Get<Control>(deed, "textBoxQuantity").Text);
                 Assert.Equal("500", UI.Get<Control>(deed, "textBoxXPReward").Text);
                 Assert.Equal("Well hunted", UI.Get<Control>(deed, "textBoxFinishTextNPC1").Text);
+                Assert.Equal("", UI.Get<ComboBox>(deed, "comboBoxItemRequirement").Text);
                 var grid = UI.Get<DataGridView>(deed, "dataGridViewObjects");
                 Assert.Equal(new[] { "Cave Bear", "Grey Wolf" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value.ToString()));
                 UI.Click(deed, "buttonDeedNext");
