@@ -9,6 +9,7 @@ namespace Legends_Quest_Plugin
     {
         private static LoadingForm LoadScreen;
         private static Thread ms_oThread;
+        private static readonly ManualResetEvent ms_oHandleReady = new ManualResetEvent(false);
         static LoadingForm()
         {
         }
@@ -18,11 +19,14 @@ namespace Legends_Quest_Plugin
         /// </summary>
         public static void ShowLoadingScreen()
         {
+            ms_oHandleReady.Reset();
             ms_oThread = new Thread(ShowForm);
             // A background thread does not keep the process alive, so an open spinner never stops
             // the host from exiting.
             ms_oThread.IsBackground = true;
             ms_oThread.Start();
+            // Wait until the spinner thread has created the form and its handle.
+            ms_oHandleReady.WaitOne();
         }
 
         /// <summary>
@@ -31,6 +35,9 @@ namespace Legends_Quest_Plugin
         private static void ShowForm()
         {
             LoadScreen = new LoadingForm();
+            // Reading Handle creates it on this thread, so Invoke from other threads is valid.
+            IntPtr handle = LoadScreen.Handle;
+            ms_oHandleReady.Set();
             // Application.Run gives this thread its own message loop; it returns once the form
             // closes, ending the thread.
             Application.Run(LoadScreen);
