@@ -450,9 +450,8 @@ namespace Legends_Quest_Plugin
 
             _tmpVar.ObjectiveNumber = iObjective;
             _tmpVar.Target = _Tag;
-            // This name has no "LEG_QUEST_" prefix or trailing underscore, unlike the matching
-            // flag that other objective types write.
-            _tmpVar.VarName = "DEATHFLAG";
+            // This is the same flag name that the other objective types write.
+            _tmpVar.VarName = "LEG_QUEST_SE_MyFlag_";
             _tmpVar.VarValue = _KillFlag;
             _tmpVar.VarType = "Integer";
             myVarsList.Add(_tmpVar);
@@ -480,9 +479,8 @@ namespace Legends_Quest_Plugin
 
             _tmpVar.ObjectiveNumber = iObjective;
             _tmpVar.Target = _Tag;
-            // This name differs from "LEG_QUEST_TimerSEFail_", which the other objective types use
-            // for the same cell.
-            _tmpVar.VarName = "TIMERFAILFLAG";
+            // This is the same name that the other objective types use for this cell.
+            _tmpVar.VarName = "LEG_QUEST_TimerSEFail_";
             _tmpVar.VarValue = _TimerFailFlag;
             _tmpVar.VarType = "Integer";
             myVarsList.Add(_tmpVar);

@@ -400,7 +400,7 @@ namespace Legends_Quest_Plugin
             myVars.ObjectiveNumber = iObjective;
             myVars.Target = sResRef;
             // Empty when no flag was chosen in the dropdown.
-            myVars.VarName = "DEATHFLAG";
+            myVars.VarName = "LEG_QUEST_SE_MyFlag_";
             myVars.VarValue = sFlag;
             myVars.VarType = "Integer";
             myVarsList.Add(myVars);
@@ -428,7 +428,7 @@ namespace Legends_Quest_Plugin
 
             myVars.ObjectiveNumber = iObjective;
             myVars.Target = sResRef;
-            myVars.VarName = "TIMERFAILFLAG";
+            myVars.VarName = "LEG_QUEST_TimerSEFail_";
             myVars.VarValue = sTimerFailFlag;
             myVars.VarType = "Integer";
             myVarsList.Add(myVars);

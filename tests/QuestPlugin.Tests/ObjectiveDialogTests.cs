@@ -106,7 +106,7 @@ public class ObjectiveDialogTests
         "NPC2 LEG_QUEST_IsObjective_=1 Integer;NPC2 LEG_QUEST_ObjectiveFor_=1 Integer;NPC2 LEG_QUEST_OtherObjectivesDone_=1 Integer")]
     [InlineData(QuestType.Quest, "KillSomething", "buttonKillSomethingFinish", "KillSomething",
         "textBoxKillSomethingObjectiveText=Slay the wolf;comboBoxKill=c_wolf;textBoxKillQuantity=3;checkBoxKSInactive=True;checkBoxKSShowObj2=True;comboBoxKSSetFlag=Flag 4;textBoxKSAltNotice=A wolf falls;maskedTextBoxTimerKS=120;comboBoxKSSetFlagTFail=Flag 2",
-        "c_wolf LEG_QUEST_Action_=Kill String;c_wolf LEG_QUEST_PCNeeds_=3 Integer;c_wolf DEATHFLAG=8 Integer;OBJQID LEG_INFO_TimerBarDuration_=120 Integer;c_wolf TIMERFAILFLAG=2 Integer")]
+        "c_wolf LEG_QUEST_Action_=Kill String;c_wolf LEG_QUEST_PCNeeds_=3 Integer;c_wolf LEG_QUEST_SE_MyFlag_=8 Integer;OBJQID LEG_INFO_TimerBarDuration_=120 Integer;c_wolf LEG_QUEST_TimerSEFail_=2 Integer")]
     [InlineData(QuestType.Quest, "LootPlace", "buttonLootPlaceFinish", "LootPlaceable",
         "textBoxLootPlaceOBJ=Search the altar;comboBoxLootPlacePlaceable=plc_altar;comboBoxLootPlaceItem=it_ruby;textBoxLootPlaceQuantity=2;checkBoxLAPHideSelf=True;checkBoxLAPNoInvCheck=True;textBoxLAPAltProgBar=Searching;comboBoxLAPSetFlag=Flag 3",
         "plc_altar LEG_QUEST_Action_=Searching String;plc_altar LEG_QUEST_Item_=it_ruby String;plc_altar LEG_QUEST_SE_MyFlag_=4 Integer")]
