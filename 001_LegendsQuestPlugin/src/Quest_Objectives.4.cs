@@ -33,7 +33,12 @@ namespace Legends_Quest_Plugin
                 return;
             }
             // The dropdown is zero-based but NPC numbers start at 1. With nothing selected,
-            // SelectedIndex is -1, so this gives 0 and the target becomes "NPC0".
+            // SelectedIndex is -1, so the save stops here.
+            if (comboBoxSpeakToNPC.SelectedIndex == -1)
+            {
+                MessageBox.Show("You have not selected an NPC.  Please select one.", "No NPC", MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                return;
+            }
             int iLocation = comboBoxSpeakToNPC.SelectedIndex + 1;
             string processOthers = "";
             if (checkBoxSpeakToNPCProcessOthers.Checked)

@@ -497,7 +497,12 @@ namespace Legends_Quest_Plugin
             VarsList myNewVars = new VarsList();
 
             // NPC numbers start at 1, so the combo index is shifted by one. With no selection the
-            // index is -1, which gives 0 and the target "NPC0".
+            // index is -1, so the save stops here.
+            if (comboBoxDeliverItemNPC.SelectedIndex == -1)
+            {
+                MessageBox.Show("You have not selected an NPC.  Please select one.", "No NPC", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                return;
+            }
             int npcnbr = comboBoxDeliverItemNPC.SelectedIndex + 1;
             string boolTrueOrFalse = "";
             // The Other Objectives checkbox is stored in grid cell 7 as the literal "TRUE" or
