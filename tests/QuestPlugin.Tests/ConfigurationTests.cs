@@ -43,8 +43,10 @@ public class ConfigurationTests
             Assert.Equal(new[] { "leg_quest" }, haks);
             Assert.Equal(new[] { "Read me first" }, TestModule.Column("SELECT Info FROM leg_quest_infoboxes WHERE QuestID = '-1'"));
 
-            // Opened again, the form shows what was saved; without the journal override the
-            // other hak takes the place of the first.
+            // Opened again, the form shows what was saved, also from a settings file of an earlier
+            // layout that ends with the no-quest message; without the journal override the other
+            // hak takes the place of the first.
+            File.WriteAllLines(module.File_("leg_quest.ini"), ini.Take(13));
             Assert.Empty(Configure(f =>
             {
                 Assert.Equal("leg_quest", UI.Get<TextBox>(f, "textboxTablePrefix").Text);

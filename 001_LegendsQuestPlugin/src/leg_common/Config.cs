@@ -117,8 +117,7 @@ namespace leg_common
           this.QuestIDStart = System.Text.RegularExpressions.Regex.Replace(strText, ".*=", "");
         }
 
-        // This block and the next use the same threshold. A file with more than 12 lines therefore
-        // reads both messages, in this order.
+        // This block and the next read one message each, at thresholds 12 and 13, in this order.
         if (Utility.CountLinesInFile(iniFile) > 12)
         {
           // read if NPC replies with a no plot message
@@ -126,7 +125,7 @@ namespace leg_common
           this.QuestNoQuestMsg = System.Text.RegularExpressions.Regex.Replace(strText, ".*=", "");
         }
 
-        if (Utility.CountLinesInFile(iniFile) > 12)
+        if (Utility.CountLinesInFile(iniFile) > 13)
         {
           // read if NPC use once message
           strText = tr.ReadLine();
