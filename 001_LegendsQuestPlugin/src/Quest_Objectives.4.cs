@@ -33,7 +33,12 @@ namespace Legends_Quest_Plugin
                 return;
             }
             // The dropdown is zero-based but NPC numbers start at 1. With nothing selected,
-            // SelectedIndex is -1, so this gives 0 and the target becomes "NPC0".
+            // SelectedIndex is -1, so the save stops here.
+            if (comboBoxSpeakToNPC.SelectedIndex == -1)
+            {
+                MessageBox.Show("You have not selected an NPC.  Please select one.", "No NPC", MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                return;
+            }
             int iLocation = comboBoxSpeakToNPC.SelectedIndex + 1;
             string processOthers = "";
             if (checkBoxSpeakToNPCProcessOthers.Checked)
@@ -400,7 +405,7 @@ namespace Legends_Quest_Plugin
             myVars.ObjectiveNumber = iObjective;
             myVars.Target = sResRef;
             // Empty when no flag was chosen in the dropdown.
-            myVars.VarName = "DEATHFLAG";
+            myVars.VarName = "LEG_QUEST_SE_MyFlag_";
             myVars.VarValue = sFlag;
             myVars.VarType = "Integer";
             myVarsList.Add(myVars);
@@ -428,7 +433,7 @@ namespace Legends_Quest_Plugin
 
             myVars.ObjectiveNumber = iObjective;
             myVars.Target = sResRef;
-            myVars.VarName = "TIMERFAILFLAG";
+            myVars.VarName = "LEG_QUEST_TimerSEFail_";
             myVars.VarValue = sTimerFailFlag;
             myVars.VarType = "Integer";
             myVarsList.Add(myVars);
