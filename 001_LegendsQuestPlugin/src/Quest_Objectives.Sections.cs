@@ -4,8 +4,8 @@
 // version of the objective dialog written against a record layer that exists nowhere
 // (leg_common called as a class: getObjectiveRecord, populateFourFieldsData, ...; the types
 // Objective, FourFields, NewStjerna, Timer_Statics, ...). It repeats
-// buttonExaminePlaceFinish_Click, which Quest_Objectives.8.cs holds in working form, and nothing
-// calls it. The numbered pieces build the dialog.
+// buttonExaminePlaceFinish_Click, which Quest_Objectives.DestroyAndExamine.cs holds in working
+// form, and nothing calls it. The other Quest_Objectives.*.cs pieces build the dialog.
 using Legends_Quest_Plugin.Sections;
 
 namespace Legends_Quest_Plugin
