@@ -122,26 +122,26 @@ namespace Legends_Quest_Plugin
 				string cmdText = "SELECT QuestID, Title FROM `" + myQuestConfig.QuestDBPrefix + "_mainquests` GROUP BY `QuestID` ORDER BY `Title`; SELECT `story` FROM `" + myQuestConfig.QuestDBPrefix + "_stories`";
 				MySqlCommand mySqlCommand = new MySqlCommand(cmdText, connection);
 				connection.Open();
-				MySqlDataReader mySqlDataReader = mySqlCommand.ExecuteReader();
-				while (mySqlDataReader.Read())
+				MySqlDataReader titleReader = mySqlCommand.ExecuteReader();
+				while (titleReader.Read())
 				{
-					string @string = mySqlDataReader.GetString(0);
-					string text = mySqlDataReader.GetValue(1).ToString();
-					if (text != "")
+					string sExistingQuestID = titleReader.GetString(0);
+					string sExistingTitle = titleReader.GetValue(1).ToString();
+					if (sExistingTitle != "")
 					{
-						sQuestList.Add(text);
-						sQuestIDList.Add(@string);
-						comboBoxQuestStarted.Items.Add(text);
-						comboBoxQuestFinished.Items.Add(text);
+						sQuestList.Add(sExistingTitle);
+						sQuestIDList.Add(sExistingQuestID);
+						comboBoxQuestStarted.Items.Add(sExistingTitle);
+						comboBoxQuestFinished.Items.Add(sExistingTitle);
 					}
 				}
 				// The second result: the story titles, after the empty one for no story.
-				mySqlDataReader.NextResult();
-				while (mySqlDataReader.Read())
+				titleReader.NextResult();
+				while (titleReader.Read())
 				{
-					comboBoxStory.Items.Add(mySqlDataReader.GetValue(0).ToString());
+					comboBoxStory.Items.Add(titleReader.GetValue(0).ToString());
 				}
-				mySqlDataReader.Close();
+				titleReader.Close();
 				connection.Close();
 			}
 			catch (MySqlException ex)
@@ -199,11 +199,11 @@ namespace Legends_Quest_Plugin
 			if (iMyQuest == 0)
 			{
 				// A new quest ID is the numeric maximum plus one, as in Collection.
-				string text2 = "SELECT MAX(CAST(`QuestID` AS DECIMAL(5))) FROM `" + myQuestConfig.QuestDBPrefix + "_mainquests`";
+				string sSQL = "SELECT MAX(CAST(`QuestID` AS DECIMAL(5))) FROM `" + myQuestConfig.QuestDBPrefix + "_mainquests`";
 				try
 				{
 					MySqlConnection connection2 = new MySqlConnection(mysConnect.ConString);
-					MySqlCommand mySqlCommand2 = new MySqlCommand(text2, connection2);
+					MySqlCommand mySqlCommand2 = new MySqlCommand(sSQL, connection2);
 					connection2.Open();
 					DbDataReader dbDataReader = mySqlCommand2.ExecuteReader();
 					dbDataReader.Read();
@@ -236,22 +236,22 @@ namespace Legends_Quest_Plugin
 				bEdit = true;
 				// Column ordinals of the joined row of mainquests, questrewards and questheader, as
 				// in Collection. Without a GIVEXP row the XP box stays empty.
-				string text4 = "SELECT * FROM `" + myQuestConfig.QuestDBPrefix + "_mainquests` AS t1 LEFT JOIN `" + myQuestConfig.QuestDBPrefix + "_questrewards` AS t2 ON t1.`QuestID` = t2.`QuestID` AND t2.`Action` = 'GIVEXP', `" + myQuestConfig.QuestDBPrefix + "_questheader` AS t3 WHERE t1.`QuestID` = t3.`QuestID` AND t1.`QuestID` = @QuestID AND t1.`QuestNPC` = @QuestNPC;";
+				string sSQL = "SELECT * FROM `" + myQuestConfig.QuestDBPrefix + "_mainquests` AS t1 LEFT JOIN `" + myQuestConfig.QuestDBPrefix + "_questrewards` AS t2 ON t1.`QuestID` = t2.`QuestID` AND t2.`Action` = 'GIVEXP', `" + myQuestConfig.QuestDBPrefix + "_questheader` AS t3 WHERE t1.`QuestID` = t3.`QuestID` AND t1.`QuestID` = @QuestID AND t1.`QuestNPC` = @QuestNPC;";
 				try
 				{
 					MySqlConnection connection3 = new MySqlConnection(mysConnect.ConString);
-					MySqlCommand mySqlCommand3 = new MySqlCommand(text4, connection3);
+					MySqlCommand mySqlCommand3 = new MySqlCommand(sSQL, connection3);
 					mySqlCommand3.Parameters.AddWithValue("@QuestID", sQuestID);
 					mySqlCommand3.Parameters.AddWithValue("@QuestNPC", "1");
 					connection3.Open();
-					MySqlDataReader mySqlDataReader2 = mySqlCommand3.ExecuteReader();
-					while (mySqlDataReader2.Read())
+					MySqlDataReader headerReader = mySqlCommand3.ExecuteReader();
+					while (headerReader.Read())
 					{
-						textBoxQuestName.Text = mySqlDataReader2.GetString(26);
-						textBoxXPReward.Text = mySqlDataReader2.GetValue(32).ToString();
-						textBoxGoldReward.Text = mySqlDataReader2.GetString(37);
-						textBoxLevel.Text = mySqlDataReader2.GetString(38);
-						switch (mySqlDataReader2.GetString(39))
+						textBoxQuestName.Text = headerReader.GetString(26);
+						textBoxXPReward.Text = headerReader.GetValue(32).ToString();
+						textBoxGoldReward.Text = headerReader.GetString(37);
+						textBoxLevel.Text = headerReader.GetString(38);
+						switch (headerReader.GetString(39))
 						{
 						case "0":
 							radioButtonDifficulty1.Checked = true;
@@ -270,7 +270,7 @@ namespace Legends_Quest_Plugin
 							break;
 						}
 					}
-					mySqlDataReader2.Close();
+					headerReader.Close();
 					connection3.Close();
 				}
 				catch (MySqlException ex3)
@@ -279,53 +279,53 @@ namespace Legends_Quest_Plugin
 				}
 				for (int i = 1; i <= 5; i++)
 				{
-					string text3 = "";
+					string sNPCTag = "";
 					DataGridView dataGridView = (DataGridView)GetNPCControl("dataGridObjectives", i);
 					try
 					{
 						MySqlConnection connection4 = new MySqlConnection(mysConnect.ConString);
-						MySqlCommand mySqlCommand4 = new MySqlCommand(text4, connection4);
+						MySqlCommand mySqlCommand4 = new MySqlCommand(sSQL, connection4);
 						mySqlCommand4.Parameters.AddWithValue("@QuestID", sQuestID);
 						mySqlCommand4.Parameters.AddWithValue("@QuestNPC", i + "");
 						connection4.Open();
-						MySqlDataReader mySqlDataReader3 = mySqlCommand4.ExecuteReader();
-						while (mySqlDataReader3.Read())
+						MySqlDataReader npcReader = mySqlCommand4.ExecuteReader();
+						while (npcReader.Read())
 						{
-							text3 = mySqlDataReader3.GetString(2);
-							if (!(text3 != ""))
+							sNPCTag = npcReader.GetString(2);
+							if (!(sNPCTag != ""))
 							{
 								continue;
 							}
-							GetNPCControl("comboBoxName", i).Text = Quests.GetSQLDataField("questnpcs", "NPCName", "NPCTag", text3);
-							GetNPCControl("textBoxPreQuestOneliner", i).Text = Quests.GetSQLDataField("questnpcs", "Oneliner", "NPCTag", text3);
-							GetNPCControl("textBoxPostQuestOneliner", i).Text = Quests.GetSQLDataField("questnpcs", "Post_Oneliner", "NPCTag", text3);
-							GetNPCControl("textBoxOfferText", i).Text = mySqlDataReader3.GetString(23);
-							GetNPCControl("textBoxContinueText", i).Text = mySqlDataReader3.GetString(24);
-							GetNPCControl("textBoxFinishText", i).Text = mySqlDataReader3.GetString(25);
+							GetNPCControl("comboBoxName", i).Text = Quests.GetSQLDataField("questnpcs", "NPCName", "NPCTag", sNPCTag);
+							GetNPCControl("textBoxPreQuestOneliner", i).Text = Quests.GetSQLDataField("questnpcs", "Oneliner", "NPCTag", sNPCTag);
+							GetNPCControl("textBoxPostQuestOneliner", i).Text = Quests.GetSQLDataField("questnpcs", "Post_Oneliner", "NPCTag", sNPCTag);
+							GetNPCControl("textBoxOfferText", i).Text = npcReader.GetString(23);
+							GetNPCControl("textBoxContinueText", i).Text = npcReader.GetString(24);
+							GetNPCControl("textBoxFinishText", i).Text = npcReader.GetString(25);
 							// Objective text sits at ordinals 3 to 12 and quantities at 13 to 22.
 							// Empty text marks an unused slot.
 							for (int j = 1; j <= 10; j++)
 							{
-								string text5 = mySqlDataReader3.GetString(j + 2);
-								if (text5 == "")
+								string sObjectiveText = npcReader.GetString(j + 2);
+								if (sObjectiveText == "")
 								{
 									continue;
 								}
-								string text8 = "";
-								string text12 = "";
-								string text13 = mySqlDataReader3.GetString(j + 12);
-								string text14 = Quests.GetSQLDataField("objrefs", "ObjType" + j, "QuestID", sQuestID, "QuestNPC", i + "");
-								string text6 = Quests.GetSQLDataField("objrefs", "ObjRef" + j + "A", "QuestID", sQuestID, "QuestNPC", i + "");
-								string text7 = Quests.GetSQLDataField("objrefs", "ObjRef" + j + "B", "QuestID", sQuestID, "QuestNPC", i + "");
-								switch (text14)
+								string sName1 = "";
+								string sOtherObjectivesDone = "";
+								string sObjectiveQty = npcReader.GetString(j + 12);
+								string sObjType = Quests.GetSQLDataField("objrefs", "ObjType" + j, "QuestID", sQuestID, "QuestNPC", i + "");
+								string sResRef1 = Quests.GetSQLDataField("objrefs", "ObjRef" + j + "A", "QuestID", sQuestID, "QuestNPC", i + "");
+								string sResRef2 = Quests.GetSQLDataField("objrefs", "ObjRef" + j + "B", "QuestID", sQuestID, "QuestNPC", i + "");
+								switch (sObjType)
 								{
 								case "SpeakToNPC":
 								case "DeliverItem":
 								{
 									// The quantity holds the number of the NPC to speak or deliver to.
-									string objVal = Quests.GetSQLDataField("mainquests", "NPCTag", "QuestID", sQuestID, "QuestNPC", text13);
-									NWN2CreatureBlueprint nWN2CreatureBlueprint = BlueprintSearch.FindCreatureBlueprintByResRef(objVal, true, true, true);
-									if (nWN2CreatureBlueprint == null)
+									string objVal = Quests.GetSQLDataField("mainquests", "NPCTag", "QuestID", sQuestID, "QuestNPC", sObjectiveQty);
+									NWN2CreatureBlueprint myTargetNPC = BlueprintSearch.FindCreatureBlueprintByResRef(objVal, true, true, true);
+									if (myTargetNPC == null)
 									{
 										LoadingForm.CloseForm();
 										MessageBox.Show("The Blueprint Resources for this quest are missing.\n\nResRef: " + objVal + "\n\nAre you sure you have the correct module loaded?", "Missing Blueprints", MessageBoxButtons.OK, MessageBoxIcon.Hand);
@@ -333,129 +333,129 @@ namespace Legends_Quest_Plugin
 										Close();
 										return;
 									}
-									int creatureQuestPosition2 = Quests.GetCreatureQuestPosition(nWN2CreatureBlueprint, sQuestID);
-									if (BlueprintVars.GetBluePrintVariable(nWN2CreatureBlueprint, "LEG_QUEST_OtherObjectivesDone_" + creatureQuestPosition2, "Integer", "NPC") != "")
+									int creatureQuestPosition2 = Quests.GetCreatureQuestPosition(myTargetNPC, sQuestID);
+									if (BlueprintVars.GetBluePrintVariable(myTargetNPC, "LEG_QUEST_OtherObjectivesDone_" + creatureQuestPosition2, "Integer", "NPC") != "")
 									{
-										text12 = "TRUE";
+										sOtherObjectivesDone = "TRUE";
 									}
 									else
 									{
-										text12 = "FALSE";
+										sOtherObjectivesDone = "FALSE";
 									}
 									break;
 								}
 								case "ObtainItem":
 								{
-									NWN2ItemBlueprint nWN2ItemBlueprint = BlueprintSearch.FindItemBlueprintByResRef(text6, true, true, true);
-									if (nWN2ItemBlueprint == null)
+									NWN2ItemBlueprint myItem = BlueprintSearch.FindItemBlueprintByResRef(sResRef1, true, true, true);
+									if (myItem == null)
 									{
 										LoadingForm.CloseForm();
-										MessageBox.Show("The Blueprint Resources for this quest are missing.\n\nResRef: " + text6 + "\n\nAre you sure you have the correct module loaded?", "Missing Blueprints", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+										MessageBox.Show("The Blueprint Resources for this quest are missing.\n\nResRef: " + sResRef1 + "\n\nAre you sure you have the correct module loaded?", "Missing Blueprints", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 										Hide();
 										Close();
 										return;
 									}
-									text8 = Utility.StripQuotes(nWN2ItemBlueprint.LocalizedName.ToString());
+									sName1 = Utility.StripQuotes(myItem.LocalizedName.ToString());
 									break;
 								}
 								}
 								// Rows are rebuilt in the grid's 36-column layout. USEEXISTING and
 								// -1 make a later save reuse the same blueprints.
-								dataGridView.Rows.Add(j.ToString(), text5, text14, text13, text6, text8, "USEEXISTING", text12, "-1", text7, "", "USEEXISTING", "", "-1", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "");
+								dataGridView.Rows.Add(j.ToString(), sObjectiveText, sObjType, sObjectiveQty, sResRef1, sName1, "USEEXISTING", sOtherObjectivesDone, "-1", sResRef2, "", "USEEXISTING", "", "-1", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "");
 							}
 						}
-						mySqlDataReader3.Close();
+						npcReader.Close();
 						connection4.Close();
-						if (text3 != "")
+						if (sNPCTag != "")
 						{
-							NWN2CreatureBlueprint nWN2CreatureBlueprint = BlueprintSearch.FindCreatureBlueprintByResRef(text3, true, true, true);
-							if (nWN2CreatureBlueprint == null)
+							NWN2CreatureBlueprint myNPC = BlueprintSearch.FindCreatureBlueprintByResRef(sNPCTag, true, true, true);
+							if (myNPC == null)
 							{
 								LoadingForm.CloseForm();
-								MessageBox.Show("The Blueprint Resources for this quest are missing.\n\nResRef: " + text3 + "\n\nAre you sure you have the correct module loaded?", "Missing Blueprints", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+								MessageBox.Show("The Blueprint Resources for this quest are missing.\n\nResRef: " + sNPCTag + "\n\nAre you sure you have the correct module loaded?", "Missing Blueprints", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 								Hide();
 								Close();
 								return;
 							}
-							string text19 = BlueprintVars.GetBluePrintVariable(nWN2CreatureBlueprint, "LEG_QUEST_TotalQuests", "Integer", "NPC");
-							if (text19 == "")
+							string sTotalQuests = BlueprintVars.GetBluePrintVariable(myNPC, "LEG_QUEST_TotalQuests", "Integer", "NPC");
+							if (sTotalQuests == "")
 							{
 								LoadingForm.CloseForm();
-								MessageBox.Show("The blueprint " + text3 + " is missing it's Legends Variables.  Fix this blueprint first, then re-edit your quest.", "Broken Blueprint", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+								MessageBox.Show("The blueprint " + sNPCTag + " is missing it's Legends Variables.  Fix this blueprint first, then re-edit your quest.", "Broken Blueprint", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 								Hide();
 								Close();
 								return;
 							}
-							int num = Convert.ToInt32(text19);
-							int num2 = 1;
-							while (num2 <= num && !(BlueprintVars.GetBluePrintVariable(nWN2CreatureBlueprint, "LEG_QUEST_QuestID_" + num2, "String", "NPC") == sQuestID))
+							int iTotalQuests = Convert.ToInt32(sTotalQuests);
+							int iQuestPosition = 1;
+							while (iQuestPosition <= iTotalQuests && !(BlueprintVars.GetBluePrintVariable(myNPC, "LEG_QUEST_QuestID_" + iQuestPosition, "String", "NPC") == sQuestID))
 							{
-								num2++;
+								iQuestPosition++;
 							}
 							// The NPC that completes the quest holds its repeats, as Collection's
 							// collector does.
-							if (BlueprintVars.GetBluePrintVariable(nWN2CreatureBlueprint, "LEG_QUEST_Finisher_" + num2, "Integer", "NPC") != "")
+							if (BlueprintVars.GetBluePrintVariable(myNPC, "LEG_QUEST_Finisher_" + iQuestPosition, "Integer", "NPC") != "")
 							{
 								((CheckBox)GetNPCControl("checkBoxQuestFinisher", i)).Checked = true;
-								string bluePrintVariable11 = BlueprintVars.GetBluePrintVariable(nWN2CreatureBlueprint, "LEG_QUEST_Repeats_" + num2, "Integer", "NPC");
-								string bluePrintVariable12 = BlueprintVars.GetBluePrintVariable(nWN2CreatureBlueprint, "LEG_QUEST_RepeatMins_" + num2, "Integer", "NPC");
-								if (bluePrintVariable11 == "-1")
+								string sRepeats = BlueprintVars.GetBluePrintVariable(myNPC, "LEG_QUEST_Repeats_" + iQuestPosition, "Integer", "NPC");
+								string sRepeatMins = BlueprintVars.GetBluePrintVariable(myNPC, "LEG_QUEST_RepeatMins_" + iQuestPosition, "Integer", "NPC");
+								if (sRepeats == "-1")
 								{
 									checkBoxInfiniteRepeats.Checked = true;
 									textBoxRepeats.Enabled = false;
 								}
-								else if (bluePrintVariable11 != "" && bluePrintVariable11 != "0")
+								else if (sRepeats != "" && sRepeats != "0")
 								{
-									textBoxRepeats.Text = bluePrintVariable11;
+									textBoxRepeats.Text = sRepeats;
 								}
-								if (bluePrintVariable12 != "" && bluePrintVariable12 != "0")
+								if (sRepeatMins != "" && sRepeatMins != "0")
 								{
-									textBoxRepeatInterval.Text = bluePrintVariable12;
+									textBoxRepeatInterval.Text = sRepeatMins;
 								}
 							}
 							// NPC 1 gives the quest and holds its requirements.
 							if (i == 1)
 							{
-								string bluePrintVariable = BlueprintVars.GetBluePrintVariable(nWN2CreatureBlueprint, "LEG_QUEST_QuestStarted_" + num2, "String", "NPC");
-								string bluePrintVariable2 = BlueprintVars.GetBluePrintVariable(nWN2CreatureBlueprint, "LEG_QUEST_Requirement_" + num2, "String", "NPC");
-								if (bluePrintVariable != "")
+								string sQuestStartedID = BlueprintVars.GetBluePrintVariable(myNPC, "LEG_QUEST_QuestStarted_" + iQuestPosition, "String", "NPC");
+								string sRequirementQuestID = BlueprintVars.GetBluePrintVariable(myNPC, "LEG_QUEST_Requirement_" + iQuestPosition, "String", "NPC");
+								if (sQuestStartedID != "")
 								{
-									comboBoxQuestStarted.Text = Quests.GetQuestName(bluePrintVariable);
+									comboBoxQuestStarted.Text = Quests.GetQuestName(sQuestStartedID);
 								}
-								if (bluePrintVariable2 != "")
+								if (sRequirementQuestID != "")
 								{
-									comboBoxQuestFinished.Text = Quests.GetQuestName(bluePrintVariable2);
+									comboBoxQuestFinished.Text = Quests.GetQuestName(sRequirementQuestID);
 								}
-								string bluePrintVariable3 = BlueprintVars.GetBluePrintVariable(nWN2CreatureBlueprint, "LEG_QUEST_LevelReq_" + num2, "Integer", "NPC");
-								if (bluePrintVariable3 != "")
+								string sLevelReq = BlueprintVars.GetBluePrintVariable(myNPC, "LEG_QUEST_LevelReq_" + iQuestPosition, "Integer", "NPC");
+								if (sLevelReq != "")
 								{
-									textBoxLevelRequirement.Text = bluePrintVariable3;
+									textBoxLevelRequirement.Text = sLevelReq;
 								}
-								string bluePrintVariable4 = BlueprintVars.GetBluePrintVariable(nWN2CreatureBlueprint, "LEG_QUEST_AlignReq_" + num2, "String", "NPC");
-								if (bluePrintVariable4 != "")
+								string sAlignReq = BlueprintVars.GetBluePrintVariable(myNPC, "LEG_QUEST_AlignReq_" + iQuestPosition, "String", "NPC");
+								if (sAlignReq != "")
 								{
-									comboBoxAlignmentRequirement.Text = bluePrintVariable4;
+									comboBoxAlignmentRequirement.Text = sAlignReq;
 								}
-								string bluePrintVariable5 = BlueprintVars.GetBluePrintVariable(nWN2CreatureBlueprint, "LEG_QUEST_ItemReq_" + num2, "String", "NPC");
-								if (bluePrintVariable5 != "")
+								string sItemReqResRef = BlueprintVars.GetBluePrintVariable(myNPC, "LEG_QUEST_ItemReq_" + iQuestPosition, "String", "NPC");
+								if (sItemReqResRef != "")
 								{
-									NWN2ItemBlueprint itemRequirement = BlueprintSearch.FindItemBlueprintByResRef(bluePrintVariable5, true, true, true);
+									NWN2ItemBlueprint itemRequirement = BlueprintSearch.FindItemBlueprintByResRef(sItemReqResRef, true, true, true);
 									comboBoxItemRequirement.Text = itemRequirement != null ? itemRequirement.LocalizedName.ToString() : "";
 								}
-								string bluePrintVariable6 = BlueprintVars.GetBluePrintVariable(nWN2CreatureBlueprint, "LEG_QUEST_ClassReq_" + num2, "String", "NPC");
-								if (bluePrintVariable6 != "" && ComboBoxes.Get2DARow("classes", "LABEL", Convert.ToInt32(bluePrintVariable6)) != "")
+								string sClassReq = BlueprintVars.GetBluePrintVariable(myNPC, "LEG_QUEST_ClassReq_" + iQuestPosition, "String", "NPC");
+								if (sClassReq != "" && ComboBoxes.Get2DARow("classes", "LABEL", Convert.ToInt32(sClassReq)) != "")
 								{
-									comboBoxClassRequirement.Text = ComboBoxes.Get2DARow("classes", "LABEL", Convert.ToInt32(bluePrintVariable6));
+									comboBoxClassRequirement.Text = ComboBoxes.Get2DARow("classes", "LABEL", Convert.ToInt32(sClassReq));
 								}
-								string bluePrintVariable7 = BlueprintVars.GetBluePrintVariable(nWN2CreatureBlueprint, "LEG_QUEST_RaceReq_" + num2, "String", "NPC");
-								if (bluePrintVariable7 != "" && ComboBoxes.Get2DARow("racialtypes", "LABEL", Convert.ToInt32(bluePrintVariable7)) != "")
+								string sRaceReq = BlueprintVars.GetBluePrintVariable(myNPC, "LEG_QUEST_RaceReq_" + iQuestPosition, "String", "NPC");
+								if (sRaceReq != "" && ComboBoxes.Get2DARow("racialtypes", "LABEL", Convert.ToInt32(sRaceReq)) != "")
 								{
-									comboBoxRaceRequirement.Text = ComboBoxes.Get2DARow("racialtypes", "LABEL", Convert.ToInt32(bluePrintVariable7));
+									comboBoxRaceRequirement.Text = ComboBoxes.Get2DARow("racialtypes", "LABEL", Convert.ToInt32(sRaceReq));
 								}
-								string bluePrintVariable8 = BlueprintVars.GetBluePrintVariable(nWN2CreatureBlueprint, "LEG_QUEST_FeatReq_" + num2, "String", "NPC");
-								if (bluePrintVariable8 != "" && ComboBoxes.Get2DARow("feat", "Constant", Convert.ToInt32(bluePrintVariable8)) != "")
+								string sFeatReq = BlueprintVars.GetBluePrintVariable(myNPC, "LEG_QUEST_FeatReq_" + iQuestPosition, "String", "NPC");
+								if (sFeatReq != "" && ComboBoxes.Get2DARow("feat", "Constant", Convert.ToInt32(sFeatReq)) != "")
 								{
-									comboBoxFeatRequirement.Text = ComboBoxes.Get2DARow("feat", "Constant", Convert.ToInt32(bluePrintVariable8));
+									comboBoxFeatRequirement.Text = ComboBoxes.Get2DARow("feat", "Constant", Convert.ToInt32(sFeatReq));
 								}
 							}
 						}
@@ -465,33 +465,33 @@ namespace Legends_Quest_Plugin
 						MessageBox.Show("Error " + ex4.Number + " has occurred: " + ex4.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 					}
 				}
-				text4 = "SELECT * FROM `" + myQuestConfig.QuestDBPrefix + "_questrewards` WHERE `QuestID` = @QuestID AND `Action` = 'GIVEITEM';";
+				sSQL = "SELECT * FROM `" + myQuestConfig.QuestDBPrefix + "_questrewards` WHERE `QuestID` = @QuestID AND `Action` = 'GIVEITEM';";
 				try
 				{
 					MySqlConnection connection6 = new MySqlConnection(mysConnect.ConString);
-					MySqlCommand mySqlCommand6 = new MySqlCommand(text4, connection6);
+					MySqlCommand mySqlCommand6 = new MySqlCommand(sSQL, connection6);
 					mySqlCommand6.Parameters.AddWithValue("@QuestID", sQuestID);
 					connection6.Open();
-					MySqlDataReader mySqlDataReader5 = mySqlCommand6.ExecuteReader();
-					int num3 = 1;
-					while (mySqlDataReader5.Read())
+					MySqlDataReader rewardReader = mySqlCommand6.ExecuteReader();
+					int iRewardSlot = 1;
+					while (rewardReader.Read())
 					{
-						string text20 = mySqlDataReader5.GetString(2);
-						string text21 = mySqlDataReader5.GetString(3);
-						NWN2ItemBlueprint nWN2ItemBlueprint = BlueprintSearch.FindItemBlueprintByResRef(text20, true, true, true);
-						if (nWN2ItemBlueprint == null)
+						string sRewardResRef = rewardReader.GetString(2);
+						string sRewardQty = rewardReader.GetString(3);
+						NWN2ItemBlueprint myRewardItem = BlueprintSearch.FindItemBlueprintByResRef(sRewardResRef, true, true, true);
+						if (myRewardItem == null)
 						{
 							LoadingForm.CloseForm();
-							MessageBox.Show("A Reward Item Blueprint Resource for this quest is missing.\n\nDatabase ResRef: " + text20 + "\n\nAre you sure you have the correct module loaded?", "Missing Blueprints", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+							MessageBox.Show("A Reward Item Blueprint Resource for this quest is missing.\n\nDatabase ResRef: " + sRewardResRef + "\n\nAre you sure you have the correct module loaded?", "Missing Blueprints", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 							Hide();
 							Close();
 							return;
 						}
-						Controls.Find("comboBoxQuestRewardItem" + num3, true)[0].Text = Utility.StripQuotes(nWN2ItemBlueprint.LocalizedName.ToString());
-						Controls.Find("textBoxQuestRewardQty" + num3, true)[0].Text = text21;
-						num3++;
+						Controls.Find("comboBoxQuestRewardItem" + iRewardSlot, true)[0].Text = Utility.StripQuotes(myRewardItem.LocalizedName.ToString());
+						Controls.Find("textBoxQuestRewardQty" + iRewardSlot, true)[0].Text = sRewardQty;
+						iRewardSlot++;
 					}
-					mySqlDataReader5.Close();
+					rewardReader.Close();
 					connection6.Close();
 				}
 				catch (MySqlException ex6)
@@ -502,25 +502,25 @@ namespace Legends_Quest_Plugin
 				textBoxStorySequence.Text = Quests.GetSQLDataField("mainquests", "story_sequence", "QuestID", sQuestID);
 				// An NPC's PROP item pick shows its propitems row that is not the tool item of one
 				// of its Use an Item objectives.
-				text4 = "SELECT `NPCID`, `Parameter1` FROM `" + myQuestConfig.QuestDBPrefix + "_propitems` WHERE `QuestID` = @QuestID;";
+				sSQL = "SELECT `NPCID`, `Parameter1` FROM `" + myQuestConfig.QuestDBPrefix + "_propitems` WHERE `QuestID` = @QuestID;";
 				try
 				{
 					MySqlConnection connection7 = new MySqlConnection(mysConnect.ConString);
-					MySqlCommand mySqlCommand7 = new MySqlCommand(text4, connection7);
+					MySqlCommand mySqlCommand7 = new MySqlCommand(sSQL, connection7);
 					mySqlCommand7.Parameters.AddWithValue("@QuestID", sQuestID);
 					connection7.Open();
-					MySqlDataReader mySqlDataReader6 = mySqlCommand7.ExecuteReader();
-					while (mySqlDataReader6.Read())
+					MySqlDataReader propItemReader = mySqlCommand7.ExecuteReader();
+					while (propItemReader.Read())
 					{
-						int num4 = Convert.ToInt32(mySqlDataReader6.GetString(0));
-						string text22 = mySqlDataReader6.GetString(1);
-						int num5 = sQuestItemRequirementResRefList.IndexOf(text22);
-						if (num5 != -1 && !GetToolItems(num4).Contains(text22))
+						int iNPC = Convert.ToInt32(propItemReader.GetString(0));
+						string sPropItemResRef = propItemReader.GetString(1);
+						int iItemIndex = sQuestItemRequirementResRefList.IndexOf(sPropItemResRef);
+						if (iItemIndex != -1 && !GetToolItems(iNPC).Contains(sPropItemResRef))
 						{
-							GetNPCControl("comboBoxPropItem", num4).Text = sQuestItemRequirementList[num5];
+							GetNPCControl("comboBoxPropItem", iNPC).Text = sQuestItemRequirementList[iItemIndex];
 						}
 					}
-					mySqlDataReader6.Close();
+					propItemReader.Close();
 					connection7.Close();
 				}
 				catch (MySqlException ex7)
@@ -584,54 +584,54 @@ namespace Legends_Quest_Plugin
 		/// </summary>
 		private List<string> GetToolItems(int iNPC)
 		{
-			List<string> list = new List<string>();
+			List<string> sToolItems = new List<string>();
 			foreach (DataGridViewRow row in ((DataGridView)GetNPCControl("dataGridObjectives", iNPC)).Rows)
 			{
-				string text = row.Cells[2].Value + "";
-				if ((text == "UseItemMob" || text == "UseItemPlace") && !list.Contains(row.Cells[9].Value + ""))
+				string sObjType = row.Cells[2].Value + "";
+				if ((sObjType == "UseItemMob" || sObjType == "UseItemPlace") && !sToolItems.Contains(row.Cells[9].Value + ""))
 				{
-					list.Add(row.Cells[9].Value + "");
+					sToolItems.Add(row.Cells[9].Value + "");
 				}
 			}
-			return list;
+			return sToolItems;
 		}
 
 		private void buttonAddObj_Click(object sender, EventArgs e)
 		{
-			int num = Convert.ToInt32(((Control)sender).Tag);
-			Quest_Objectives quest_Objectives = new Quest_Objectives(true, (DataGridView)GetNPCControl("dataGridObjectives", num), ref myVarsListNPC[num], num, sQuestID, ref GlobalItems, GetAdvanceNPC(num), GetFinisher(num), QuestType.Quest);
+			int iNPC = Convert.ToInt32(((Control)sender).Tag);
+			Quest_Objectives quest_Objectives = new Quest_Objectives(true, (DataGridView)GetNPCControl("dataGridObjectives", iNPC), ref myVarsListNPC[iNPC], iNPC, sQuestID, ref GlobalItems, GetAdvanceNPC(iNPC), GetFinisher(iNPC), QuestType.Quest);
 			quest_Objectives.ShowDialog();
 		}
 
 		private void buttonEditObj_Click(object sender, EventArgs e)
 		{
-			int num = Convert.ToInt32(((Control)sender).Tag);
-			DataGridView dataGridView = (DataGridView)GetNPCControl("dataGridObjectives", num);
+			int iNPC = Convert.ToInt32(((Control)sender).Tag);
+			DataGridView dataGridView = (DataGridView)GetNPCControl("dataGridObjectives", iNPC);
 			if (dataGridView.RowCount > 0 && dataGridView.CurrentRow != null)
 			{
-				Quest_Objectives quest_Objectives = new Quest_Objectives(false, dataGridView, ref myVarsListNPC[num], num, sQuestID, ref GlobalItems, GetAdvanceNPC(num), GetFinisher(num), QuestType.Quest);
+				Quest_Objectives quest_Objectives = new Quest_Objectives(false, dataGridView, ref myVarsListNPC[iNPC], iNPC, sQuestID, ref GlobalItems, GetAdvanceNPC(iNPC), GetFinisher(iNPC), QuestType.Quest);
 				quest_Objectives.ShowDialog();
 			}
 		}
 
 		private void buttonDeleteObj_Click(object sender, EventArgs e)
 		{
-			int num2 = Convert.ToInt32(((Control)sender).Tag);
-			DataGridView dataGridView = (DataGridView)GetNPCControl("dataGridObjectives", num2);
+			int iNPC = Convert.ToInt32(((Control)sender).Tag);
+			DataGridView dataGridView = (DataGridView)GetNPCControl("dataGridObjectives", iNPC);
 			if (dataGridView.RowCount > 0 && dataGridView.CurrentRow != null)
 			{
 				// Cell 0 holds the 1-based objective number. Variables for that objective are
 				// removed back to front so RemoveAt does not skip entries.
-				string text = dataGridView.Rows[dataGridView.CurrentCell.RowIndex].Cells[0].Value.ToString();
-				for (int num = myVarsListNPC[num2].Count - 1; num >= 0; num--)
+				string sObjectiveNumber = dataGridView.Rows[dataGridView.CurrentCell.RowIndex].Cells[0].Value.ToString();
+				for (int iVarIndex = myVarsListNPC[iNPC].Count - 1; iVarIndex >= 0; iVarIndex--)
 				{
-					if (myVarsListNPC[num2][num].ObjectiveNumber == Convert.ToInt32(text))
+					if (myVarsListNPC[iNPC][iVarIndex].ObjectiveNumber == Convert.ToInt32(sObjectiveNumber))
 					{
-						myVarsListNPC[num2].RemoveAt(num);
+						myVarsListNPC[iNPC].RemoveAt(iVarIndex);
 					}
 				}
 				dataGridView.Rows.RemoveAt(dataGridView.CurrentCell.RowIndex);
-				UpdateDeleteGrid(dataGridView, ref myVarsListNPC[num2], num2, GetAdvanceNPC(num2), GetFinisher(num2), sQuestID, QuestType.Quest);
+				UpdateDeleteGrid(dataGridView, ref myVarsListNPC[iNPC], iNPC, GetAdvanceNPC(iNPC), GetFinisher(iNPC), sQuestID, QuestType.Quest);
 			}
 		}
 
@@ -732,36 +732,36 @@ namespace Legends_Quest_Plugin
 
 		private void buttonQuestRewardsFinish_Click(object sender, EventArgs e)
 		{
-			string text = textBoxQuestName.Text;
+			string sTitle = textBoxQuestName.Text;
 			// Title uniqueness is only enforced for new quests. An edit may keep its own title.
-			if (Quests.GetSQLDataField("mainquests", "Title", "Title", Utility.GetCleanString(text)) != "" && !bEdit)
+			if (Quests.GetSQLDataField("mainquests", "Title", "Title", Utility.GetCleanString(sTitle)) != "" && !bEdit)
 			{
 				MessageBox.Show("A Quest with this title already exists.  Each quest must have a unique title.", "Quest Exists", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 				return;
 			}
-			if (text == "")
+			if (sTitle == "")
 			{
 				MessageBox.Show("You must enter a Quest Title.", "Missing Title", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 				return;
 			}
-			int num = 0;
-			bool flag = false;
-			string text12 = "";
+			int iListIndex = 0;
+			bool bNewNPC = false;
+			string sSQL = "";
 			List<string> sqlValues = new List<string>();
 			// By NPC number: its creature, whether some objective list holds variables for it, and
 			// the quest position it had on its creature before this save.
-			INWN2Blueprint[] array = new INWN2Blueprint[6];
-			bool[] array2 = new bool[6];
-			int[] array3 = new int[6];
+			INWN2Blueprint[] myNPCBlueprints = new INWN2Blueprint[6];
+			bool[] bNPCTargeted = new bool[6];
+			int[] iOldQuestPositions = new int[6];
 			if (bEdit)
 			{
 				for (int i = 1; i <= 5; i++)
 				{
-					foreach (VarsList item in myVarsListNPC[i])
+					foreach (VarsList objectiveVar in myVarsListNPC[i])
 					{
-						if (item.Target.StartsWith("NPC") && item.Target.Length == 4)
+						if (objectiveVar.Target.StartsWith("NPC") && objectiveVar.Target.Length == 4)
 						{
-							array2[Convert.ToInt32(item.Target.Substring(3, 1))] = true;
+							bNPCTargeted[Convert.ToInt32(objectiveVar.Target.Substring(3, 1))] = true;
 							break;
 						}
 					}
@@ -769,43 +769,43 @@ namespace Legends_Quest_Plugin
 			}
 			for (int i = 1; i <= 5; i++)
 			{
-				flag = false;
-				string text3 = "";
-				string text4 = "";
-				string text5 = GetNPCControl("textBoxOfferText", i).Text;
-				string text6 = GetNPCControl("textBoxContinueText", i).Text;
-				string text7 = GetNPCControl("textBoxFinishText", i).Text;
-				string text8 = "0";
-				string text9 = i + "";
+				bNewNPC = false;
+				string sNPCTag = "";
+				string sNPCName = "";
+				string sOfferText = GetNPCControl("textBoxOfferText", i).Text;
+				string sContinueText = GetNPCControl("textBoxContinueText", i).Text;
+				string sFinishText = GetNPCControl("textBoxFinishText", i).Text;
+				string sQuestType = "0";
+				string sQuestNPC = i + "";
 				DataGridView dataGridView = (DataGridView)GetNPCControl("dataGridObjectives", i);
 				TextBox textBox = (TextBox)GetNPCControl("textBoxName", i);
 				ComboBox comboBox = (ComboBox)GetNPCControl("comboBoxName", i);
-				INWN2Blueprint iNWN2Blueprint3 = null;
+				INWN2Blueprint myNPC = null;
 				if (textBox.Text != "")
 				{
-					// Typed text in the New box takes priority over the combo box. flag records
+					// Typed text in the New box takes priority over the combo box. bNewNPC records
 					// that a new creature was made.
-					text4 = textBox.Text;
-					text3 = Utility.GetCleanTagString(text4);
-					flag = true;
-					iNWN2Blueprint3 = CreateBlueprint.CreateCreature(text4, text3, 1, "Quest NPC", true, text, "Quest");
+					sNPCName = textBox.Text;
+					sNPCTag = Utility.GetCleanTagString(sNPCName);
+					bNewNPC = true;
+					myNPC = CreateBlueprint.CreateCreature(sNPCName, sNPCTag, 1, "Quest NPC", true, sTitle, "Quest");
 				}
 				else if (comboBox.SelectedIndex != -1)
 				{
-					num = 0;
-					text4 = comboBox.Text;
-					foreach (string item2 in sQuestNameListNPC)
+					iListIndex = 0;
+					sNPCName = comboBox.Text;
+					foreach (string sListedNPCName in sQuestNameListNPC)
 					{
-						if (Utility.StripQuotes(item2) == text4)
+						if (Utility.StripQuotes(sListedNPCName) == sNPCName)
 						{
-							text3 = sQuestResRefListNPC[num].ToString();
+							sNPCTag = sQuestResRefListNPC[iListIndex].ToString();
 							break;
 						}
-						num++;
+						iListIndex++;
 					}
-					iNWN2Blueprint3 = BlueprintSearch.FindCreatureBlueprintByResRef(text3, true, true, true);
-					Scripts.UpdateCreatureScripts((NWN2CreatureBlueprint)iNWN2Blueprint3);
-					CreateBlueprint.UseExistingCreature((NWN2CreatureBlueprint)iNWN2Blueprint3, true, "Quest NPC", text, "Quest");
+					myNPC = BlueprintSearch.FindCreatureBlueprintByResRef(sNPCTag, true, true, true);
+					Scripts.UpdateCreatureScripts((NWN2CreatureBlueprint)myNPC);
+					CreateBlueprint.UseExistingCreature((NWN2CreatureBlueprint)myNPC, true, "Quest NPC", sTitle, "Quest");
 				}
 				else if (i == 1)
 				{
@@ -814,155 +814,155 @@ namespace Legends_Quest_Plugin
 					return;
 				}
 				// An NPC without a creature has no rows, so its objectives count as removed.
-				int num5 = ((text3 == "") ? 0 : dataGridView.Rows.Count);
-				List<VarsList> list4 = myVarsListNPC[i];
-				array[i] = iNWN2Blueprint3;
+				int iObjectiveCount = ((sNPCTag == "") ? 0 : dataGridView.Rows.Count);
+				List<VarsList> myVarsList = myVarsListNPC[i];
+				myNPCBlueprints[i] = myNPC;
 				if (bEdit)
 				{
-					KeepObjectiveSlots(dataGridView, num5, list4, myVarVar, sQuestID, text9);
-					string sSQLDataField4 = Quests.GetSQLDataField("mainquests", "NPCTag", "QuestID", sQuestID, "QuestNPC", text9);
+					KeepObjectiveSlots(dataGridView, iObjectiveCount, myVarsList, myVarVar, sQuestID, sQuestNPC);
+					string sSQLDataField4 = Quests.GetSQLDataField("mainquests", "NPCTag", "QuestID", sQuestID, "QuestNPC", sQuestNPC);
 					if (sSQLDataField4 != "")
 					{
 						// A different or removed NPC loses the quest; the same NPC keeps its
 						// position, and loses its other variables too when a list holds new ones
 						// for it.
-						if (sSQLDataField4 != text3)
+						if (sSQLDataField4 != sNPCTag)
 						{
 							if (BlueprintSearch.FindCreatureBlueprintByResRef(sSQLDataField4, true, true, true) != null)
 							{
-								Quests.RemoveBluePrintQuestVars(sSQLDataField4, BluePrintType.Creature, sQuestID, true, text3, true);
+								Quests.RemoveBluePrintQuestVars(sSQLDataField4, BluePrintType.Creature, sQuestID, true, sNPCTag, true);
 							}
 						}
 						else
 						{
-							array3[i] = Quests.GetCreatureQuestPosition(BlueprintSearch.FindCreatureBlueprintByResRef(sSQLDataField4, true, true, true), sQuestID);
-							Quests.RemoveBluePrintQuestVars(sSQLDataField4, BluePrintType.Creature, sQuestID, array2[i], "", true);
+							iOldQuestPositions[i] = Quests.GetCreatureQuestPosition(BlueprintSearch.FindCreatureBlueprintByResRef(sSQLDataField4, true, true, true), sQuestID);
+							Quests.RemoveBluePrintQuestVars(sSQLDataField4, BluePrintType.Creature, sQuestID, bNPCTargeted[i], "", true);
 						}
 					}
 				}
-				if (text3 != "")
+				if (sNPCTag != "")
 				{
-					bool flag4 = Quests.GetSQLDataField("mainquests", "NPCTag", "QuestID", sQuestID, "QuestNPC", text9) != "";
+					bool bMainQuestsRowExists = Quests.GetSQLDataField("mainquests", "NPCTag", "QuestID", sQuestID, "QuestNPC", sQuestNPC) != "";
 					sqlValues = new List<string>();
-					if (bEdit && flag4)
+					if (bEdit && bMainQuestsRowExists)
 					{
-						text12 = "UPDATE `" + myQuestConfig.QuestDBPrefix + "_mainquests` SET `NPCTag` = " + AddSQLParameter(sqlValues, text3) + ", ";
+						sSQL = "UPDATE `" + myQuestConfig.QuestDBPrefix + "_mainquests` SET `NPCTag` = " + AddSQLParameter(sqlValues, sNPCTag) + ", ";
 						for (int k = 0; k <= 9; k++)
 						{
-							text12 = text12 + "`Objective" + (k + 1) + "_Text` = " + ((k < num5) ? AddSQLParameter(sqlValues, dataGridView.Rows[k].Cells[1].Value.ToString().Trim()) : "''") + ", ";
+							sSQL = sSQL + "`Objective" + (k + 1) + "_Text` = " + ((k < iObjectiveCount) ? AddSQLParameter(sqlValues, dataGridView.Rows[k].Cells[1].Value.ToString().Trim()) : "''") + ", ";
 						}
 						for (int k = 0; k <= 9; k++)
 						{
-							text12 = text12 + "`Objective" + (k + 1) + "_Qty` = " + ((k < num5) ? AddSQLParameter(sqlValues, dataGridView.Rows[k].Cells[3].Value.ToString().Trim()) : "''") + ", ";
+							sSQL = sSQL + "`Objective" + (k + 1) + "_Qty` = " + ((k < iObjectiveCount) ? AddSQLParameter(sqlValues, dataGridView.Rows[k].Cells[3].Value.ToString().Trim()) : "''") + ", ";
 						}
-						text12 = text12 + "`OfferText` = " + AddSQLParameter(sqlValues, text5) + ", `ContinueText` = " + AddSQLParameter(sqlValues, text6) + ", `FinishText` = " + AddSQLParameter(sqlValues, text7) + ", `Title` = " + AddSQLParameter(sqlValues, text) + ", `questtype` = " + AddSQLParameter(sqlValues, text8) + " WHERE `QuestID` = " + AddSQLParameter(sqlValues, sQuestID) + " AND `QuestNPC` = " + AddSQLParameter(sqlValues, text9) + ";";
+						sSQL = sSQL + "`OfferText` = " + AddSQLParameter(sqlValues, sOfferText) + ", `ContinueText` = " + AddSQLParameter(sqlValues, sContinueText) + ", `FinishText` = " + AddSQLParameter(sqlValues, sFinishText) + ", `Title` = " + AddSQLParameter(sqlValues, sTitle) + ", `questtype` = " + AddSQLParameter(sqlValues, sQuestType) + " WHERE `QuestID` = " + AddSQLParameter(sqlValues, sQuestID) + " AND `QuestNPC` = " + AddSQLParameter(sqlValues, sQuestNPC) + ";";
 					}
 					else
 					{
-						text12 = "INSERT INTO `" + myQuestConfig.QuestDBPrefix + "_mainquests` (`QuestID`, `QuestNPC`, `NPCTag`, `Objective1_Text`, `Objective2_Text`, `Objective3_Text`, `Objective4_Text`, `Objective5_Text`, `Objective6_Text`, `Objective7_Text`, `Objective8_Text`, `Objective9_Text`, `Objective10_Text`, `Objective1_Qty`, `Objective2_Qty`, `Objective3_Qty`, `Objective4_Qty`, `Objective5_Qty`, `Objective6_Qty`, `Objective7_Qty`, `Objective8_Qty`, `Objective9_Qty`, `Objective10_Qty`, `OfferText`, `ContinueText`, `FinishText`, `Title`, `questtype`) VALUES (" + AddSQLParameter(sqlValues, sQuestID) + ", " + AddSQLParameter(sqlValues, text9) + ", " + AddSQLParameter(sqlValues, text3) + ", ";
+						sSQL = "INSERT INTO `" + myQuestConfig.QuestDBPrefix + "_mainquests` (`QuestID`, `QuestNPC`, `NPCTag`, `Objective1_Text`, `Objective2_Text`, `Objective3_Text`, `Objective4_Text`, `Objective5_Text`, `Objective6_Text`, `Objective7_Text`, `Objective8_Text`, `Objective9_Text`, `Objective10_Text`, `Objective1_Qty`, `Objective2_Qty`, `Objective3_Qty`, `Objective4_Qty`, `Objective5_Qty`, `Objective6_Qty`, `Objective7_Qty`, `Objective8_Qty`, `Objective9_Qty`, `Objective10_Qty`, `OfferText`, `ContinueText`, `FinishText`, `Title`, `questtype`) VALUES (" + AddSQLParameter(sqlValues, sQuestID) + ", " + AddSQLParameter(sqlValues, sQuestNPC) + ", " + AddSQLParameter(sqlValues, sNPCTag) + ", ";
 						for (int k = 0; k <= 9; k++)
 						{
-							string text15 = ((k < num5) ? dataGridView.Rows[k].Cells[1].Value.ToString() : "");
-							text12 = ((text15 != "") ? (text12 + AddSQLParameter(sqlValues, text15.Trim()) + ", ") : (text12 + "'', "));
+							string sObjectiveText = ((k < iObjectiveCount) ? dataGridView.Rows[k].Cells[1].Value.ToString() : "");
+							sSQL = ((sObjectiveText != "") ? (sSQL + AddSQLParameter(sqlValues, sObjectiveText.Trim()) + ", ") : (sSQL + "'', "));
 						}
 						for (int k = 0; k <= 9; k++)
 						{
-							string text16 = ((k < num5) ? dataGridView.Rows[k].Cells[3].Value.ToString() : "");
+							string sObjectiveQty = ((k < iObjectiveCount) ? dataGridView.Rows[k].Cells[3].Value.ToString() : "");
 							// Missing quantities are stored as '0' on insert, while the UPDATE
 							// path above stores ''.
-							text12 = ((text16 != "") ? (text12 + AddSQLParameter(sqlValues, text16.Trim()) + ", ") : (text12 + "'0', "));
+							sSQL = ((sObjectiveQty != "") ? (sSQL + AddSQLParameter(sqlValues, sObjectiveQty.Trim()) + ", ") : (sSQL + "'0', "));
 						}
-						text12 = text12 + AddSQLParameter(sqlValues, text5) + ", " + AddSQLParameter(sqlValues, text6) + ", " + AddSQLParameter(sqlValues, text7) + ", " + AddSQLParameter(sqlValues, text) + ", " + AddSQLParameter(sqlValues, text8) + ");";
+						sSQL = sSQL + AddSQLParameter(sqlValues, sOfferText) + ", " + AddSQLParameter(sqlValues, sContinueText) + ", " + AddSQLParameter(sqlValues, sFinishText) + ", " + AddSQLParameter(sqlValues, sTitle) + ", " + AddSQLParameter(sqlValues, sQuestType) + ");";
 					}
-					SQLExecParameterized(text12, sqlValues);
+					SQLExecParameterized(sSQL, sqlValues);
 					// Cells 4, 9 and 14 are the grid's ResRef1, ResRef2 and ResRef3 columns, stored
 					// as ObjRefnA, B and C; cell 2 is the objective type. An existing row is
 					// rewritten even when the grid is empty, so removed objectives leave it.
-					bool flag5 = Quests.GetSQLDataField("objrefs", "QuestID", "QuestID", sQuestID, "QuestNPC", text9) != "";
-					if (num5 > 0 || flag5)
+					bool bObjRefsRowExists = Quests.GetSQLDataField("objrefs", "QuestID", "QuestID", sQuestID, "QuestNPC", sQuestNPC) != "";
+					if (iObjectiveCount > 0 || bObjRefsRowExists)
 					{
 						sqlValues = new List<string>();
-						int[] array4 = new int[4] { 4, 9, 14, 2 };
-						string[] array5 = new string[4] { "ObjRef{0}A", "ObjRef{0}B", "ObjRef{0}C", "ObjType{0}" };
-						string text17 = "";
-						string text18 = "";
+						int[] iObjRefCells = new int[4] { 4, 9, 14, 2 };
+						string[] sObjRefColumns = new string[4] { "ObjRef{0}A", "ObjRef{0}B", "ObjRef{0}C", "ObjType{0}" };
+						string sColumnNames = "";
+						string sColumnValues = "";
 						for (int k = 0; k <= 9; k++)
 						{
 							for (int m = 0; m <= 3; m++)
 							{
-								string text19 = string.Format(array5[m], k + 1);
-								object value2 = ((k < num5) ? dataGridView.Rows[k].Cells[array4[m]].Value : null);
-								text17 = text17 + "`" + text19 + "`, ";
-								text18 = text18 + (flag5 ? ("`" + text19 + "` = ") : "") + AddSQLParameter(sqlValues, (value2 != null) ? value2.ToString().Trim() : "") + ", ";
+								string sColumnName = string.Format(sObjRefColumns[m], k + 1);
+								object cellValue = ((k < iObjectiveCount) ? dataGridView.Rows[k].Cells[iObjRefCells[m]].Value : null);
+								sColumnNames = sColumnNames + "`" + sColumnName + "`, ";
+								sColumnValues = sColumnValues + (bObjRefsRowExists ? ("`" + sColumnName + "` = ") : "") + AddSQLParameter(sqlValues, (cellValue != null) ? cellValue.ToString().Trim() : "") + ", ";
 							}
 						}
-						if (flag5)
+						if (bObjRefsRowExists)
 						{
-							text12 = "UPDATE `" + myQuestConfig.QuestDBPrefix + "_objrefs` SET " + text18 + "`QuestNPC` = " + AddSQLParameter(sqlValues, text9) + " WHERE `QuestID` = " + AddSQLParameter(sqlValues, sQuestID) + " AND `QuestNPC` = " + AddSQLParameter(sqlValues, text9) + ";";
+							sSQL = "UPDATE `" + myQuestConfig.QuestDBPrefix + "_objrefs` SET " + sColumnValues + "`QuestNPC` = " + AddSQLParameter(sqlValues, sQuestNPC) + " WHERE `QuestID` = " + AddSQLParameter(sqlValues, sQuestID) + " AND `QuestNPC` = " + AddSQLParameter(sqlValues, sQuestNPC) + ";";
 						}
 						else
 						{
-							text12 = "INSERT INTO `" + myQuestConfig.QuestDBPrefix + "_objrefs` (" + text17 + "`QuestNPC`, `QuestID`) VALUES (" + text18 + AddSQLParameter(sqlValues, text9) + ", " + AddSQLParameter(sqlValues, sQuestID) + ");";
+							sSQL = "INSERT INTO `" + myQuestConfig.QuestDBPrefix + "_objrefs` (" + sColumnNames + "`QuestNPC`, `QuestID`) VALUES (" + sColumnValues + AddSQLParameter(sqlValues, sQuestNPC) + ", " + AddSQLParameter(sqlValues, sQuestID) + ");";
 						}
-						SQLExecParameterized(text12, sqlValues);
+						SQLExecParameterized(sSQL, sqlValues);
 					}
 					// The NPC's questnpcs row. The " {Quest}" marker follows the settings as in
 					// Collection: always for a new creature, and for an existing one only when
 					// its name does not hold "Quest" yet.
-					string text29 = (flag ? text4 : comboBox.Text);
-					if ((flag && myQuestConfig.QuestIDOnBluePrints == "TRUE") || (!flag && myQuestConfig.QuestIDOnExistingBluePrints == "TRUE" && !Regex.Match(text29, "Quest").Success))
+					string sNPCDisplayName = (bNewNPC ? sNPCName : comboBox.Text);
+					if ((bNewNPC && myQuestConfig.QuestIDOnBluePrints == "TRUE") || (!bNewNPC && myQuestConfig.QuestIDOnExistingBluePrints == "TRUE" && !Regex.Match(sNPCDisplayName, "Quest").Success))
 					{
-						text29 += " {Quest}";
+						sNPCDisplayName += " {Quest}";
 					}
-					string text26 = GetNPCControl("textBoxPreQuestOneliner", i).Text;
-					string text27 = GetNPCControl("textBoxPostQuestOneliner", i).Text;
+					string sPreQuestOneliner = GetNPCControl("textBoxPreQuestOneliner", i).Text;
+					string sPostQuestOneliner = GetNPCControl("textBoxPostQuestOneliner", i).Text;
 					sqlValues = new List<string>();
-					if (Quests.GetSQLDataField("questnpcs", "NPCTag", "NPCTag", text3) == "")
+					if (Quests.GetSQLDataField("questnpcs", "NPCTag", "NPCTag", sNPCTag) == "")
 					{
-						text12 = "INSERT INTO `" + myQuestConfig.QuestDBPrefix + "_questnpcs` (`NPCTag`, `OneLiner`, `NPCName`, `Post_Oneliner`, `NPCType`) VALUES (" + AddSQLParameter(sqlValues, text3) + ", " + AddSQLParameter(sqlValues, text26) + ", " + AddSQLParameter(sqlValues, text29) + ", " + AddSQLParameter(sqlValues, text27) + ", '1');";
+						sSQL = "INSERT INTO `" + myQuestConfig.QuestDBPrefix + "_questnpcs` (`NPCTag`, `OneLiner`, `NPCName`, `Post_Oneliner`, `NPCType`) VALUES (" + AddSQLParameter(sqlValues, sNPCTag) + ", " + AddSQLParameter(sqlValues, sPreQuestOneliner) + ", " + AddSQLParameter(sqlValues, sNPCDisplayName) + ", " + AddSQLParameter(sqlValues, sPostQuestOneliner) + ", '1');";
 					}
 					else
 					{
-						text12 = "UPDATE `" + myQuestConfig.QuestDBPrefix + "_questnpcs` SET `Oneliner` = " + AddSQLParameter(sqlValues, text26) + ", `NPCName` = " + AddSQLParameter(sqlValues, text29) + ", `Post_Oneliner` = " + AddSQLParameter(sqlValues, text27) + " WHERE `NPCTag` = " + AddSQLParameter(sqlValues, text3) + ";";
+						sSQL = "UPDATE `" + myQuestConfig.QuestDBPrefix + "_questnpcs` SET `Oneliner` = " + AddSQLParameter(sqlValues, sPreQuestOneliner) + ", `NPCName` = " + AddSQLParameter(sqlValues, sNPCDisplayName) + ", `Post_Oneliner` = " + AddSQLParameter(sqlValues, sPostQuestOneliner) + " WHERE `NPCTag` = " + AddSQLParameter(sqlValues, sNPCTag) + ";";
 					}
-					SQLExecParameterized(text12, sqlValues);
+					SQLExecParameterized(sSQL, sqlValues);
 				}
 				else if (bEdit)
 				{
 					// A removed NPC's rows go.
 					sqlValues = new List<string>();
-					text12 = "DELETE FROM `" + myQuestConfig.QuestDBPrefix + "_mainquests` WHERE `QuestID` = " + AddSQLParameter(sqlValues, sQuestID) + " AND `QuestNPC` = " + AddSQLParameter(sqlValues, text9) + ";";
-					SQLExecParameterized(text12, sqlValues);
+					sSQL = "DELETE FROM `" + myQuestConfig.QuestDBPrefix + "_mainquests` WHERE `QuestID` = " + AddSQLParameter(sqlValues, sQuestID) + " AND `QuestNPC` = " + AddSQLParameter(sqlValues, sQuestNPC) + ";";
+					SQLExecParameterized(sSQL, sqlValues);
 					sqlValues = new List<string>();
-					text12 = "DELETE FROM `" + myQuestConfig.QuestDBPrefix + "_objrefs` WHERE `QuestID` = " + AddSQLParameter(sqlValues, sQuestID) + " AND `QuestNPC` = " + AddSQLParameter(sqlValues, text9) + ";";
-					SQLExecParameterized(text12, sqlValues);
+					sSQL = "DELETE FROM `" + myQuestConfig.QuestDBPrefix + "_objrefs` WHERE `QuestID` = " + AddSQLParameter(sqlValues, sQuestID) + " AND `QuestNPC` = " + AddSQLParameter(sqlValues, sQuestNPC) + ";";
+					SQLExecParameterized(sSQL, sqlValues);
 				}
-				for (int j = 0; j < num5; j++)
+				for (int j = 0; j < iObjectiveCount; j++)
 				{
-					object value11 = dataGridView.Rows[j].Cells[2].Value;
-					if (value11 == null)
+					object objTypeValue = dataGridView.Rows[j].Cells[2].Value;
+					if (objTypeValue == null)
 					{
 						continue;
 					}
-					string text43 = value11.ToString();
-					switch (text43)
+					string sObjType = objTypeValue.ToString();
+					switch (sObjType)
 					{
 					case "SpeakToNPC":
 					case "DeliverItem":
 						// Variables for the NPC spoken or delivered to ("NPC" + its number) move to
 						// that NPC's list as target "NPC", to be written on its creature below.
-						foreach (VarsList item5 in list4.ToArray())
+						foreach (VarsList objectiveVar in myVarsList.ToArray())
 						{
-							if (item5.ObjectiveNumber - 1 == j && item5.Target.StartsWith("NPC") && item5.Target.Length == 4)
+							if (objectiveVar.ObjectiveNumber - 1 == j && objectiveVar.Target.StartsWith("NPC") && objectiveVar.Target.Length == 4)
 							{
-								VarsList varsList = item5;
+								VarsList varsList = objectiveVar;
 								varsList.Target = "NPC";
-								myVarsListNPC[Convert.ToInt32(item5.Target.Substring(3, 1))].Add(varsList);
+								myVarsListNPC[Convert.ToInt32(objectiveVar.Target.Substring(3, 1))].Add(varsList);
 							}
 						}
 						break;
 					default:
-						SaveObjectiveTargets(dataGridView, j, list4, myVarVar, text, false);
+						SaveObjectiveTargets(dataGridView, j, myVarsList, myVarVar, sTitle, false);
 						break;
 					}
 				}
@@ -970,143 +970,143 @@ namespace Legends_Quest_Plugin
 			// XP and gold rewards are deleted and re-inserted on every save. An emptied text box
 			// therefore removes that reward.
 			sqlValues = new List<string>();
-			text12 = "DELETE FROM `" + myQuestConfig.QuestDBPrefix + "_questrewards` WHERE `QuestID` = " + AddSQLParameter(sqlValues, sQuestID) + " AND (`Action` = 'GIVEXP' OR `Action` = 'GIVEGOLD');";
-			SQLExecParameterized(text12, sqlValues);
+			sSQL = "DELETE FROM `" + myQuestConfig.QuestDBPrefix + "_questrewards` WHERE `QuestID` = " + AddSQLParameter(sqlValues, sQuestID) + " AND (`Action` = 'GIVEXP' OR `Action` = 'GIVEGOLD');";
+			SQLExecParameterized(sSQL, sqlValues);
 			if (textBoxXPReward.Text != "")
 			{
 				sqlValues = new List<string>();
-				text12 = "INSERT INTO `" + myQuestConfig.QuestDBPrefix + "_questrewards` (`QuestID`, `Action`, `Parameter1`, `Parameter2`) VALUES (" + AddSQLParameter(sqlValues, sQuestID) + ", 'GIVEXP', " + AddSQLParameter(sqlValues, textBoxXPReward.Text.Trim()) + ", '');";
-				SQLExecParameterized(text12, sqlValues);
+				sSQL = "INSERT INTO `" + myQuestConfig.QuestDBPrefix + "_questrewards` (`QuestID`, `Action`, `Parameter1`, `Parameter2`) VALUES (" + AddSQLParameter(sqlValues, sQuestID) + ", 'GIVEXP', " + AddSQLParameter(sqlValues, textBoxXPReward.Text.Trim()) + ", '');";
+				SQLExecParameterized(sSQL, sqlValues);
 			}
 			if (textBoxGoldReward.Text != "")
 			{
 				sqlValues = new List<string>();
-				text12 = "INSERT INTO `" + myQuestConfig.QuestDBPrefix + "_questrewards` (`QuestID`, `Action`, `Parameter1`, `Parameter2`) VALUES (" + AddSQLParameter(sqlValues, sQuestID) + ", 'GIVEGOLD', " + AddSQLParameter(sqlValues, textBoxGoldReward.Text.Trim()) + ", '');";
-				SQLExecParameterized(text12, sqlValues);
+				sSQL = "INSERT INTO `" + myQuestConfig.QuestDBPrefix + "_questrewards` (`QuestID`, `Action`, `Parameter1`, `Parameter2`) VALUES (" + AddSQLParameter(sqlValues, sQuestID) + ", 'GIVEGOLD', " + AddSQLParameter(sqlValues, textBoxGoldReward.Text.Trim()) + ", '');";
+				SQLExecParameterized(sSQL, sqlValues);
 			}
 			// Each NPC's creature gets the quest in its slot: the previous one when editing, else
 			// the raised total. NPC 1 also gets the requirements, and an NPC that completes the
 			// quest the finisher mark and the repeats.
 			for (int j = 1; j <= 5; j++)
 			{
-				INWN2Blueprint iNWN2Blueprint5 = array[j];
-				if (iNWN2Blueprint5 == null)
+				INWN2Blueprint myNPC = myNPCBlueprints[j];
+				if (myNPC == null)
 				{
 					continue;
 				}
-				int num7 = 0;
+				int iTotalQuests = 0;
 				string sTemp = "NPC";
-				string bluePrintVariable = BlueprintVars.GetBluePrintVariable(iNWN2Blueprint5, "LEG_QUEST_TotalQuests", "Integer", sTemp);
-				if (bluePrintVariable != "")
+				string sTotalQuests = BlueprintVars.GetBluePrintVariable(myNPC, "LEG_QUEST_TotalQuests", "Integer", sTemp);
+				if (sTotalQuests != "")
 				{
-					num7 = Convert.ToInt32(bluePrintVariable);
+					iTotalQuests = Convert.ToInt32(sTotalQuests);
 				}
-				num7++;
-				BlueprintVars.UpdateBluePrintVariable(iNWN2Blueprint5, "LEG_QUEST_TotalQuests", "Integer", num7 + "", sTemp);
-				int num8 = ((array3[j] != 0) ? array3[j] : num7);
-				BlueprintVars.UpdateBluePrintVariable(iNWN2Blueprint5, "LEG_QUEST_QuestID_" + num8, "String", sQuestID, sTemp);
-				BlueprintVars.UpdateBluePrintVariable(iNWN2Blueprint5, "LEG_QUEST_NPCID_" + num8, "Integer", j + "", sTemp);
+				iTotalQuests++;
+				BlueprintVars.UpdateBluePrintVariable(myNPC, "LEG_QUEST_TotalQuests", "Integer", iTotalQuests + "", sTemp);
+				int iQuestPosition = ((iOldQuestPositions[j] != 0) ? iOldQuestPositions[j] : iTotalQuests);
+				BlueprintVars.UpdateBluePrintVariable(myNPC, "LEG_QUEST_QuestID_" + iQuestPosition, "String", sQuestID, sTemp);
+				BlueprintVars.UpdateBluePrintVariable(myNPC, "LEG_QUEST_NPCID_" + iQuestPosition, "Integer", j + "", sTemp);
 				CheckBox checkBox = (CheckBox)GetNPCControl("checkBoxQuestFinisher", j);
 				if (checkBox.Checked)
 				{
-					BlueprintVars.UpdateBluePrintVariable(iNWN2Blueprint5, "LEG_QUEST_Finisher_" + num8, "Integer", "1", sTemp);
+					BlueprintVars.UpdateBluePrintVariable(myNPC, "LEG_QUEST_Finisher_" + iQuestPosition, "Integer", "1", sTemp);
 				}
 				// A timer entry that one objective sets is not overwritten by another objective's empty one.
 				List<string> timersSet = new List<string>();
-				foreach (VarsList item4 in myVarsListNPC[j])
+				foreach (VarsList objectiveVar in myVarsListNPC[j])
 				{
-					if (item4.Target == "NPC" || (item4.Target == "OBJQID" && (item4.VarValue != "" || !timersSet.Contains(item4.VarName))))
+					if (objectiveVar.Target == "NPC" || (objectiveVar.Target == "OBJQID" && (objectiveVar.VarValue != "" || !timersSet.Contains(objectiveVar.VarName))))
 					{
-						BlueprintVars.UpdateBluePrintVariable(iNWN2Blueprint5, item4.VarName + "" + num8, item4.VarType, item4.VarValue, sTemp);
-						if (item4.Target == "OBJQID" && item4.VarValue != "")
+						BlueprintVars.UpdateBluePrintVariable(myNPC, objectiveVar.VarName + "" + iQuestPosition, objectiveVar.VarType, objectiveVar.VarValue, sTemp);
+						if (objectiveVar.Target == "OBJQID" && objectiveVar.VarValue != "")
 						{
-							timersSet.Add(item4.VarName);
+							timersSet.Add(objectiveVar.VarName);
 						}
 					}
-					if (item4.Target == "NPS")
+					if (objectiveVar.Target == "NPS")
 					{
-						BlueprintVars.UpdateBluePrintVariable(iNWN2Blueprint5, item4.VarName + "", item4.VarType, item4.VarValue, sTemp);
+						BlueprintVars.UpdateBluePrintVariable(myNPC, objectiveVar.VarName + "", objectiveVar.VarType, objectiveVar.VarValue, sTemp);
 					}
 				}
 				if (j == 1)
 				{
-					UpdateRequirements(iNWN2Blueprint5, sTemp, num8);
+					UpdateRequirements(myNPC, sTemp, iQuestPosition);
 				}
 				if (checkBox.Checked && (textBoxRepeats.Text != "" || checkBoxInfiniteRepeats.Checked))
 				{
 					// The repeat count becomes -1 (infinite) only when the box is empty or "0" and
 					// infinite is ticked. A count of 0 is not written.
-					int num9 = (((textBoxRepeats.Text == "" || textBoxRepeats.Text == "0") && checkBoxInfiniteRepeats.Checked) ? (-1) : Convert.ToInt32(textBoxRepeats.Text));
-					if (num9 != 0)
+					int iRepeats = (((textBoxRepeats.Text == "" || textBoxRepeats.Text == "0") && checkBoxInfiniteRepeats.Checked) ? (-1) : Convert.ToInt32(textBoxRepeats.Text));
+					if (iRepeats != 0)
 					{
-						BlueprintVars.UpdateBluePrintVariable(iNWN2Blueprint5, "LEG_QUEST_Repeats_" + num8, "Integer", (num9 + "").Trim(), sTemp);
+						BlueprintVars.UpdateBluePrintVariable(myNPC, "LEG_QUEST_Repeats_" + iQuestPosition, "Integer", (iRepeats + "").Trim(), sTemp);
 					}
 					if (textBoxRepeatInterval.Text != "")
 					{
-						BlueprintVars.UpdateBluePrintVariable(iNWN2Blueprint5, "LEG_QUEST_RepeatMins_" + num8, "Integer", textBoxRepeatInterval.Text.Trim(), sTemp);
+						BlueprintVars.UpdateBluePrintVariable(myNPC, "LEG_QUEST_RepeatMins_" + iQuestPosition, "Integer", textBoxRepeatInterval.Text.Trim(), sTemp);
 					}
 				}
 			}
-			string text31 = "";
+			string sGroupType = "";
 			if (radioButtonDifficulty1.Checked)
 			{
-				text31 = "0";
+				sGroupType = "0";
 			}
 			if (radioButtonDifficulty2.Checked)
 			{
-				text31 = "1";
+				sGroupType = "1";
 			}
 			if (radioButtonDifficulty3.Checked)
 			{
-				text31 = "2";
+				sGroupType = "2";
 			}
 			if (radioButtonDifficulty4.Checked)
 			{
-				text31 = "3";
+				sGroupType = "3";
 			}
 			if (radioButtonDifficulty5.Checked)
 			{
-				text31 = "4";
+				sGroupType = "4";
 			}
 			sqlValues = new List<string>();
 			if (bEdit)
 			{
-				text12 = "UPDATE `" + myQuestConfig.QuestDBPrefix + "_questheader` SET `QuestID` = " + AddSQLParameter(sqlValues, sQuestID) + ", `Gold` = " + AddSQLParameter(sqlValues, textBoxGoldReward.Text.Trim()) + ", `Level` = " + AddSQLParameter(sqlValues, textBoxLevel.Text.Trim()) + ", `GroupType` = " + AddSQLParameter(sqlValues, text31) + " WHERE `QuestID` = " + AddSQLParameter(sqlValues, sQuestID) + ";";
+				sSQL = "UPDATE `" + myQuestConfig.QuestDBPrefix + "_questheader` SET `QuestID` = " + AddSQLParameter(sqlValues, sQuestID) + ", `Gold` = " + AddSQLParameter(sqlValues, textBoxGoldReward.Text.Trim()) + ", `Level` = " + AddSQLParameter(sqlValues, textBoxLevel.Text.Trim()) + ", `GroupType` = " + AddSQLParameter(sqlValues, sGroupType) + " WHERE `QuestID` = " + AddSQLParameter(sqlValues, sQuestID) + ";";
 			}
 			else
 			{
-				text12 = "INSERT INTO `" + myQuestConfig.QuestDBPrefix + "_questheader` (`QuestID`, `Gold`, `Level`, `GroupType`) VALUES (" + AddSQLParameter(sqlValues, sQuestID) + ", " + AddSQLParameter(sqlValues, textBoxGoldReward.Text.Trim()) + ", " + AddSQLParameter(sqlValues, textBoxLevel.Text.Trim()) + ", " + AddSQLParameter(sqlValues, text31) + ");";
+				sSQL = "INSERT INTO `" + myQuestConfig.QuestDBPrefix + "_questheader` (`QuestID`, `Gold`, `Level`, `GroupType`) VALUES (" + AddSQLParameter(sqlValues, sQuestID) + ", " + AddSQLParameter(sqlValues, textBoxGoldReward.Text.Trim()) + ", " + AddSQLParameter(sqlValues, textBoxLevel.Text.Trim()) + ", " + AddSQLParameter(sqlValues, sGroupType) + ");";
 			}
-			SQLExecParameterized(text12, sqlValues);
-			SaveRewardItems(this, sQuestID, text, new List<string>[] { sQuestItemRewardName1, sQuestItemRewardName2, sQuestItemRewardName3 }, new List<string>[] { sQuestItemRewardResRef1, sQuestItemRewardResRef2, sQuestItemRewardResRef3 });
+			SQLExecParameterized(sSQL, sqlValues);
+			SaveRewardItems(this, sQuestID, sTitle, new List<string>[] { sQuestItemRewardName1, sQuestItemRewardName2, sQuestItemRewardName3 }, new List<string>[] { sQuestItemRewardResRef1, sQuestItemRewardResRef2, sQuestItemRewardResRef3 });
 			// The quest's story and its place in it, on all its mainquests rows; an emptied
 			// sequence box is the column's default 0.
 			sqlValues = new List<string>();
-			text12 = "UPDATE `" + myQuestConfig.QuestDBPrefix + "_mainquests` SET `story` = " + AddSQLParameter(sqlValues, comboBoxStory.Text) + ", `story_sequence` = " + AddSQLParameter(sqlValues, (textBoxStorySequence.Text == "") ? "0" : textBoxStorySequence.Text) + " WHERE `QuestID` = " + AddSQLParameter(sqlValues, sQuestID) + ";";
-			SQLExecParameterized(text12, sqlValues);
+			sSQL = "UPDATE `" + myQuestConfig.QuestDBPrefix + "_mainquests` SET `story` = " + AddSQLParameter(sqlValues, comboBoxStory.Text) + ", `story_sequence` = " + AddSQLParameter(sqlValues, (textBoxStorySequence.Text == "") ? "0" : textBoxStorySequence.Text) + " WHERE `QuestID` = " + AddSQLParameter(sqlValues, sQuestID) + ";";
+			SQLExecParameterized(sSQL, sqlValues);
 			// PROP items are rebuilt from scratch: for each NPC with a creature, its pick (first) and
 			// the tool items of its Use an Item objectives, one row each, filled as the reward items'
 			// GIVEITEM rows are (Parameter1 the resref, Parameter2 the quantity), NPCID its number.
 			sqlValues = new List<string>();
-			text12 = "DELETE FROM `" + myQuestConfig.QuestDBPrefix + "_propitems` WHERE `QuestID` = " + AddSQLParameter(sqlValues, sQuestID) + ";";
-			SQLExecParameterized(text12, sqlValues);
+			sSQL = "DELETE FROM `" + myQuestConfig.QuestDBPrefix + "_propitems` WHERE `QuestID` = " + AddSQLParameter(sqlValues, sQuestID) + ";";
+			SQLExecParameterized(sSQL, sqlValues);
 			for (int j = 1; j <= 5; j++)
 			{
-				if (array[j] == null)
+				if (myNPCBlueprints[j] == null)
 				{
 					continue;
 				}
-				List<string> list5 = GetToolItems(j);
-				int num10 = sQuestItemRequirementList.IndexOf(GetNPCControl("comboBoxPropItem", j).Text);
-				if (num10 != -1 && !list5.Contains(sQuestItemRequirementResRefList[num10]))
+				List<string> sPropItems = GetToolItems(j);
+				int iPropItemIndex = sQuestItemRequirementList.IndexOf(GetNPCControl("comboBoxPropItem", j).Text);
+				if (iPropItemIndex != -1 && !sPropItems.Contains(sQuestItemRequirementResRefList[iPropItemIndex]))
 				{
-					list5.Insert(0, sQuestItemRequirementResRefList[num10]);
+					sPropItems.Insert(0, sQuestItemRequirementResRefList[iPropItemIndex]);
 				}
-				foreach (string item8 in list5)
+				foreach (string sPropItemResRef in sPropItems)
 				{
 					sqlValues = new List<string>();
-					text12 = "INSERT INTO `" + myQuestConfig.QuestDBPrefix + "_propitems` (`QuestID`, `Action`, `Parameter1`, `Parameter2`, `NPCID`) VALUES (" + AddSQLParameter(sqlValues, sQuestID) + ", 'GIVEITEM', " + AddSQLParameter(sqlValues, item8) + ", '1', " + AddSQLParameter(sqlValues, j + "") + ");";
-					SQLExecParameterized(text12, sqlValues);
+					sSQL = "INSERT INTO `" + myQuestConfig.QuestDBPrefix + "_propitems` (`QuestID`, `Action`, `Parameter1`, `Parameter2`, `NPCID`) VALUES (" + AddSQLParameter(sqlValues, sQuestID) + ", 'GIVEITEM', " + AddSQLParameter(sqlValues, sPropItemResRef) + ", '1', " + AddSQLParameter(sqlValues, j + "") + ");";
+					SQLExecParameterized(sSQL, sqlValues);
 				}
 			}
 			Hide();
@@ -1126,8 +1126,8 @@ namespace Legends_Quest_Plugin
 			{
 				for (int k = 4; k <= 14; k += 5)
 				{
-					string text10 = ((k == 4) ? "A" : ((k == 9) ? "B" : "C"));
-					string sSQLDataField = Quests.GetSQLDataField("objrefs", "ObjRef" + (j + 1) + text10, "QuestID", sQuestID, "QuestNPC", text9);
+					string sObjRefSuffix = ((k == 4) ? "A" : ((k == 9) ? "B" : "C"));
+					string sSQLDataField = Quests.GetSQLDataField("objrefs", "ObjRef" + (j + 1) + sObjRefSuffix, "QuestID", sQuestID, "QuestNPC", text9);
 					object value = ((j < num5) ? dataGridView.Rows[j].Cells[k].Value : null);
 					if (value == null || value.ToString() != sSQLDataField)
 					{
@@ -1137,9 +1137,9 @@ namespace Legends_Quest_Plugin
 						}
 						continue;
 					}
-					foreach (VarsList item3 in list4)
+					foreach (VarsList objectiveVar in list4)
 					{
-						if (!(item3.Target == sSQLDataField))
+						if (!(objectiveVar.Target == sSQLDataField))
 						{
 							continue;
 						}
@@ -1181,109 +1181,109 @@ namespace Legends_Quest_Plugin
 		/// </summary>
 		internal static void SaveObjectiveTargets(DataGridView dataGridView, int j, List<VarsList> list4, Dictionary<string, int> myVarVar, string text, bool bOnTarget)
 		{
-			string text43 = dataGridView.Rows[j].Cells[2].Value.ToString();
+			string sObjType = dataGridView.Rows[j].Cells[2].Value.ToString();
 			for (int m = 4; m <= 9; m += 5)
 			{
-				string text44 = dataGridView.Rows[j].Cells[m + 2].Value.ToString();
-				string text45 = dataGridView.Rows[j].Cells[m].Value.ToString();
-				string text46 = dataGridView.Rows[j].Cells[m + 1].Value.ToString();
-				string text47 = dataGridView.Rows[j].Cells[m + 3].Value.ToString();
-				if (text45 == "")
+				string sTargetParm1 = dataGridView.Rows[j].Cells[m + 2].Value.ToString();
+				string sTargetResRef = dataGridView.Rows[j].Cells[m].Value.ToString();
+				string sTargetName = dataGridView.Rows[j].Cells[m + 1].Value.ToString();
+				string sTargetParm2 = dataGridView.Rows[j].Cells[m + 3].Value.ToString();
+				if (sTargetResRef == "")
 				{
 					continue;
 				}
 				string sTemp = "Item";
-				INWN2Blueprint iNWN2Blueprint4;
+				INWN2Blueprint myTarget;
 				// Parm1 chooses the source: NEW creates the blueprint (a creature to kill with the
 				// appearance in cell 12), COPY copies the one named in Parm2, anything else takes the
 				// blueprint of the resref. A trigger's resref is made by the dialog, so it is new
 				// until a saved quest is opened again. A creature gets the death script, as a deed's
 				// creatures do.
-				if (m == 4 && (text43 == "KillSomething" || text43 == "LootCreature" || text43 == "UseItemMob"))
+				if (m == 4 && (sObjType == "KillSomething" || sObjType == "LootCreature" || sObjType == "UseItemMob"))
 				{
 					sTemp = "NPC";
-					if (text44 == "NEW")
+					if (sTargetParm1 == "NEW")
 					{
-						iNWN2Blueprint4 = CreateBlueprint.CreateCreature(text46, text45, (text43 == "KillSomething") ? Convert.ToInt32(dataGridView.Rows[j].Cells[12].Value.ToString()) : 1, "Quest Creatures", false, text, "Quest");
+						myTarget = CreateBlueprint.CreateCreature(sTargetName, sTargetResRef, (sObjType == "KillSomething") ? Convert.ToInt32(dataGridView.Rows[j].Cells[12].Value.ToString()) : 1, "Quest Creatures", false, text, "Quest");
 					}
-					else if (text44 == "COPY")
+					else if (sTargetParm1 == "COPY")
 					{
-						iNWN2Blueprint4 = CreateBlueprint.CreateCreatureCopy(text47, "Quest Creatures", text, "Quest");
+						myTarget = CreateBlueprint.CreateCreatureCopy(sTargetParm2, "Quest Creatures", text, "Quest");
 					}
 					else
 					{
-						iNWN2Blueprint4 = BlueprintSearch.FindCreatureBlueprintByResRef(text45, true, true, true);
-						CreateBlueprint.UseExistingCreature((NWN2CreatureBlueprint)iNWN2Blueprint4, false, "Quest Creatures", text, "Quest");
+						myTarget = BlueprintSearch.FindCreatureBlueprintByResRef(sTargetResRef, true, true, true);
+						CreateBlueprint.UseExistingCreature((NWN2CreatureBlueprint)myTarget, false, "Quest Creatures", text, "Quest");
 					}
-					Scripts.SetLegendsCreatureScript((NWN2CreatureBlueprint)iNWN2Blueprint4, EventType.OnDeath, "leg_all_masterdeath", "dth");
+					Scripts.SetLegendsCreatureScript((NWN2CreatureBlueprint)myTarget, EventType.OnDeath, "leg_all_masterdeath", "dth");
 				}
-				else if (m == 4 && (text43 == "DiscoverPlace" || text43 == "Eavesdrop"))
+				else if (m == 4 && (sObjType == "DiscoverPlace" || sObjType == "Eavesdrop"))
 				{
 					sTemp = "Trigger";
-					if (text44 == "USEEXISTING")
+					if (sTargetParm1 == "USEEXISTING")
 					{
-						iNWN2Blueprint4 = BlueprintSearch.FindTriggerBlueprintByResRef(text45, true, true, true);
-						CreateBlueprint.UseExistingBlueprint(iNWN2Blueprint4, "Quest Triggers", text, "Quest");
+						myTarget = BlueprintSearch.FindTriggerBlueprintByResRef(sTargetResRef, true, true, true);
+						CreateBlueprint.UseExistingBlueprint(myTarget, "Quest Triggers", text, "Quest");
 					}
 					else
 					{
-						iNWN2Blueprint4 = CreateBlueprint.CreateTrigger(text46, text45, "Quest Triggers", text, "Quest");
+						myTarget = CreateBlueprint.CreateTrigger(sTargetName, sTargetResRef, "Quest Triggers", text, "Quest");
 					}
 				}
-				else if (m == 4 && text43 != "ObtainItem")
+				else if (m == 4 && sObjType != "ObtainItem")
 				{
 					sTemp = "Placeable";
-					if (text44 == "NEW")
+					if (sTargetParm1 == "NEW")
 					{
-						iNWN2Blueprint4 = CreateBlueprint.CreatePlaceable(text46, text45, "Quest Placeables", text, "Quest");
+						myTarget = CreateBlueprint.CreatePlaceable(sTargetName, sTargetResRef, "Quest Placeables", text, "Quest");
 					}
-					else if (text44 == "COPY")
+					else if (sTargetParm1 == "COPY")
 					{
-						iNWN2Blueprint4 = CreateBlueprint.CreatePlaceableCopy(text47, "Quest Placeables", text, "Quest");
+						myTarget = CreateBlueprint.CreatePlaceableCopy(sTargetParm2, "Quest Placeables", text, "Quest");
 					}
 					else
 					{
-						iNWN2Blueprint4 = BlueprintSearch.FindPlaceableBlueprintByResRef(text45, true, true, true);
-						CreateBlueprint.UseExistingBlueprint(iNWN2Blueprint4, "Quest Placeables", text, "Quest");
+						myTarget = BlueprintSearch.FindPlaceableBlueprintByResRef(sTargetResRef, true, true, true);
+						CreateBlueprint.UseExistingBlueprint(myTarget, "Quest Placeables", text, "Quest");
 					}
 				}
-				else if (text44 == "NEW")
+				else if (sTargetParm1 == "NEW")
 				{
-					iNWN2Blueprint4 = CreateBlueprint.CreateItem(text46, text45, 24, "Quest Items", false, text, "Quest");
+					myTarget = CreateBlueprint.CreateItem(sTargetName, sTargetResRef, 24, "Quest Items", false, text, "Quest");
 				}
-				else if (text44 == "COPY")
+				else if (sTargetParm1 == "COPY")
 				{
-					iNWN2Blueprint4 = CreateBlueprint.CreateItemCopy(text47, "Quest Items", text, "Quest");
+					myTarget = CreateBlueprint.CreateItemCopy(sTargetParm2, "Quest Items", text, "Quest");
 				}
 				else
 				{
-					iNWN2Blueprint4 = BlueprintSearch.FindItemBlueprintByResRef(text45, true, true, true);
-					CreateBlueprint.UseExistingItem((NWN2ItemBlueprint)iNWN2Blueprint4, false, "Quest Items", text, "Quest");
+					myTarget = BlueprintSearch.FindItemBlueprintByResRef(sTargetResRef, true, true, true);
+					CreateBlueprint.UseExistingItem((NWN2ItemBlueprint)myTarget, false, "Quest Items", text, "Quest");
 				}
 				// The next free quest slot is the blueprint's total plus one; the total is raised
 				// only when a variable targets it. A position kept by the edit pass wins, so an
 				// edited quest keeps its suffix and takes no new slot.
-				string text42 = BlueprintVars.GetBluePrintVariable(iNWN2Blueprint4, "LEG_QUEST_TotalQuests", "Integer", sTemp);
-				int num6 = 0;
-				if (text42 != "")
+				string sTotalQuests = BlueprintVars.GetBluePrintVariable(myTarget, "LEG_QUEST_TotalQuests", "Integer", sTemp);
+				int iTotalQuests = 0;
+				if (sTotalQuests != "")
 				{
-					num6 = Convert.ToInt32(text42);
+					iTotalQuests = Convert.ToInt32(sTotalQuests);
 				}
-				num6++;
-				foreach (VarsList item6 in list4)
+				iTotalQuests++;
+				foreach (VarsList objectiveVar in list4)
 				{
-					if (item6.ObjectiveNumber - 1 == j && item6.Target == text45 && !myVarVar.ContainsKey(text45))
+					if (objectiveVar.ObjectiveNumber - 1 == j && objectiveVar.Target == sTargetResRef && !myVarVar.ContainsKey(sTargetResRef))
 					{
-						BlueprintVars.UpdateBluePrintVariable(iNWN2Blueprint4, "LEG_QUEST_TotalQuests", "Integer", num6 + "", sTemp);
+						BlueprintVars.UpdateBluePrintVariable(myTarget, "LEG_QUEST_TotalQuests", "Integer", iTotalQuests + "", sTemp);
 						break;
 					}
 				}
-				int num4 = (myVarVar.ContainsKey(text45) ? myVarVar[text45] : num6);
-				foreach (VarsList item7 in list4)
+				int iTargetQuestPosition = (myVarVar.ContainsKey(sTargetResRef) ? myVarVar[sTargetResRef] : iTotalQuests);
+				foreach (VarsList objectiveVar in list4)
 				{
-					if (item7.ObjectiveNumber - 1 == j && (item7.Target == text45 || (bOnTarget && m == 4 && item7.Target == "OBJQID")))
+					if (objectiveVar.ObjectiveNumber - 1 == j && (objectiveVar.Target == sTargetResRef || (bOnTarget && m == 4 && objectiveVar.Target == "OBJQID")))
 					{
-						BlueprintVars.UpdateBluePrintVariable(iNWN2Blueprint4, item7.VarName + "" + num4, item7.VarType, item7.VarValue, sTemp);
+						BlueprintVars.UpdateBluePrintVariable(myTarget, objectiveVar.VarName + "" + iTargetQuestPosition, objectiveVar.VarType, objectiveVar.VarValue, sTemp);
 					}
 				}
 			}
@@ -1297,88 +1297,88 @@ namespace Legends_Quest_Plugin
 		{
 			QuestConfig myQuestConfig = new QuestConfig();
 			List<string> sqlValues;
-			string text12;
+			string sSQL;
 			// Item rewards are rebuilt from scratch, as in Collection: each slot either creates a
 			// new item from the typed name or reuses the chosen blueprint's name and icon.
 			sqlValues = new List<string>();
-			text12 = "DELETE FROM `" + myQuestConfig.QuestDBPrefix + "_questrewards` WHERE `QuestID` = " + AddSQLParameter(sqlValues, sQuestID) + " AND `Action` = 'GIVEITEM';";
-			SQLExecParameterized(text12, sqlValues);
+			sSQL = "DELETE FROM `" + myQuestConfig.QuestDBPrefix + "_questrewards` WHERE `QuestID` = " + AddSQLParameter(sqlValues, sQuestID) + " AND `Action` = 'GIVEITEM';";
+			SQLExecParameterized(sSQL, sqlValues);
 			for (int l = 1; l <= 3; l++)
 			{
 				TextBox textBox2 = (TextBox)form.Controls.Find("textBoxQuestRewardItem" + l, true)[0];
 				ComboBox comboBox2 = (ComboBox)form.Controls.Find("comboBoxQuestRewardItem" + l, true)[0];
-				List<string> list = sNames[l - 1];
-				List<string> list2 = sResRefs[l - 1];
-				string text32 = "";
-				string text33 = "";
-				string text34 = "";
+				List<string> sNameList = sNames[l - 1];
+				List<string> sResRefList = sResRefs[l - 1];
+				string sRewardName = "";
+				string sRewardResRef = "";
+				string sRewardIcon = "";
 				if (textBox2.Text != "")
 				{
-					text32 = Utility.GetCleanString(textBox2.Text.Trim());
-					text33 = Utility.GetCleanTagString(text32);
+					sRewardName = Utility.GetCleanString(textBox2.Text.Trim());
+					sRewardResRef = Utility.GetCleanTagString(sRewardName);
 					// Slot 1 gets "temp0.tga" and slots 2 and 3 "temp0", as in Collection.
-					text34 = ((l == 1) ? "temp0.tga" : "temp0");
-					CreateBlueprint.CreateItem(text32, text33, 24, "Quest Rewards", false, sTitle, "Quest");
+					sRewardIcon = ((l == 1) ? "temp0.tga" : "temp0");
+					CreateBlueprint.CreateItem(sRewardName, sRewardResRef, 24, "Quest Rewards", false, sTitle, "Quest");
 				}
 				else if (comboBox2.SelectedIndex != -1)
 				{
-					int num = 0;
-					foreach (string rewardName in list)
+					int iListIndex = 0;
+					foreach (string rewardName in sNameList)
 					{
 						if (rewardName == comboBox2.Text)
 						{
-							text33 = list2[num].ToString();
+							sRewardResRef = sResRefList[iListIndex].ToString();
 							break;
 						}
-						num++;
+						iListIndex++;
 					}
-					NWN2ItemBlueprint iNWN2Blueprint6 = BlueprintSearch.FindItemBlueprintByResRef(text33, true, true, true);
-					text32 = iNWN2Blueprint6.LocalizedName.ToString();
-					text34 = iNWN2Blueprint6.Icon.ToString();
-					Quests.UpdateItemClassificationAndName(iNWN2Blueprint6, "Quest Rewards", sTitle);
+					NWN2ItemBlueprint myRewardItem = BlueprintSearch.FindItemBlueprintByResRef(sRewardResRef, true, true, true);
+					sRewardName = myRewardItem.LocalizedName.ToString();
+					sRewardIcon = myRewardItem.Icon.ToString();
+					Quests.UpdateItemClassificationAndName(myRewardItem, "Quest Rewards", sTitle);
 				}
 				// An unused slot deletes rewarditems by an empty resref.
 				sqlValues = new List<string>();
-				text12 = "DELETE FROM `" + myQuestConfig.QuestDBPrefix + "_rewarditems` WHERE `ResRef` = " + AddSQLParameter(sqlValues, text33) + ";";
-				SQLExecParameterized(text12, sqlValues);
-				if (text33 != "")
+				sSQL = "DELETE FROM `" + myQuestConfig.QuestDBPrefix + "_rewarditems` WHERE `ResRef` = " + AddSQLParameter(sqlValues, sRewardResRef) + ";";
+				SQLExecParameterized(sSQL, sqlValues);
+				if (sRewardResRef != "")
 				{
 					Control textBox3 = form.Controls.Find("textBoxQuestRewardQty" + l, true)[0];
 					sqlValues = new List<string>();
-					text12 = "INSERT INTO `" + myQuestConfig.QuestDBPrefix + "_questrewards` (`QuestID`, `Action`, `Parameter1`, `Parameter2`) VALUES (" + AddSQLParameter(sqlValues, sQuestID) + ", 'GIVEITEM', " + AddSQLParameter(sqlValues, text33) + ", " + AddSQLParameter(sqlValues, textBox3.Text.Trim()) + ");";
-					SQLExecParameterized(text12, sqlValues);
+					sSQL = "INSERT INTO `" + myQuestConfig.QuestDBPrefix + "_questrewards` (`QuestID`, `Action`, `Parameter1`, `Parameter2`) VALUES (" + AddSQLParameter(sqlValues, sQuestID) + ", 'GIVEITEM', " + AddSQLParameter(sqlValues, sRewardResRef) + ", " + AddSQLParameter(sqlValues, textBox3.Text.Trim()) + ");";
+					SQLExecParameterized(sSQL, sqlValues);
 					sqlValues = new List<string>();
-					text12 = "INSERT INTO `" + myQuestConfig.QuestDBPrefix + "_rewarditems` (`ResRef`, `Description`, `Name`, `Icon`, `FeatID`) VALUES (" + AddSQLParameter(sqlValues, text33) + ", '', " + AddSQLParameter(sqlValues, Utility.StripQuotes(text32)) + ", " + AddSQLParameter(sqlValues, text34) + ", '');";
-					SQLExecParameterized(text12, sqlValues);
+					sSQL = "INSERT INTO `" + myQuestConfig.QuestDBPrefix + "_rewarditems` (`ResRef`, `Description`, `Name`, `Icon`, `FeatID`) VALUES (" + AddSQLParameter(sqlValues, sRewardResRef) + ", '', " + AddSQLParameter(sqlValues, Utility.StripQuotes(sRewardName)) + ", " + AddSQLParameter(sqlValues, sRewardIcon) + ", '');";
+					SQLExecParameterized(sSQL, sqlValues);
 				}
 			}
 			sqlValues = new List<string>();
-			text12 = "DELETE FROM `" + myQuestConfig.QuestDBPrefix + "_questrewards` WHERE `QuestID` = " + AddSQLParameter(sqlValues, sQuestID) + " AND `Action` = 'TAKEITEM';";
-			SQLExecParameterized(text12, sqlValues);
-			text12 = "SELECT * FROM `" + myQuestConfig.QuestDBPrefix + "_objrefs` WHERE `QuestID` = @QuestID;";
+			sSQL = "DELETE FROM `" + myQuestConfig.QuestDBPrefix + "_questrewards` WHERE `QuestID` = " + AddSQLParameter(sqlValues, sQuestID) + " AND `Action` = 'TAKEITEM';";
+			SQLExecParameterized(sSQL, sqlValues);
+			sSQL = "SELECT * FROM `" + myQuestConfig.QuestDBPrefix + "_objrefs` WHERE `QuestID` = @QuestID;";
 			try
 			{
 				MySqlConnection connection2 = new MySqlConnection(new SQLConnect().ConString);
-				MySqlCommand mySqlCommand2 = new MySqlCommand(text12, connection2);
+				MySqlCommand mySqlCommand2 = new MySqlCommand(sSQL, connection2);
 				mySqlCommand2.Parameters.AddWithValue("@QuestID", sQuestID);
 				connection2.Open();
-				MySqlDataReader mySqlDataReader2 = mySqlCommand2.ExecuteReader();
-				while (mySqlDataReader2.Read())
+				MySqlDataReader objRefReader = mySqlCommand2.ExecuteReader();
+				while (objRefReader.Read())
 				{
 					// Columns 1 to 30 are ObjRef1A through ObjRef10C. Any value that resolves to an
 					// item blueprint becomes a TAKEITEM reward with quantity -1.
 					for (int l = 1; l <= 30; l++)
 					{
-						string text41 = mySqlDataReader2.GetValue(l).ToString();
-						if (BlueprintSearch.FindItemBlueprintByResRef(text41, true, true, true) != null)
+						string sObjRef = objRefReader.GetValue(l).ToString();
+						if (BlueprintSearch.FindItemBlueprintByResRef(sObjRef, true, true, true) != null)
 						{
 							sqlValues = new List<string>();
-							text12 = "INSERT INTO `" + myQuestConfig.QuestDBPrefix + "_questrewards` (`QuestID`, `Action`, `Parameter1`, `Parameter2`) VALUES (" + AddSQLParameter(sqlValues, sQuestID) + ", 'TAKEITEM', " + AddSQLParameter(sqlValues, text41) + ", '-1');";
-							SQLExecParameterized(text12, sqlValues);
+							sSQL = "INSERT INTO `" + myQuestConfig.QuestDBPrefix + "_questrewards` (`QuestID`, `Action`, `Parameter1`, `Parameter2`) VALUES (" + AddSQLParameter(sqlValues, sQuestID) + ", 'TAKEITEM', " + AddSQLParameter(sqlValues, sObjRef) + ", '-1');";
+							SQLExecParameterized(sSQL, sqlValues);
 						}
 					}
 				}
-				mySqlDataReader2.Close();
+				objRefReader.Close();
 				connection2.Close();
 			}
 			catch (MySqlException ex2)
@@ -1391,30 +1391,30 @@ namespace Legends_Quest_Plugin
 		{
 			if (comboBoxQuestStarted.SelectedIndex != -1)
 			{
-				int num = 0;
-				string text = comboBoxQuestStarted.Text;
-				foreach (string item in sQuestList)
+				int iQuestIndex = 0;
+				string sStartedQuestTitle = comboBoxQuestStarted.Text;
+				foreach (string sQuestTitle in sQuestList)
 				{
-					if (item == text)
+					if (sQuestTitle == sStartedQuestTitle)
 					{
-						BlueprintVars.UpdateBluePrintVariable(myBluePrint, "LEG_QUEST_QuestStarted_" + iQuestPosition, "String", sQuestIDList[num].ToString(), myType);
+						BlueprintVars.UpdateBluePrintVariable(myBluePrint, "LEG_QUEST_QuestStarted_" + iQuestPosition, "String", sQuestIDList[iQuestIndex].ToString(), myType);
 						break;
 					}
-					num++;
+					iQuestIndex++;
 				}
 			}
 			if (comboBoxQuestFinished.SelectedIndex != -1)
 			{
-				int num2 = 0;
-				string text2 = comboBoxQuestFinished.Text;
-				foreach (string item2 in sQuestList)
+				int iQuestIndex = 0;
+				string sFinishedQuestTitle = comboBoxQuestFinished.Text;
+				foreach (string sQuestTitle in sQuestList)
 				{
-					if (item2 == text2)
+					if (sQuestTitle == sFinishedQuestTitle)
 					{
-						BlueprintVars.UpdateBluePrintVariable(myBluePrint, "LEG_QUEST_Requirement_" + iQuestPosition, "String", sQuestIDList[num2].ToString(), myType);
+						BlueprintVars.UpdateBluePrintVariable(myBluePrint, "LEG_QUEST_Requirement_" + iQuestPosition, "String", sQuestIDList[iQuestIndex].ToString(), myType);
 						break;
 					}
-					num2++;
+					iQuestIndex++;
 				}
 			}
 			if (textBoxLevelRequirement.Text != "")
@@ -1441,19 +1441,19 @@ namespace Legends_Quest_Plugin
 			{
 				return;
 			}
-			int num3 = 0;
-			string text3 = "";
+			int iItemIndex = 0;
+			string sItemReqResRef = "";
 			foreach (string sQuestItemRequirement in sQuestItemRequirementList)
 			{
 				if (sQuestItemRequirement == comboBoxItemRequirement.Text)
 				{
-					text3 = sQuestItemRequirementResRefList[num3];
+					sItemReqResRef = sQuestItemRequirementResRefList[iItemIndex];
 				}
-				num3++;
+				iItemIndex++;
 			}
-			if (text3 != "")
+			if (sItemReqResRef != "")
 			{
-				BlueprintVars.UpdateBluePrintVariable(myBluePrint, "LEG_QUEST_ItemReq_" + iQuestPosition, "String", text3, myType);
+				BlueprintVars.UpdateBluePrintVariable(myBluePrint, "LEG_QUEST_ItemReq_" + iQuestPosition, "String", sItemReqResRef, myType);
 			}
 		}
 	}
