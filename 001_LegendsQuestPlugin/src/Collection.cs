@@ -420,20 +420,20 @@ namespace Legends_Quest_Plugin
 				string cmdText = "SELECT QuestID, Title FROM `" + myQuestConfig.QuestDBPrefix + "_mainquests` GROUP BY `QuestID` ORDER BY `Title`";
 				MySqlCommand mySqlCommand = new MySqlCommand(cmdText, connection);
 				connection.Open();
-				MySqlDataReader mySqlDataReader = mySqlCommand.ExecuteReader();
-				while (mySqlDataReader.Read())
+				MySqlDataReader titleReader = mySqlCommand.ExecuteReader();
+				while (titleReader.Read())
 				{
-					string @string = mySqlDataReader.GetString(0);
-					string text = mySqlDataReader.GetValue(1).ToString();
-					if (text != "")
+					string sExistingQuestID = titleReader.GetString(0);
+					string sExistingTitle = titleReader.GetValue(1).ToString();
+					if (sExistingTitle != "")
 					{
-						sQuestList.Add(text);
-						sQuestIDList.Add(@string);
-						comboBoxQuestStarted.Items.Add(text);
-						comboBoxQuestFinished.Items.Add(text);
+						sQuestList.Add(sExistingTitle);
+						sQuestIDList.Add(sExistingQuestID);
+						comboBoxQuestStarted.Items.Add(sExistingTitle);
+						comboBoxQuestFinished.Items.Add(sExistingTitle);
 					}
 				}
-				mySqlDataReader.Close();
+				titleReader.Close();
 				connection.Close();
 			}
 			catch (MySqlException ex)
@@ -481,11 +481,11 @@ namespace Legends_Quest_Plugin
 			{
 				// A new quest ID is the numeric maximum plus one. The CAST makes IDs compare as
 				// numbers instead of text, so "999" does not outrank "1000".
-				string text2 = "SELECT MAX(CAST(`QuestID` AS DECIMAL(5))) FROM `" + myQuestConfig.QuestDBPrefix + "_mainquests`";
+				string sSQL = "SELECT MAX(CAST(`QuestID` AS DECIMAL(5))) FROM `" + myQuestConfig.QuestDBPrefix + "_mainquests`";
 				try
 				{
 					MySqlConnection connection2 = new MySqlConnection(mysConnect.ConString);
-					MySqlCommand mySqlCommand2 = new MySqlCommand(text2, connection2);
+					MySqlCommand mySqlCommand2 = new MySqlCommand(sSQL, connection2);
 					connection2.Open();
 					DbDataReader dbDataReader = mySqlCommand2.ExecuteReader();
 					dbDataReader.Read();
@@ -518,24 +518,24 @@ namespace Legends_Quest_Plugin
 				sQuestID = iMyQuest + "";
 				myQuestID.CurrentQuestID = sQuestID;
 				bEdit = true;
-				string text3 = "";
+				string sNPCTag = "";
 				// This reads column ordinals from the joined row of mainquests, questrewards and
 				// questheader. Reordering table columns would shift values such as 26 (title) and
 				// 39 (difficulty).
-				string text4 = "SELECT * FROM `" + myQuestConfig.QuestDBPrefix + "_mainquests` AS t1 LEFT JOIN `" + myQuestConfig.QuestDBPrefix + "_questrewards` AS t2 ON t1.`QuestID` = t2.`QuestID` AND t2.`Action` = 'GIVEXP', `" + myQuestConfig.QuestDBPrefix + "_questheader` AS t3 WHERE t1.`QuestID` = t3.`QuestID` AND t1.`QuestID` = '" + sQuestID + "' AND t1.`QuestNPC` = '1'; ";
+				string sSQL = "SELECT * FROM `" + myQuestConfig.QuestDBPrefix + "_mainquests` AS t1 LEFT JOIN `" + myQuestConfig.QuestDBPrefix + "_questrewards` AS t2 ON t1.`QuestID` = t2.`QuestID` AND t2.`Action` = 'GIVEXP', `" + myQuestConfig.QuestDBPrefix + "_questheader` AS t3 WHERE t1.`QuestID` = t3.`QuestID` AND t1.`QuestID` = '" + sQuestID + "' AND t1.`QuestNPC` = '1'; ";
 				try
 				{
 					MySqlConnection connection3 = new MySqlConnection(mysConnect.ConString);
-					MySqlCommand mySqlCommand3 = new MySqlCommand(text4, connection3);
+					MySqlCommand mySqlCommand3 = new MySqlCommand(sSQL, connection3);
 					connection3.Open();
-					MySqlDataReader mySqlDataReader2 = mySqlCommand3.ExecuteReader();
-					while (mySqlDataReader2.Read())
+					MySqlDataReader headerReader = mySqlCommand3.ExecuteReader();
+					while (headerReader.Read())
 					{
-						textBoxQuestName.Text = mySqlDataReader2.GetString(26);
-						textBoxXPReward.Text = mySqlDataReader2.GetValue(32).ToString();
-						textBoxGoldReward.Text = mySqlDataReader2.GetString(37);
-						textBoxLevel.Text = mySqlDataReader2.GetString(38);
-						switch (mySqlDataReader2.GetString(39))
+						textBoxQuestName.Text = headerReader.GetString(26);
+						textBoxXPReward.Text = headerReader.GetValue(32).ToString();
+						textBoxGoldReward.Text = headerReader.GetString(37);
+						textBoxLevel.Text = headerReader.GetString(38);
+						switch (headerReader.GetString(39))
 						{
 						case "0":
 							radioButtonDifficulty1.Checked = true;
@@ -553,10 +553,10 @@ namespace Legends_Quest_Plugin
 							radioButtonDifficulty5.Checked = true;
 							break;
 						}
-						text3 = mySqlDataReader2.GetString(2);
-						textBoxOfferTextNPC1.Text = mySqlDataReader2.GetString(23);
+						sNPCTag = headerReader.GetString(2);
+						textBoxOfferTextNPC1.Text = headerReader.GetString(23);
 					}
-					mySqlDataReader2.Close();
+					headerReader.Close();
 					connection3.Close();
 				}
 				catch (MySqlException ex3)
@@ -564,23 +564,23 @@ namespace Legends_Quest_Plugin
 					MessageBox.Show("Error " + ex3.Number + " has occurred: " + ex3.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 				}
 				// The result of this lookup is not used.
-				BlueprintSearch.FindItemBlueprintByResRef(text3, true, true, true);
+				BlueprintSearch.FindItemBlueprintByResRef(sNPCTag, true, true, true);
 				for (int i = 1; i <= 1; i++)
 				{
-					text3 = "";
-					text4 = "SELECT * FROM `" + myQuestConfig.QuestDBPrefix + "_mainquests` AS t1 LEFT JOIN `" + myQuestConfig.QuestDBPrefix + "_questrewards` AS t2 ON t1.`QuestID` = t2.`QuestID` AND t2.`Action` = 'GIVEXP', `" + myQuestConfig.QuestDBPrefix + "_questheader` AS t3 WHERE t1.`QuestID` = t3.`QuestID` AND t1.`QuestID` = '" + sQuestID + "' AND t1.`QuestNPC` = '" + i + " '; ";
+					sNPCTag = "";
+					sSQL = "SELECT * FROM `" + myQuestConfig.QuestDBPrefix + "_mainquests` AS t1 LEFT JOIN `" + myQuestConfig.QuestDBPrefix + "_questrewards` AS t2 ON t1.`QuestID` = t2.`QuestID` AND t2.`Action` = 'GIVEXP', `" + myQuestConfig.QuestDBPrefix + "_questheader` AS t3 WHERE t1.`QuestID` = t3.`QuestID` AND t1.`QuestID` = '" + sQuestID + "' AND t1.`QuestNPC` = '" + i + " '; ";
 					DataGridView dataGridView = (DataGridView)base.Controls.Find("dataGridObjectivesNPC" + i, true)[0];
-					bool flag = false;
+					bool bRequirementsRead = false;
 					try
 					{
 						MySqlConnection connection4 = new MySqlConnection(mysConnect.ConString);
-						MySqlCommand mySqlCommand4 = new MySqlCommand(text4, connection4);
+						MySqlCommand mySqlCommand4 = new MySqlCommand(sSQL, connection4);
 						connection4.Open();
-						MySqlDataReader mySqlDataReader3 = mySqlCommand4.ExecuteReader();
-						while (mySqlDataReader3.Read())
+						MySqlDataReader npcReader = mySqlCommand4.ExecuteReader();
+						while (npcReader.Read())
 						{
-							text3 = mySqlDataReader3.GetString(2);
-							if (!(text3 != ""))
+							sNPCTag = npcReader.GetString(2);
+							if (!(sNPCTag != ""))
 							{
 								continue;
 							}
@@ -588,30 +588,30 @@ namespace Legends_Quest_Plugin
 							// Empty text marks an unused slot.
 							for (int j = 1; j <= 10; j++)
 							{
-								string text5 = mySqlDataReader3.GetString(j + 2);
-								if (text5 == "")
+								string sObjectiveText = npcReader.GetString(j + 2);
+								if (sObjectiveText == "")
 								{
 									continue;
 								}
-								string text6 = "";
-								string text7 = "";
-								string text8 = "";
-								string text9 = "";
-								string text10 = "";
+								string sResRef1 = "";
+								string sResRef2 = "";
+								string sName1 = "";
+								string sName2 = "";
+								string sTarget3Parm1 = "";
 								string objVal = "";
-								string text11 = "";
-								string text12 = "";
-								string text13 = mySqlDataReader3.GetString(j + 12);
-								string text14 = Quests.GetSQLDataField("objrefs", "ObjType" + j, "QuestID", sQuestID, "QuestNPC", i + "");
-								text6 = Quests.GetSQLDataField("objrefs", "ObjRef" + j + "A", "QuestID", sQuestID, "QuestNPC", i + "");
-								text7 = Quests.GetSQLDataField("objrefs", "ObjRef" + j + "B", "QuestID", sQuestID, "QuestNPC", i + "");
-								switch (text14)
+								string sName3 = "";
+								string sOtherObjectivesDone = "";
+								string sObjectiveQty = npcReader.GetString(j + 12);
+								string sObjType = Quests.GetSQLDataField("objrefs", "ObjType" + j, "QuestID", sQuestID, "QuestNPC", i + "");
+								sResRef1 = Quests.GetSQLDataField("objrefs", "ObjRef" + j + "A", "QuestID", sQuestID, "QuestNPC", i + "");
+								sResRef2 = Quests.GetSQLDataField("objrefs", "ObjRef" + j + "B", "QuestID", sQuestID, "QuestNPC", i + "");
+								switch (sObjType)
 								{
 								case "SpeakToNPC":
 								{
-									objVal = Quests.GetSQLDataField("mainquests", "NPCTag", "QuestID", sQuestID, "QuestNPC", text13);
-									NWN2CreatureBlueprint nWN2CreatureBlueprint = BlueprintSearch.FindCreatureBlueprintByResRef(objVal, true, true, true);
-									if (nWN2CreatureBlueprint == null)
+									objVal = Quests.GetSQLDataField("mainquests", "NPCTag", "QuestID", sQuestID, "QuestNPC", sObjectiveQty);
+									NWN2CreatureBlueprint myTargetNPC = BlueprintSearch.FindCreatureBlueprintByResRef(objVal, true, true, true);
+									if (myTargetNPC == null)
 									{
 										LoadingForm.CloseForm();
 										MessageBox.Show("The Blueprint Resources for this quest are missing.\n\nResRef: " + objVal + "\n\nAre you sure you have the correct module loaded?", "Missing Blueprints", MessageBoxButtons.OK, MessageBoxIcon.Hand);
@@ -619,99 +619,99 @@ namespace Legends_Quest_Plugin
 										Close();
 										return;
 									}
-									int creatureQuestPosition2 = Quests.GetCreatureQuestPosition(nWN2CreatureBlueprint, sQuestID);
-									if (BlueprintVars.GetBluePrintVariable(nWN2CreatureBlueprint, "LEG_QUEST_OtherObjectivesDone_" + creatureQuestPosition2, "Integer", "NPC") != "")
+									int creatureQuestPosition2 = Quests.GetCreatureQuestPosition(myTargetNPC, sQuestID);
+									if (BlueprintVars.GetBluePrintVariable(myTargetNPC, "LEG_QUEST_OtherObjectivesDone_" + creatureQuestPosition2, "Integer", "NPC") != "")
 									{
-										text12 = "TRUE";
+										sOtherObjectivesDone = "TRUE";
 									}
 									else
 									{
-										text12 = "FALSE";
+										sOtherObjectivesDone = "FALSE";
 									}
 									break;
 								}
 								case "ObtainItem":
 								{
-									NWN2ItemBlueprint nWN2ItemBlueprint = BlueprintSearch.FindItemBlueprintByResRef(text6, true, true, true);
-									if (nWN2ItemBlueprint == null)
+									NWN2ItemBlueprint myItem = BlueprintSearch.FindItemBlueprintByResRef(sResRef1, true, true, true);
+									if (myItem == null)
 									{
 										LoadingForm.CloseForm();
-										MessageBox.Show("The Blueprint Resources for this quest are missing.\n\nResRef: " + text6 + "\n\nAre you sure you have the correct module loaded?", "Missing Blueprints", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+										MessageBox.Show("The Blueprint Resources for this quest are missing.\n\nResRef: " + sResRef1 + "\n\nAre you sure you have the correct module loaded?", "Missing Blueprints", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 										Hide();
 										Close();
 										return;
 									}
-									text8 = Utility.StripQuotes(nWN2ItemBlueprint.LocalizedName.ToString());
-									int itemQuestPosition2 = Quests.GetItemQuestPosition(nWN2ItemBlueprint, sQuestID);
+									sName1 = Utility.StripQuotes(myItem.LocalizedName.ToString());
+									int itemQuestPosition2 = Quests.GetItemQuestPosition(myItem, sQuestID);
 									// Requirements are read from the first ObtainItem blueprint
 									// only, since all items get the same requirements when saved.
-									if (!flag)
+									if (!bRequirementsRead)
 									{
-										string bluePrintVariable = BlueprintVars.GetBluePrintVariable(nWN2ItemBlueprint, "LEG_QUEST_QuestStarted_" + itemQuestPosition2, "String", "Item");
-										string bluePrintVariable2 = BlueprintVars.GetBluePrintVariable(nWN2ItemBlueprint, "LEG_QUEST_Requirement_" + itemQuestPosition2, "String", "Item");
-										if (bluePrintVariable != "")
+										string sQuestStartedID = BlueprintVars.GetBluePrintVariable(myItem, "LEG_QUEST_QuestStarted_" + itemQuestPosition2, "String", "Item");
+										string sRequirementQuestID = BlueprintVars.GetBluePrintVariable(myItem, "LEG_QUEST_Requirement_" + itemQuestPosition2, "String", "Item");
+										if (sQuestStartedID != "")
 										{
-											comboBoxQuestStarted.Text = Quests.GetQuestName(bluePrintVariable);
+											comboBoxQuestStarted.Text = Quests.GetQuestName(sQuestStartedID);
 										}
-										if (bluePrintVariable2 != "")
+										if (sRequirementQuestID != "")
 										{
-											comboBoxQuestFinished.Text = Quests.GetQuestName(bluePrintVariable2);
+											comboBoxQuestFinished.Text = Quests.GetQuestName(sRequirementQuestID);
 										}
-										string bluePrintVariable3 = BlueprintVars.GetBluePrintVariable(nWN2ItemBlueprint, "LEG_QUEST_LevelReq_" + itemQuestPosition2, "Integer", "Item");
-										if (bluePrintVariable3 != "")
+										string sLevelReq = BlueprintVars.GetBluePrintVariable(myItem, "LEG_QUEST_LevelReq_" + itemQuestPosition2, "Integer", "Item");
+										if (sLevelReq != "")
 										{
-											textBoxLevelRequirement.Text = bluePrintVariable3;
+											textBoxLevelRequirement.Text = sLevelReq;
 										}
-										string bluePrintVariable4 = BlueprintVars.GetBluePrintVariable(nWN2ItemBlueprint, "LEG_QUEST_AlignReq_" + itemQuestPosition2, "String", "Item");
-										if (bluePrintVariable4 != "")
+										string sAlignReq = BlueprintVars.GetBluePrintVariable(myItem, "LEG_QUEST_AlignReq_" + itemQuestPosition2, "String", "Item");
+										if (sAlignReq != "")
 										{
-											comboBoxAlignmentRequirement.Text = bluePrintVariable4;
+											comboBoxAlignmentRequirement.Text = sAlignReq;
 										}
-										string bluePrintVariable5 = BlueprintVars.GetBluePrintVariable(nWN2ItemBlueprint, "LEG_QUEST_ItemReq_" + itemQuestPosition2, "String", "Item");
-										if (bluePrintVariable5 != "")
+										string sItemReqResRef = BlueprintVars.GetBluePrintVariable(myItem, "LEG_QUEST_ItemReq_" + itemQuestPosition2, "String", "Item");
+										if (sItemReqResRef != "")
 										{
-											NWN2ItemBlueprint itemRequirement = BlueprintSearch.FindItemBlueprintByResRef(bluePrintVariable5, true, true, true);
-											string text15 = itemRequirement != null ? itemRequirement.LocalizedName.ToString() : "";
-											comboBoxItemRequirement.Text = text15;
+											NWN2ItemBlueprint itemRequirement = BlueprintSearch.FindItemBlueprintByResRef(sItemReqResRef, true, true, true);
+											string sItemReqName = itemRequirement != null ? itemRequirement.LocalizedName.ToString() : "";
+											comboBoxItemRequirement.Text = sItemReqName;
 										}
-										string bluePrintVariable6 = BlueprintVars.GetBluePrintVariable(nWN2ItemBlueprint, "LEG_QUEST_ClassReq_" + itemQuestPosition2, "String", "Item");
-										if (bluePrintVariable6 != "")
+										string sClassReq = BlueprintVars.GetBluePrintVariable(myItem, "LEG_QUEST_ClassReq_" + itemQuestPosition2, "String", "Item");
+										if (sClassReq != "")
 										{
-											string text16 = ComboBoxes.Get2DARow("classes", "LABEL", Convert.ToInt32(bluePrintVariable6));
-											if (text16 != "")
+											string sClassName = ComboBoxes.Get2DARow("classes", "LABEL", Convert.ToInt32(sClassReq));
+											if (sClassName != "")
 											{
-												comboBoxClassRequirement.Text = text16;
+												comboBoxClassRequirement.Text = sClassName;
 											}
 										}
-										string bluePrintVariable7 = BlueprintVars.GetBluePrintVariable(nWN2ItemBlueprint, "LEG_QUEST_RaceReq_" + itemQuestPosition2, "String", "Item");
-										if (bluePrintVariable7 != "")
+										string sRaceReq = BlueprintVars.GetBluePrintVariable(myItem, "LEG_QUEST_RaceReq_" + itemQuestPosition2, "String", "Item");
+										if (sRaceReq != "")
 										{
-											string text17 = ComboBoxes.Get2DARow("racialtypes", "LABEL", Convert.ToInt32(bluePrintVariable7));
-											if (text17 != "")
+											string sRaceName = ComboBoxes.Get2DARow("racialtypes", "LABEL", Convert.ToInt32(sRaceReq));
+											if (sRaceName != "")
 											{
-												comboBoxRaceRequirement.Text = text17;
+												comboBoxRaceRequirement.Text = sRaceName;
 											}
 										}
-										string bluePrintVariable8 = BlueprintVars.GetBluePrintVariable(nWN2ItemBlueprint, "LEG_QUEST_FeatReq_" + itemQuestPosition2, "String", "Item");
-										if (bluePrintVariable8 != "")
+										string sFeatReq = BlueprintVars.GetBluePrintVariable(myItem, "LEG_QUEST_FeatReq_" + itemQuestPosition2, "String", "Item");
+										if (sFeatReq != "")
 										{
-											string text18 = ComboBoxes.Get2DARow("feat", "Constant", Convert.ToInt32(bluePrintVariable8));
-											if (text18 != "")
+											string sFeatName = ComboBoxes.Get2DARow("feat", "Constant", Convert.ToInt32(sFeatReq));
+											if (sFeatName != "")
 											{
-												comboBoxFeatRequirement.Text = text18;
+												comboBoxFeatRequirement.Text = sFeatName;
 											}
 										}
-										flag = true;
+										bRequirementsRead = true;
 									}
 									break;
 								}
 								}
 								// Rows are rebuilt in the grid's 36-column layout. USEEXISTING and
 								// -1 make a later save reuse the same blueprints.
-								dataGridView.Rows.Add(j.ToString(), text5, text14, text13, text6, text8, "USEEXISTING", text12, "-1", text7, text9, "USEEXISTING", "", "-1", "", text11, text10, "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "");
+								dataGridView.Rows.Add(j.ToString(), sObjectiveText, sObjType, sObjectiveQty, sResRef1, sName1, "USEEXISTING", sOtherObjectivesDone, "-1", sResRef2, sName2, "USEEXISTING", "", "-1", "", sName3, sTarget3Parm1, "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "");
 							}
 						}
-						mySqlDataReader3.Close();
+						npcReader.Close();
 						connection4.Close();
 					}
 					catch (MySqlException ex4)
@@ -721,70 +721,70 @@ namespace Legends_Quest_Plugin
 				}
 				for (int i = 2; i <= 2; i++)
 				{
-					text3 = "";
-					text4 = "SELECT * FROM `" + myQuestConfig.QuestDBPrefix + "_mainquests` AS t1 LEFT JOIN `" + myQuestConfig.QuestDBPrefix + "_questrewards` AS t2 ON t1.`QuestID` = t2.`QuestID` AND t2.`Action` = 'GIVEXP', `" + myQuestConfig.QuestDBPrefix + "_questheader` AS t3 WHERE t1.`QuestID` = t3.`QuestID` AND t1.`QuestID` = '" + sQuestID + "' AND t1.`QuestNPC` = '" + i + " '; ";
+					sNPCTag = "";
+					sSQL = "SELECT * FROM `" + myQuestConfig.QuestDBPrefix + "_mainquests` AS t1 LEFT JOIN `" + myQuestConfig.QuestDBPrefix + "_questrewards` AS t2 ON t1.`QuestID` = t2.`QuestID` AND t2.`Action` = 'GIVEXP', `" + myQuestConfig.QuestDBPrefix + "_questheader` AS t3 WHERE t1.`QuestID` = t3.`QuestID` AND t1.`QuestID` = '" + sQuestID + "' AND t1.`QuestNPC` = '" + i + " '; ";
 					try
 					{
 						MySqlConnection connection5 = new MySqlConnection(mysConnect.ConString);
-						MySqlCommand mySqlCommand5 = new MySqlCommand(text4, connection5);
+						MySqlCommand mySqlCommand5 = new MySqlCommand(sSQL, connection5);
 						connection5.Open();
-						MySqlDataReader mySqlDataReader4 = mySqlCommand5.ExecuteReader();
+						MySqlDataReader npcReader = mySqlCommand5.ExecuteReader();
 						string text19;
-						while (mySqlDataReader4.Read())
+						while (npcReader.Read())
 						{
-							text3 = mySqlDataReader4.GetString(2);
-							Controls.Find("comboBoxNameNPC" + i, true)[0].Text = Quests.GetSQLDataField("questnpcs", "NPCName", "NPCTag", text3);
-							Controls.Find("textBoxPreQuestOnelinerNPC" + i, true)[0].Text = Quests.GetSQLDataField("questnpcs", "Oneliner", "NPCTag", text3);
-							Controls.Find("textBoxPostQuestOnelinerNPC" + i, true)[0].Text = Quests.GetSQLDataField("questnpcs", "Post_Oneliner", "NPCTag", text3);
-							text19 = mySqlDataReader4.GetString(25);
+							sNPCTag = npcReader.GetString(2);
+							Controls.Find("comboBoxNameNPC" + i, true)[0].Text = Quests.GetSQLDataField("questnpcs", "NPCName", "NPCTag", sNPCTag);
+							Controls.Find("textBoxPreQuestOnelinerNPC" + i, true)[0].Text = Quests.GetSQLDataField("questnpcs", "Oneliner", "NPCTag", sNPCTag);
+							Controls.Find("textBoxPostQuestOnelinerNPC" + i, true)[0].Text = Quests.GetSQLDataField("questnpcs", "Post_Oneliner", "NPCTag", sNPCTag);
+							text19 = npcReader.GetString(25);
 							Controls.Find("textBoxFinishTextNPC" + i, true)[0].Text = text19;
 						}
-						if (text3 != "")
+						if (sNPCTag != "")
 						{
-							NWN2CreatureBlueprint nWN2CreatureBlueprint = BlueprintSearch.FindCreatureBlueprintByResRef(text3, true, true, true);
-							if (nWN2CreatureBlueprint == null)
+							NWN2CreatureBlueprint myNPC = BlueprintSearch.FindCreatureBlueprintByResRef(sNPCTag, true, true, true);
+							if (myNPC == null)
 							{
 								LoadingForm.CloseForm();
-								MessageBox.Show("The Blueprint Resources for this quest are missing.\n\nResRef: " + text3 + "\n\nAre you sure you have the correct module loaded?", "Missing Blueprints", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+								MessageBox.Show("The Blueprint Resources for this quest are missing.\n\nResRef: " + sNPCTag + "\n\nAre you sure you have the correct module loaded?", "Missing Blueprints", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 								Hide();
 								Close();
 								return;
 							}
-							text19 = BlueprintVars.GetBluePrintVariable(nWN2CreatureBlueprint, "LEG_QUEST_TotalQuests", "Integer", "NPC");
+							text19 = BlueprintVars.GetBluePrintVariable(myNPC, "LEG_QUEST_TotalQuests", "Integer", "NPC");
 							if (text19 == "")
 							{
 								LoadingForm.CloseForm();
-								MessageBox.Show("The blueprint " + text3 + " is missing it's Legends Variables.  Fix this blueprint first, then re-edit your quest.", "Broken Blueprint", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+								MessageBox.Show("The blueprint " + sNPCTag + " is missing it's Legends Variables.  Fix this blueprint first, then re-edit your quest.", "Broken Blueprint", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 								Hide();
 								Close();
 								return;
 							}
-							int num = Convert.ToInt32(text19);
-							int num2 = 1;
+							int iTotalQuests = Convert.ToInt32(text19);
+							int iQuestPosition = 1;
 							// This finds the collector's slot holding this quest. If none is
-							// found, num2 ends at total+1 and the repeat reads come back empty.
-							while (num2 <= num && !(BlueprintVars.GetBluePrintVariable(nWN2CreatureBlueprint, "LEG_QUEST_QuestID_" + num2, "String", "NPC") == sQuestID))
+							// found, iQuestPosition ends at total+1 and the repeat reads come back empty.
+							while (iQuestPosition <= iTotalQuests && !(BlueprintVars.GetBluePrintVariable(myNPC, "LEG_QUEST_QuestID_" + iQuestPosition, "String", "NPC") == sQuestID))
 							{
-								num2++;
+								iQuestPosition++;
 							}
-							string bluePrintVariable11 = BlueprintVars.GetBluePrintVariable(nWN2CreatureBlueprint, "LEG_QUEST_Repeats_" + num2, "Integer", "NPC");
-							string bluePrintVariable12 = BlueprintVars.GetBluePrintVariable(nWN2CreatureBlueprint, "LEG_QUEST_RepeatMins_" + num2, "Integer", "NPC");
+							string sRepeats = BlueprintVars.GetBluePrintVariable(myNPC, "LEG_QUEST_Repeats_" + iQuestPosition, "Integer", "NPC");
+							string sRepeatMins = BlueprintVars.GetBluePrintVariable(myNPC, "LEG_QUEST_RepeatMins_" + iQuestPosition, "Integer", "NPC");
 							// -1 marks infinite repeats. 0 or empty leaves the default text.
-							if (bluePrintVariable11 == "-1")
+							if (sRepeats == "-1")
 							{
 								checkBoxInfiniteRepeats.Checked = true;
 								textBoxRepeats.Enabled = false;
 							}
-							else if (bluePrintVariable11 != "" && bluePrintVariable11 != "0")
+							else if (sRepeats != "" && sRepeats != "0")
 							{
-								textBoxRepeats.Text = bluePrintVariable11;
+								textBoxRepeats.Text = sRepeats;
 							}
-							if (bluePrintVariable12 != "" && bluePrintVariable12 != "0")
+							if (sRepeatMins != "" && sRepeatMins != "0")
 							{
-								textBoxRepeatInterval.Text = bluePrintVariable12;
+								textBoxRepeatInterval.Text = sRepeatMins;
 							}
 						}
-						mySqlDataReader4.Close();
+						npcReader.Close();
 						connection5.Close();
 					}
 					catch (MySqlException ex5)
@@ -792,34 +792,34 @@ namespace Legends_Quest_Plugin
 						MessageBox.Show("Error " + ex5.Number + " has occurred: " + ex5.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 					}
 				}
-				text4 = "SELECT * FROM `" + myQuestConfig.QuestDBPrefix + "_questrewards` WHERE `QuestID` = '" + sQuestID + "' AND `Action` = 'GIVEITEM';";
+				sSQL = "SELECT * FROM `" + myQuestConfig.QuestDBPrefix + "_questrewards` WHERE `QuestID` = '" + sQuestID + "' AND `Action` = 'GIVEITEM';";
 				try
 				{
 					MySqlConnection connection6 = new MySqlConnection(mysConnect.ConString);
-					MySqlCommand mySqlCommand6 = new MySqlCommand(text4, connection6);
+					MySqlCommand mySqlCommand6 = new MySqlCommand(sSQL, connection6);
 					connection6.Open();
-					MySqlDataReader mySqlDataReader5 = mySqlCommand6.ExecuteReader();
+					MySqlDataReader rewardReader = mySqlCommand6.ExecuteReader();
 					// Up to three GIVEITEM rows fill reward slots 1 to 3 in read order. A fourth
 					// row would find no control.
-					int num3 = 1;
-					while (mySqlDataReader5.Read())
+					int iRewardSlot = 1;
+					while (rewardReader.Read())
 					{
-						string text20 = mySqlDataReader5.GetString(2);
-						string text21 = mySqlDataReader5.GetString(3);
-						NWN2ItemBlueprint nWN2ItemBlueprint = BlueprintSearch.FindItemBlueprintByResRef(text20, true, true, true);
-						if (nWN2ItemBlueprint == null)
+						string sRewardResRef = rewardReader.GetString(2);
+						string sRewardQty = rewardReader.GetString(3);
+						NWN2ItemBlueprint myRewardItem = BlueprintSearch.FindItemBlueprintByResRef(sRewardResRef, true, true, true);
+						if (myRewardItem == null)
 						{
 							LoadingForm.CloseForm();
-							MessageBox.Show("A Reward Item Blueprint Resource for this quest is missing.\n\nDatabase ResRef: " + text20 + "\n\nAre you sure you have the correct module loaded?", "Missing Blueprints", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+							MessageBox.Show("A Reward Item Blueprint Resource for this quest is missing.\n\nDatabase ResRef: " + sRewardResRef + "\n\nAre you sure you have the correct module loaded?", "Missing Blueprints", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 							Hide();
 							Close();
 							return;
 						}
-						Controls.Find("comboBoxQuestRewardItem" + num3, true)[0].Text = Utility.StripQuotes(nWN2ItemBlueprint.LocalizedName.ToString());
-						Controls.Find("textBoxQuestRewardQty" + num3, true)[0].Text = text21;
-						num3++;
+						Controls.Find("comboBoxQuestRewardItem" + iRewardSlot, true)[0].Text = Utility.StripQuotes(myRewardItem.LocalizedName.ToString());
+						Controls.Find("textBoxQuestRewardQty" + iRewardSlot, true)[0].Text = sRewardQty;
+						iRewardSlot++;
 					}
-					mySqlDataReader5.Close();
+					rewardReader.Close();
 					connection6.Close();
 				}
 				catch (MySqlException ex6)
@@ -897,12 +897,12 @@ namespace Legends_Quest_Plugin
 			{
 				// Cell 0 holds the 1-based objective number. Variables for that objective are
 				// removed back to front so RemoveAt does not skip entries.
-				string text = dataGridObjectivesNPC1.Rows[dataGridObjectivesNPC1.CurrentCell.RowIndex].Cells[0].Value.ToString();
-				for (int num = myVarsListNPC1.Count - 1; num >= 0; num--)
+				string sObjectiveNumber = dataGridObjectivesNPC1.Rows[dataGridObjectivesNPC1.CurrentCell.RowIndex].Cells[0].Value.ToString();
+				for (int iVarIndex = myVarsListNPC1.Count - 1; iVarIndex >= 0; iVarIndex--)
 				{
-					if (myVarsListNPC1[num].ObjectiveNumber == Convert.ToInt32(text))
+					if (myVarsListNPC1[iVarIndex].ObjectiveNumber == Convert.ToInt32(sObjectiveNumber))
 					{
-						myVarsListNPC1.RemoveAt(num);
+						myVarsListNPC1.RemoveAt(iVarIndex);
 					}
 				}
 				dataGridObjectivesNPC1.Rows.RemoveAt(dataGridObjectivesNPC1.CurrentCell.RowIndex);
@@ -925,20 +925,20 @@ namespace Legends_Quest_Plugin
 			rowCount = myGrid.RowCount;
 			for (int i = 0; i <= rowCount - 1; i++)
 			{
-				string text = "";
+				string sObjType = "";
 				object value = myGrid.Rows[i].Cells[2].Value;
 				if (value == null)
 				{
 					continue;
 				}
-				text = value.ToString();
-				if (!(text != ""))
+				sObjType = value.ToString();
+				if (!(sObjType != ""))
 				{
 					continue;
 				}
 				// Each ObjectiveSaves routine reads the current row.
 				myGrid.CurrentCell = myGrid.Rows[i].Cells[0];
-				switch (text)
+				switch (sObjType)
 				{
 				case "DeliverItem":
 					ObjectiveSaves.SaveDeliverItem(false, myGrid, ref myList, i + 1, sQuestID, iNPC);
@@ -1079,55 +1079,55 @@ namespace Legends_Quest_Plugin
 
 		private void buttonQuestRewardsFinish_Click(object sender, EventArgs e)
 		{
-			string text = textBoxQuestName.Text;
+			string sTitle = textBoxQuestName.Text;
 			// Title uniqueness is only enforced for new quests. An edit may keep its own title.
-			if (Quests.GetSQLDataField("mainquests", "Title", "Title", Utility.GetCleanString(text)) != "" && !bEdit)
+			if (Quests.GetSQLDataField("mainquests", "Title", "Title", Utility.GetCleanString(sTitle)) != "" && !bEdit)
 			{
 				MessageBox.Show("A Collection with this title already exists.  Each quest must have a unique title.", "Quest Exists", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 				return;
 			}
-			int num = 0;
-			bool flag = false;
-			string text12 = "";
+			int iListIndex = 0;
+			bool bNewNPC = false;
+			string sSQL = "";
 			List<string> sqlValues = new List<string>();
-			INWN2Blueprint iNWN2Blueprint = null;
-			INWN2Blueprint iNWN2Blueprint2 = null;
-			bool flag2 = false;
-			bool flag3 = false;
-			int num2 = 0;
-			int num3 = 0;
-			int num4 = 0;
+			INWN2Blueprint myNPC1Blueprint = null;
+			INWN2Blueprint myNPC2Blueprint = null;
+			bool bNPC1Targeted = false;
+			bool bNPC2Targeted = false;
+			int iOldQuestPositionNPC1 = 0;
+			int iOldQuestPositionNPC2 = 0;
+			int iTargetQuestPosition = 0;
 			if (bEdit)
 			{
 				for (int i = 1; i <= 2; i++)
 				{
-					List<VarsList> list = new List<VarsList>();
+					List<VarsList> myVarsList = new List<VarsList>();
 					switch (i)
 					{
 					case 1:
-						list = myVarsListNPC1;
+						myVarsList = myVarsListNPC1;
 						break;
 					case 2:
-						list = myVarsListNPC2;
+						myVarsList = myVarsListNPC2;
 						break;
 					}
-					foreach (VarsList item in list)
+					foreach (VarsList objectiveVar in myVarsList)
 					{
 						// This scans both objective lists for a variable whose target is exactly
 						// "NPC1" or "NPC2". The flags decide later whether the collector's old
 						// variables are removed with the first boolean set to true or to false.
 						// Each inner break leaves only the current list's scan, not the outer
 						// loop.
-						if (item.Target.Substring(0, 3) == "NPC" && item.Target.Length == 4)
+						if (objectiveVar.Target.Substring(0, 3) == "NPC" && objectiveVar.Target.Length == 4)
 						{
-							if (item.Target.Substring(3, 1) == "1")
+							if (objectiveVar.Target.Substring(3, 1) == "1")
 							{
-								flag2 = true;
+								bNPC1Targeted = true;
 								break;
 							}
-							if (item.Target.Substring(3, 1) == "2")
+							if (objectiveVar.Target.Substring(3, 1) == "2")
 							{
-								flag3 = true;
+								bNPC2Targeted = true;
 								break;
 							}
 						}
@@ -1145,69 +1145,69 @@ namespace Legends_Quest_Plugin
 			// objrefs.
 			for (int i = 1; i <= 2; i++)
 			{
-				flag = false;
-				string text3 = "";
-				string text4 = "";
-				string text5 = "";
-				string text6 = "";
-				string text7 = "";
-				string text8 = "3";
-				string text9 = i + "";
+				bNewNPC = false;
+				string sNPCTag = "";
+				string sNPCName = "";
+				string sOfferText = "";
+				string sContinueText = "";
+				string sFinishText = "";
+				string sQuestType = "3";
+				string sQuestNPC = i + "";
 				DataGridView dataGridView = null;
 				if (i == 1)
 				{
-					text5 = textBoxOfferTextNPC1.Text;
+					sOfferText = textBoxOfferTextNPC1.Text;
 					dataGridView = (DataGridView)base.Controls.Find("dataGridObjectivesNPC" + i, true)[0];
 				}
 				else
 				{
-					text5 = "";
+					sOfferText = "";
 				}
-				text6 = text5;
-				// Only pass 1 has a grid. Pass 2, the collector, has none, so num5 is 0 and every
+				sContinueText = sOfferText;
+				// Only pass 1 has a grid. Pass 2, the collector, has none, so iObjectiveCount is 0 and every
 				// objective loop for it writes blanks or is skipped.
-				int num5 = ((dataGridView == null) ? 0 : dataGridView.Rows.Count);
-				INWN2Blueprint iNWN2Blueprint3 = null;
+				int iObjectiveCount = ((dataGridView == null) ? 0 : dataGridView.Rows.Count);
+				INWN2Blueprint myNPC = null;
 				if (i == 2)
 				{
-					text7 = textBoxFinishTextNPC2.Text;
+					sFinishText = textBoxFinishTextNPC2.Text;
 					ComboBox comboBox = comboBoxNameNPC2;
 					if (textBoxNameNPC2.Text != "")
 					{
-						text4 = textBoxNameNPC2.Text;
-						text3 = Utility.GetCleanTagString(text4);
-						// Typed text in the New box takes priority over the combo box. flag
+						sNPCName = textBoxNameNPC2.Text;
+						sNPCTag = Utility.GetCleanTagString(sNPCName);
+						// Typed text in the New box takes priority over the combo box. bNewNPC
 						// records that a new creature was made, so a new questnpcs row is inserted
 						// for it later.
-						flag = true;
-						iNWN2Blueprint3 = CreateBlueprint.CreateCreature(text4, text3, 1, "Collectors", true, text, "Quest");
+						bNewNPC = true;
+						myNPC = CreateBlueprint.CreateCreature(sNPCName, sNPCTag, 1, "Collectors", true, sTitle, "Quest");
 					}
 					else if (comboBox.SelectedIndex != -1)
 					{
-						num = 0;
-						text4 = comboBox.Text;
-						List<string> list2 = new List<string>();
-						List<string> list3 = new List<string>();
+						iListIndex = 0;
+						sNPCName = comboBox.Text;
+						List<string> sNameList = new List<string>();
+						List<string> sResRefList = new List<string>();
 						if (i == 2)
 						{
-							list2 = sQuestNameListNPC2;
-							list3 = sQuestResRefListNPC2;
+							sNameList = sQuestNameListNPC2;
+							sResRefList = sQuestResRefListNPC2;
 						}
-						foreach (string item2 in list2)
+						foreach (string sListedNPCName in sNameList)
 						{
 							// This maps the display name back to a resref by its position in the
 							// parallel lists filled at load. Duplicate display names resolve to
 							// the first match.
-							if (Utility.StripQuotes(item2) == text4)
+							if (Utility.StripQuotes(sListedNPCName) == sNPCName)
 							{
-								text3 = list3[num].ToString();
+								sNPCTag = sResRefList[iListIndex].ToString();
 								break;
 							}
-							num++;
+							iListIndex++;
 						}
-						iNWN2Blueprint3 = BlueprintSearch.FindCreatureBlueprintByResRef(text3, true, true, true);
-						Scripts.UpdateCreatureScripts((NWN2CreatureBlueprint)iNWN2Blueprint3);
-						CreateBlueprint.UseExistingCreature((NWN2CreatureBlueprint)iNWN2Blueprint3, true, "Quest NPC", text, "Quest");
+						myNPC = BlueprintSearch.FindCreatureBlueprintByResRef(sNPCTag, true, true, true);
+						Scripts.UpdateCreatureScripts((NWN2CreatureBlueprint)myNPC);
+						CreateBlueprint.UseExistingCreature((NWN2CreatureBlueprint)myNPC, true, "Quest NPC", sTitle, "Quest");
 					}
 				}
 				else
@@ -1215,18 +1215,18 @@ namespace Legends_Quest_Plugin
 					// Collection items are not tied to a real creature. The NPC 1 row uses the
 					// placeholder tag "adiscovery", and that tag is inserted into questnpcs below
 					// if it is missing.
-					text3 = "adiscovery";
+					sNPCTag = "adiscovery";
 				}
-				List<VarsList> list4 = new List<VarsList>();
+				List<VarsList> myVarsList = new List<VarsList>();
 				switch (i)
 				{
 				case 1:
-					list4 = myVarsListNPC1;
-					iNWN2Blueprint = iNWN2Blueprint3;
+					myVarsList = myVarsListNPC1;
+					myNPC1Blueprint = myNPC;
 					break;
 				case 2:
-					list4 = myVarsListNPC2;
-					iNWN2Blueprint2 = iNWN2Blueprint3;
+					myVarsList = myVarsListNPC2;
+					myNPC2Blueprint = myNPC;
 					break;
 				}
 				if (bEdit)
@@ -1235,36 +1235,36 @@ namespace Legends_Quest_Plugin
 					// quest NPC. The RowsAdded handler also caps the grid at ten rows.
 					for (int j = 0; j <= 9; j++)
 					{
-						if (j < num5)
+						if (j < iObjectiveCount)
 						{
 							// k steps 4, 9, 14, which are the grid's ResRef1, ResRef2 and ResRef3
 							// columns. These map to the objrefs suffixes A, B and C, so each
 							// objective row compares up to three stored references.
 							for (int k = 4; k <= 14; k += 5)
 							{
-								string text10 = "";
+								string sObjRefSuffix = "";
 								if (k == 4)
 								{
-									text10 = "A";
+									sObjRefSuffix = "A";
 								}
 								if (k == 9)
 								{
-									text10 = "B";
+									sObjRefSuffix = "B";
 								}
 								if (k == 14)
 								{
-									text10 = "C";
+									sObjRefSuffix = "C";
 								}
 								object value = dataGridView.Rows[j].Cells[k].Value;
 								if (value != null)
 								{
-									string text11 = value.ToString();
-									string sSQLDataField = Quests.GetSQLDataField("objrefs", "ObjRef" + (j + 1) + text10, "QuestID", sQuestID, "QuestNPC", i + "");
+									string sGridResRef = value.ToString();
+									string sSQLDataField = Quests.GetSQLDataField("objrefs", "ObjRef" + (j + 1) + sObjRefSuffix, "QuestID", sQuestID, "QuestNPC", i + "");
 									// If the reference in the grid differs from the stored one,
 									// the old blueprint's quest variables are removed completely.
 									// The blueprint type is found by trying creature, placeable,
 									// item and trigger in that order, and the first match wins.
-									if (text11 != sSQLDataField)
+									if (sGridResRef != sSQLDataField)
 									{
 										if (BlueprintSearch.FindCreatureBlueprintByResRef(sSQLDataField, true, true, true) != null)
 										{
@@ -1289,9 +1289,9 @@ namespace Legends_Quest_Plugin
 									// removal (last argument false), so the save step can reuse
 									// that slot. Dictionary.Add throws if the same resref is
 									// recorded twice in one save.
-									foreach (VarsList item3 in list4)
+									foreach (VarsList objectiveVar in myVarsList)
 									{
-										if (!(item3.Target == text11))
+										if (!(objectiveVar.Target == sGridResRef))
 										{
 											continue;
 										}
@@ -1331,7 +1331,7 @@ namespace Legends_Quest_Plugin
 								}
 								else
 								{
-									string sSQLDataField2 = Quests.GetSQLDataField("objrefs", "ObjRef" + (j + 1) + text10, "QuestID", sQuestID, "QuestNPC", i + "");
+									string sSQLDataField2 = Quests.GetSQLDataField("objrefs", "ObjRef" + (j + 1) + sObjRefSuffix, "QuestID", sQuestID, "QuestNPC", i + "");
 									if (sSQLDataField2 != "")
 									{
 										if (BlueprintSearch.FindCreatureBlueprintByResRef(sSQLDataField2, true, true, true) != null)
@@ -1424,405 +1424,405 @@ namespace Legends_Quest_Plugin
 					{
 						// When a different collector was chosen, the old one is only looked up as
 						// a creature. The new tag is passed along to RemoveBluePrintQuestVars.
-						if (sSQLDataField4 != text3)
+						if (sSQLDataField4 != sNPCTag)
 						{
 							if (BlueprintSearch.FindCreatureBlueprintByResRef(sSQLDataField4, true, true, true) != null)
 							{
-								Quests.RemoveBluePrintQuestVars(sSQLDataField4, BluePrintType.Creature, sQuestID, true, text3, true);
+								Quests.RemoveBluePrintQuestVars(sSQLDataField4, BluePrintType.Creature, sQuestID, true, sNPCTag, true);
 							}
 						}
-						else if ((flag2 && i == 1) || (flag3 && i == 2))
+						else if ((bNPC1Targeted && i == 1) || (bNPC2Targeted && i == 2))
 						{
-							num3 = Quests.GetCreatureQuestPosition(BlueprintSearch.FindCreatureBlueprintByResRef(sSQLDataField4, true, true, true), sQuestID);
+							iOldQuestPositionNPC2 = Quests.GetCreatureQuestPosition(BlueprintSearch.FindCreatureBlueprintByResRef(sSQLDataField4, true, true, true), sQuestID);
 							Quests.RemoveBluePrintQuestVars(sSQLDataField4, BluePrintType.Creature, sQuestID, true, "", true);
 						}
 						else
 						{
-							num3 = Quests.GetCreatureQuestPosition(BlueprintSearch.FindCreatureBlueprintByResRef(sSQLDataField4, true, true, true), sQuestID);
+							iOldQuestPositionNPC2 = Quests.GetCreatureQuestPosition(BlueprintSearch.FindCreatureBlueprintByResRef(sSQLDataField4, true, true, true), sQuestID);
 							Quests.RemoveBluePrintQuestVars(sSQLDataField4, BluePrintType.Creature, sQuestID, false, "", true);
 						}
 					}
 				}
-				if (text3 != "")
+				if (sNPCTag != "")
 				{
-					bool flag4 = false;
+					bool bMainQuestsRowExists = false;
 					// The choice between UPDATE and INSERT depends on whether a mainquests row
 					// already exists for this QuestID and QuestNPC. It does not depend on bEdit
 					// alone, so editing a quest that lacks a row still inserts one.
-					flag4 = Quests.GetSQLDataField("mainquests", "NPCTag", "QuestID", sQuestID, "QuestNPC", i + "") != "";
-					if (bEdit && flag4)
+					bMainQuestsRowExists = Quests.GetSQLDataField("mainquests", "NPCTag", "QuestID", sQuestID, "QuestNPC", i + "") != "";
+					if (bEdit && bMainQuestsRowExists)
 					{
 						sqlValues = new List<string>();
 						// Each statement starts a fresh parameter list. AddSQLParameter numbers
 						// placeholders @p0, @p1 and so on in call order, so the list must be
 						// rebuilt for every command.
-						text12 = "UPDATE `" + myQuestConfig.QuestDBPrefix + "_mainquests` SET `QuestID` = " + AddSQLParameter(sqlValues, sQuestID) + ", `QuestNPC` = " + AddSQLParameter(sqlValues, text9) + ", `NPCTag` = " + AddSQLParameter(sqlValues, text3) + ", ";
+						sSQL = "UPDATE `" + myQuestConfig.QuestDBPrefix + "_mainquests` SET `QuestID` = " + AddSQLParameter(sqlValues, sQuestID) + ", `QuestNPC` = " + AddSQLParameter(sqlValues, sQuestNPC) + ", `NPCTag` = " + AddSQLParameter(sqlValues, sNPCTag) + ", ";
 						for (int k = 0; k <= 9; k++)
 						{
-							if (k < num5)
+							if (k < iObjectiveCount)
 							{
-								string text13 = dataGridView.Rows[k].Cells[1].Value.ToString();
+								string sObjectiveText = dataGridView.Rows[k].Cells[1].Value.ToString();
 								// A row with fewer than ten objectives has its remaining slots
 								// blanked, so shrinking the grid clears stale objective text.
-								text12 = ((text13 == null) ? (text12 + "`Objective" + (k + 1) + "_Text` = '', ") : (text12 + "`Objective" + (k + 1) + "_Text` = " + AddSQLParameter(sqlValues, text13.Trim()) + ", "));
+								sSQL = ((sObjectiveText == null) ? (sSQL + "`Objective" + (k + 1) + "_Text` = '', ") : (sSQL + "`Objective" + (k + 1) + "_Text` = " + AddSQLParameter(sqlValues, sObjectiveText.Trim()) + ", "));
 							}
 							else
 							{
-								text12 = text12 + "`Objective" + (k + 1) + "_Text` = '', ";
+								sSQL = sSQL + "`Objective" + (k + 1) + "_Text` = '', ";
 							}
 						}
 						for (int k = 0; k <= 9; k++)
 						{
-							if (k < num5)
+							if (k < iObjectiveCount)
 							{
-								string text14 = dataGridView.Rows[k].Cells[3].Value.ToString();
-								text12 = ((text14 == null) ? (text12 + "`Objective" + (k + 1) + "_Qty` = '', ") : (text12 + "`Objective" + (k + 1) + "_Qty` = " + AddSQLParameter(sqlValues, text14.Trim()) + ", "));
+								string sObjectiveQty = dataGridView.Rows[k].Cells[3].Value.ToString();
+								sSQL = ((sObjectiveQty == null) ? (sSQL + "`Objective" + (k + 1) + "_Qty` = '', ") : (sSQL + "`Objective" + (k + 1) + "_Qty` = " + AddSQLParameter(sqlValues, sObjectiveQty.Trim()) + ", "));
 							}
 							else
 							{
-								text12 = text12 + "`Objective" + (k + 1) + "_Qty` = '', ";
+								sSQL = sSQL + "`Objective" + (k + 1) + "_Qty` = '', ";
 							}
 						}
-						text12 = text12 + "`OfferText` = " + AddSQLParameter(sqlValues, text5) + ", `ContinueText` = " + AddSQLParameter(sqlValues, text6) + ", `FinishText` = " + AddSQLParameter(sqlValues, text7) + ", `Title` = " + AddSQLParameter(sqlValues, text) + ", `questtype` = " + AddSQLParameter(sqlValues, text8) + " WHERE `QuestID` = " + AddSQLParameter(sqlValues, sQuestID) + " AND `QuestNPC` = " + AddSQLParameter(sqlValues, text9) + ";";
-						SQLExecParameterized(text12, sqlValues);
+						sSQL = sSQL + "`OfferText` = " + AddSQLParameter(sqlValues, sOfferText) + ", `ContinueText` = " + AddSQLParameter(sqlValues, sContinueText) + ", `FinishText` = " + AddSQLParameter(sqlValues, sFinishText) + ", `Title` = " + AddSQLParameter(sqlValues, sTitle) + ", `questtype` = " + AddSQLParameter(sqlValues, sQuestType) + " WHERE `QuestID` = " + AddSQLParameter(sqlValues, sQuestID) + " AND `QuestNPC` = " + AddSQLParameter(sqlValues, sQuestNPC) + ";";
+						SQLExecParameterized(sSQL, sqlValues);
 					}
 					else
 					{
 						sqlValues = new List<string>();
-						text12 = "INSERT INTO `" + myQuestConfig.QuestDBPrefix + "_mainquests` (`QuestID`, `QuestNPC`, `NPCTag`, `Objective1_Text`, `Objective2_Text`, `Objective3_Text`, `Objective4_Text`, `Objective5_Text`, `Objective6_Text`, `Objective7_Text`, `Objective8_Text`, `Objective9_Text`, `Objective10_Text`, `Objective1_Qty`, `Objective2_Qty`, `Objective3_Qty`, `Objective4_Qty`, `Objective5_Qty`, `Objective6_Qty`, `Objective7_Qty`, `Objective8_Qty`, `Objective9_Qty`, `Objective10_Qty`, `OfferText`, `ContinueText`, `FinishText`, `Title`, `questtype`) VALUES (" + AddSQLParameter(sqlValues, sQuestID) + ", " + AddSQLParameter(sqlValues, text9) + ", " + AddSQLParameter(sqlValues, text3) + ", ";
+						sSQL = "INSERT INTO `" + myQuestConfig.QuestDBPrefix + "_mainquests` (`QuestID`, `QuestNPC`, `NPCTag`, `Objective1_Text`, `Objective2_Text`, `Objective3_Text`, `Objective4_Text`, `Objective5_Text`, `Objective6_Text`, `Objective7_Text`, `Objective8_Text`, `Objective9_Text`, `Objective10_Text`, `Objective1_Qty`, `Objective2_Qty`, `Objective3_Qty`, `Objective4_Qty`, `Objective5_Qty`, `Objective6_Qty`, `Objective7_Qty`, `Objective8_Qty`, `Objective9_Qty`, `Objective10_Qty`, `OfferText`, `ContinueText`, `FinishText`, `Title`, `questtype`) VALUES (" + AddSQLParameter(sqlValues, sQuestID) + ", " + AddSQLParameter(sqlValues, sQuestNPC) + ", " + AddSQLParameter(sqlValues, sNPCTag) + ", ";
 						for (int k = 0; k <= 9; k++)
 						{
-							if (k < num5)
+							if (k < iObjectiveCount)
 							{
-								string text15 = dataGridView.Rows[k].Cells[1].Value.ToString();
-								if (text15 != null)
+								string sObjectiveText = dataGridView.Rows[k].Cells[1].Value.ToString();
+								if (sObjectiveText != null)
 								{
-									if (text15 != "")
+									if (sObjectiveText != "")
 									{
-										text12 = text12 + AddSQLParameter(sqlValues, text15.Trim()) + ", ";
+										sSQL = sSQL + AddSQLParameter(sqlValues, sObjectiveText.Trim()) + ", ";
 									}
 									else
 									{
-										text12 += "'', ";
+										sSQL += "'', ";
 									}
 								}
 								else
 								{
-									text12 += "'', ";
+									sSQL += "'', ";
 								}
 							}
 							else
 							{
-								text12 += "'', ";
+								sSQL += "'', ";
 							}
 						}
 						for (int k = 0; k <= 9; k++)
 						{
-							if (k < num5)
+							if (k < iObjectiveCount)
 							{
-								string text16 = dataGridView.Rows[k].Cells[3].Value.ToString();
-								if (text16 != null)
+								string sObjectiveQty = dataGridView.Rows[k].Cells[3].Value.ToString();
+								if (sObjectiveQty != null)
 								{
-									if (text16 != "")
+									if (sObjectiveQty != "")
 									{
-										text12 = text12 + AddSQLParameter(sqlValues, text16.Trim()) + ", ";
+										sSQL = sSQL + AddSQLParameter(sqlValues, sObjectiveQty.Trim()) + ", ";
 									}
 									else
 									{
 										// Missing quantities are stored as '0' on insert, while
 										// the UPDATE path above stores ''.
-										text12 += "'0', ";
+										sSQL += "'0', ";
 									}
 								}
 								else
 								{
-									text12 += "'0', ";
+									sSQL += "'0', ";
 								}
 							}
 							else
 							{
-								text12 += "'0', ";
+								sSQL += "'0', ";
 							}
 						}
-						text12 = text12 + AddSQLParameter(sqlValues, text5) + ", " + AddSQLParameter(sqlValues, text6) + ", " + AddSQLParameter(sqlValues, text7) + ", " + AddSQLParameter(sqlValues, text) + ", " + AddSQLParameter(sqlValues, text8) + ");";
-						SQLExecParameterized(text12, sqlValues);
+						sSQL = sSQL + AddSQLParameter(sqlValues, sOfferText) + ", " + AddSQLParameter(sqlValues, sContinueText) + ", " + AddSQLParameter(sqlValues, sFinishText) + ", " + AddSQLParameter(sqlValues, sTitle) + ", " + AddSQLParameter(sqlValues, sQuestType) + ");";
+						SQLExecParameterized(sSQL, sqlValues);
 					}
-					if (bEdit && flag4)
+					if (bEdit && bMainQuestsRowExists)
 					{
-						if (num5 > 0)
+						if (iObjectiveCount > 0)
 						{
 							sqlValues = new List<string>();
-							text12 = "UPDATE `" + myQuestConfig.QuestDBPrefix + "_objrefs` SET `QuestID` = " + AddSQLParameter(sqlValues, sQuestID) + ", ";
+							sSQL = "UPDATE `" + myQuestConfig.QuestDBPrefix + "_objrefs` SET `QuestID` = " + AddSQLParameter(sqlValues, sQuestID) + ", ";
 							for (int k = 0; k <= 9; k++)
 							{
-								if (k < num5)
+								if (k < iObjectiveCount)
 								{
-									object value2 = dataGridView.Rows[k].Cells[4].Value;
-									if (value2 != null)
+									object cellValue = dataGridView.Rows[k].Cells[4].Value;
+									if (cellValue != null)
 									{
-										string text17 = value2.ToString();
-										text12 = text12 + "`ObjRef" + (k + 1) + "A` = " + AddSQLParameter(sqlValues, text17.Trim()) + ", ";
+										string sResRef1 = cellValue.ToString();
+										sSQL = sSQL + "`ObjRef" + (k + 1) + "A` = " + AddSQLParameter(sqlValues, sResRef1.Trim()) + ", ";
 									}
 									else
 									{
-										text12 = text12 + "`ObjRef" + (k + 1) + "A` = '', ";
+										sSQL = sSQL + "`ObjRef" + (k + 1) + "A` = '', ";
 									}
 								}
 								else
 								{
-									text12 = text12 + "`ObjRef" + (k + 1) + "A` = '', ";
+									sSQL = sSQL + "`ObjRef" + (k + 1) + "A` = '', ";
 								}
 							}
 							for (int k = 0; k <= 9; k++)
 							{
-								if (k < num5)
+								if (k < iObjectiveCount)
 								{
-									object value3 = dataGridView.Rows[k].Cells[9].Value;
-									if (value3 != null)
+									object cellValue = dataGridView.Rows[k].Cells[9].Value;
+									if (cellValue != null)
 									{
-										string text18 = value3.ToString();
-										text12 = text12 + "`ObjRef" + (k + 1) + "B` = " + AddSQLParameter(sqlValues, text18.Trim()) + ", ";
+										string sResRef2 = cellValue.ToString();
+										sSQL = sSQL + "`ObjRef" + (k + 1) + "B` = " + AddSQLParameter(sqlValues, sResRef2.Trim()) + ", ";
 									}
 									else
 									{
-										text12 = text12 + "`ObjRef" + (k + 1) + "B` = '', ";
+										sSQL = sSQL + "`ObjRef" + (k + 1) + "B` = '', ";
 									}
 								}
 								else
 								{
-									text12 = text12 + "`ObjRef" + (k + 1) + "B` = '', ";
+									sSQL = sSQL + "`ObjRef" + (k + 1) + "B` = '', ";
 								}
 							}
 							for (int k = 0; k <= 9; k++)
 							{
-								if (k < num5)
+								if (k < iObjectiveCount)
 								{
-									object value4 = dataGridView.Rows[k].Cells[14].Value;
-									if (value4 != null)
+									object cellValue = dataGridView.Rows[k].Cells[14].Value;
+									if (cellValue != null)
 									{
-										string text19 = value4.ToString();
-										text12 = text12 + "`ObjRef" + (k + 1) + "C` = " + AddSQLParameter(sqlValues, text19.Trim()) + ", ";
+										string sResRef3 = cellValue.ToString();
+										sSQL = sSQL + "`ObjRef" + (k + 1) + "C` = " + AddSQLParameter(sqlValues, sResRef3.Trim()) + ", ";
 									}
 									else
 									{
-										text12 = text12 + "`ObjRef" + (k + 1) + "C` = '', ";
+										sSQL = sSQL + "`ObjRef" + (k + 1) + "C` = '', ";
 									}
 								}
 								else
 								{
-									text12 = text12 + "`ObjRef" + (k + 1) + "C` = '', ";
+									sSQL = sSQL + "`ObjRef" + (k + 1) + "C` = '', ";
 								}
 							}
 							for (int k = 0; k <= 9; k++)
 							{
-								if (k < num5)
+								if (k < iObjectiveCount)
 								{
-									object value5 = dataGridView.Rows[k].Cells[2].Value;
-									if (value5 != null)
+									object cellValue = dataGridView.Rows[k].Cells[2].Value;
+									if (cellValue != null)
 									{
-										string text20 = value5.ToString();
-										text12 = text12 + "`ObjType" + (k + 1) + "` = " + AddSQLParameter(sqlValues, text20.Trim()) + ", ";
+										string sObjType = cellValue.ToString();
+										sSQL = sSQL + "`ObjType" + (k + 1) + "` = " + AddSQLParameter(sqlValues, sObjType.Trim()) + ", ";
 									}
 									else
 									{
-										text12 = text12 + "`ObjType" + (k + 1) + "` = '', ";
+										sSQL = sSQL + "`ObjType" + (k + 1) + "` = '', ";
 									}
 								}
 								else
 								{
-									text12 = text12 + "`ObjType" + (k + 1) + "` = '', ";
+									sSQL = sSQL + "`ObjType" + (k + 1) + "` = '', ";
 								}
 							}
 							// QuestNPC is written inline as the loop number. It is also the key
 							// used in the WHERE clause.
-							text12 = text12 + "`QuestNPC` = '" + i + "' WHERE `QuestID` = " + AddSQLParameter(sqlValues, sQuestID) + " AND `QuestNPC` = '" + i + "';";
-							SQLExecParameterized(text12, sqlValues);
+							sSQL = sSQL + "`QuestNPC` = '" + i + "' WHERE `QuestID` = " + AddSQLParameter(sqlValues, sQuestID) + " AND `QuestNPC` = '" + i + "';";
+							SQLExecParameterized(sSQL, sqlValues);
 						}
 					}
-					else if (num5 > 0)
+					else if (iObjectiveCount > 0)
 					{
 						// This statement reuses sqlValues from the mainquests insert without
 						// resetting it. Numbering continues from where that list left off, and
 						// SQLExecParameterized binds every entry.
-						text12 = "INSERT INTO `" + myQuestConfig.QuestDBPrefix + "_objrefs` (`QuestID`, `ObjRef1A`, `ObjRef2A`, `ObjRef3A`, `ObjRef4A`, `ObjRef5A`, `ObjRef6A`, `ObjRef7A`, `ObjRef8A`, `ObjRef9A`, `ObjRef10A`, `ObjRef1B`, `ObjRef2B`, `ObjRef3B`, `ObjRef4B`, `ObjRef5B`, `ObjRef6B`, `ObjRef7B`, `ObjRef8B`, `ObjRef9B`, `ObjRef10B`, `ObjRef1C`, `ObjRef2C`, `ObjRef3C`, `ObjRef4C`, `ObjRef5C`, `ObjRef6C`, `ObjRef7C`, `ObjRef8C`, `ObjRef9C`, `ObjRef10C`, `ObjType1`, `ObjType2`, `ObjType3`, `ObjType4`, `ObjType5`, `ObjType6`, `ObjType7`, `ObjType8`, `ObjType9`, `ObjType10`, `QuestNPC`) VALUES (" + AddSQLParameter(sqlValues, sQuestID) + ", ";
+						sSQL = "INSERT INTO `" + myQuestConfig.QuestDBPrefix + "_objrefs` (`QuestID`, `ObjRef1A`, `ObjRef2A`, `ObjRef3A`, `ObjRef4A`, `ObjRef5A`, `ObjRef6A`, `ObjRef7A`, `ObjRef8A`, `ObjRef9A`, `ObjRef10A`, `ObjRef1B`, `ObjRef2B`, `ObjRef3B`, `ObjRef4B`, `ObjRef5B`, `ObjRef6B`, `ObjRef7B`, `ObjRef8B`, `ObjRef9B`, `ObjRef10B`, `ObjRef1C`, `ObjRef2C`, `ObjRef3C`, `ObjRef4C`, `ObjRef5C`, `ObjRef6C`, `ObjRef7C`, `ObjRef8C`, `ObjRef9C`, `ObjRef10C`, `ObjType1`, `ObjType2`, `ObjType3`, `ObjType4`, `ObjType5`, `ObjType6`, `ObjType7`, `ObjType8`, `ObjType9`, `ObjType10`, `QuestNPC`) VALUES (" + AddSQLParameter(sqlValues, sQuestID) + ", ";
 						for (int k = 0; k <= 9; k++)
 						{
-							if (k < num5)
+							if (k < iObjectiveCount)
 							{
-								string text21 = "";
-								object value6 = dataGridView.Rows[k].Cells[4].Value;
-								if (value6 != null)
+								string sResRef1 = "";
+								object cellValue = dataGridView.Rows[k].Cells[4].Value;
+								if (cellValue != null)
 								{
-									text21 = value6.ToString();
-									if (text21 != "")
+									sResRef1 = cellValue.ToString();
+									if (sResRef1 != "")
 									{
-										text12 = text12 + AddSQLParameter(sqlValues, text21.Trim()) + ", ";
+										sSQL = sSQL + AddSQLParameter(sqlValues, sResRef1.Trim()) + ", ";
 									}
 									else
 									{
-										text12 += "'', ";
+										sSQL += "'', ";
 									}
 								}
 								else
 								{
-									text12 += "'', ";
+									sSQL += "'', ";
 								}
 							}
 							else
 							{
-								text12 += "'', ";
+								sSQL += "'', ";
 							}
 						}
 						for (int k = 0; k <= 9; k++)
 						{
-							if (k < num5)
+							if (k < iObjectiveCount)
 							{
-								string text22 = "";
-								object value7 = dataGridView.Rows[k].Cells[9].Value;
-								if (value7 != null)
+								string sResRef2 = "";
+								object cellValue = dataGridView.Rows[k].Cells[9].Value;
+								if (cellValue != null)
 								{
-									text22 = value7.ToString();
-									if (text22 != "")
+									sResRef2 = cellValue.ToString();
+									if (sResRef2 != "")
 									{
-										text12 = text12 + AddSQLParameter(sqlValues, text22.Trim()) + ", ";
+										sSQL = sSQL + AddSQLParameter(sqlValues, sResRef2.Trim()) + ", ";
 									}
 									else
 									{
-										text12 += "'', ";
+										sSQL += "'', ";
 									}
 								}
 								else
 								{
-									text12 += "'', ";
+									sSQL += "'', ";
 								}
 							}
 							else
 							{
-								text12 += "'', ";
+								sSQL += "'', ";
 							}
 						}
 						for (int k = 0; k <= 9; k++)
 						{
-							if (k < num5)
+							if (k < iObjectiveCount)
 							{
-								string text23 = "";
-								object value8 = dataGridView.Rows[k].Cells[14].Value;
-								if (value8 != null)
+								string sResRef3 = "";
+								object cellValue = dataGridView.Rows[k].Cells[14].Value;
+								if (cellValue != null)
 								{
-									text23 = value8.ToString();
-									if (text23 != "")
+									sResRef3 = cellValue.ToString();
+									if (sResRef3 != "")
 									{
-										text12 = text12 + AddSQLParameter(sqlValues, text23.Trim()) + ", ";
+										sSQL = sSQL + AddSQLParameter(sqlValues, sResRef3.Trim()) + ", ";
 									}
 									else
 									{
-										text12 += "'', ";
+										sSQL += "'', ";
 									}
 								}
 								else
 								{
-									text12 += "'', ";
+									sSQL += "'', ";
 								}
 							}
 							else
 							{
-								text12 += "'', ";
+								sSQL += "'', ";
 							}
 						}
 						for (int k = 0; k <= 9; k++)
 						{
-							if (k < num5)
+							if (k < iObjectiveCount)
 							{
-								string text24 = "";
-								object value9 = dataGridView.Rows[k].Cells[2].Value;
-								if (value9 != null)
+								string sObjType = "";
+								object cellValue = dataGridView.Rows[k].Cells[2].Value;
+								if (cellValue != null)
 								{
-									text24 = value9.ToString();
-									if (text24 != "")
+									sObjType = cellValue.ToString();
+									if (sObjType != "")
 									{
-										text12 = text12 + AddSQLParameter(sqlValues, text24.Trim()) + ", ";
+										sSQL = sSQL + AddSQLParameter(sqlValues, sObjType.Trim()) + ", ";
 									}
 									else
 									{
-										text12 += "'', ";
+										sSQL += "'', ";
 									}
 								}
 								else
 								{
-									text12 += "'', ";
+									sSQL += "'', ";
 								}
 							}
 							else
 							{
-								text12 += "'', ";
+								sSQL += "'', ";
 							}
 						}
 						// The trailing value is the QuestNPC column, written as a literal.
-						text12 = text12 + " '" + i + "');";
-						SQLExecParameterized(text12, sqlValues);
+						sSQL = sSQL + " '" + i + "');";
+						SQLExecParameterized(sSQL, sqlValues);
 					}
 				}
 				// The placeholder NPC row is created once, on the first save that finds it
 				// missing. Later saves leave it alone.
 				if (i == 1 && Quests.GetSQLDataField("questnpcs", "NPCTag", "NPCTag", "adiscovery") == "")
 				{
-					text12 = "INSERT INTO `" + myQuestConfig.QuestDBPrefix + "_questnpcs` (`NPCTag`, `OneLiner`, `NPCName`, `Post_Oneliner`, `NPCType`) VALUES ('adiscovery', 'None of your business', 'A Discovery', 'None of your business', '0');";
-					SQLConnect.SQLExecDirect(text12, 0);
+					sSQL = "INSERT INTO `" + myQuestConfig.QuestDBPrefix + "_questnpcs` (`NPCTag`, `OneLiner`, `NPCName`, `Post_Oneliner`, `NPCType`) VALUES ('adiscovery', 'None of your business', 'A Discovery', 'None of your business', '0');";
+					SQLConnect.SQLExecDirect(sSQL, 0);
 				}
 				if (i == 2)
 				{
-					string text25 = Utility.GetCleanString(textBoxNameNPC2.Text);
-					string text26 = textBoxPreQuestOnelinerNPC2.Text;
-					string text27 = textBoxPostQuestOnelinerNPC2.Text;
-					string text28 = "1";
-					if (flag && text25 != "")
+					string sTypedName = Utility.GetCleanString(textBoxNameNPC2.Text);
+					string sPreQuestOneliner = textBoxPreQuestOnelinerNPC2.Text;
+					string sPostQuestOneliner = textBoxPostQuestOnelinerNPC2.Text;
+					string sNPCType = "1";
+					if (bNewNPC && sTypedName != "")
 					{
-						string text29 = text4;
+						string sNPCDisplayName = sNPCName;
 						// New collectors get the marker whenever QuestIDOnBluePrints is "TRUE",
 						// with no check for an existing marker, since the name was just typed in.
 						if (myQuestConfig.QuestIDOnBluePrints == "TRUE")
 						{
-							text29 += " {Quest}";
+							sNPCDisplayName += " {Quest}";
 						}
 						sqlValues = new List<string>();
-						text12 = "INSERT INTO `" + myQuestConfig.QuestDBPrefix + "_questnpcs` (`NPCTag`, `OneLiner`, `NPCName`, `Post_Oneliner`, `NPCType`) VALUES (" + AddSQLParameter(sqlValues, text3) + ", " + AddSQLParameter(sqlValues, text26) + ", " + AddSQLParameter(sqlValues, text29) + ", " + AddSQLParameter(sqlValues, text27) + ", " + AddSQLParameter(sqlValues, text28) + ");";
-						SQLExecParameterized(text12, sqlValues);
+						sSQL = "INSERT INTO `" + myQuestConfig.QuestDBPrefix + "_questnpcs` (`NPCTag`, `OneLiner`, `NPCName`, `Post_Oneliner`, `NPCType`) VALUES (" + AddSQLParameter(sqlValues, sNPCTag) + ", " + AddSQLParameter(sqlValues, sPreQuestOneliner) + ", " + AddSQLParameter(sqlValues, sNPCDisplayName) + ", " + AddSQLParameter(sqlValues, sPostQuestOneliner) + ", " + AddSQLParameter(sqlValues, sNPCType) + ");";
+						SQLExecParameterized(sSQL, sqlValues);
 					}
 					else if (comboBoxNameNPC2.SelectedIndex != -1)
 					{
-						string text30 = comboBoxNameNPC2.Text;
+						string sNPCDisplayName = comboBoxNameNPC2.Text;
 						// The marker is appended only when configured and when the name does not
 						// already contain "Quest", which avoids adding it twice on repeated saves.
-						if (myQuestConfig.QuestIDOnExistingBluePrints == "TRUE" && !Regex.Match(text30, "Quest").Success)
+						if (myQuestConfig.QuestIDOnExistingBluePrints == "TRUE" && !Regex.Match(sNPCDisplayName, "Quest").Success)
 						{
-							text30 += " {Quest}";
+							sNPCDisplayName += " {Quest}";
 						}
 						try
 						{
 							// A COUNT of "0" chooses INSERT, and anything else updates the existing
 							// NPC row.
-							text12 = "SELECT COUNT(*) FROM `" + myQuestConfig.QuestDBPrefix + "_questnpcs` WHERE `NPCTag` = @NPCTag;";
+							sSQL = "SELECT COUNT(*) FROM `" + myQuestConfig.QuestDBPrefix + "_questnpcs` WHERE `NPCTag` = @NPCTag;";
 							MySqlConnection connection = new MySqlConnection(mysConnect.ConString);
-							MySqlCommand mySqlCommand = new MySqlCommand(text12, connection);
-							mySqlCommand.Parameters.AddWithValue("@NPCTag", text3);
+							MySqlCommand mySqlCommand = new MySqlCommand(sSQL, connection);
+							mySqlCommand.Parameters.AddWithValue("@NPCTag", sNPCTag);
 							connection.Open();
-							MySqlDataReader mySqlDataReader = mySqlCommand.ExecuteReader();
-							while (mySqlDataReader.Read())
+							MySqlDataReader npcCountReader = mySqlCommand.ExecuteReader();
+							while (npcCountReader.Read())
 							{
-								if (mySqlDataReader.GetString(0) == "0")
+								if (npcCountReader.GetString(0) == "0")
 								{
 									sqlValues = new List<string>();
-									text12 = "INSERT INTO `" + myQuestConfig.QuestDBPrefix + "_questnpcs` (`NPCTag`, `OneLiner`, `NPCName`, `Post_Oneliner`, `NPCType`) VALUES (" + AddSQLParameter(sqlValues, text3) + ", " + AddSQLParameter(sqlValues, text26) + ", " + AddSQLParameter(sqlValues, text30) + ", " + AddSQLParameter(sqlValues, text27) + ", " + AddSQLParameter(sqlValues, text28) + ");";
-									SQLExecParameterized(text12, sqlValues);
+									sSQL = "INSERT INTO `" + myQuestConfig.QuestDBPrefix + "_questnpcs` (`NPCTag`, `OneLiner`, `NPCName`, `Post_Oneliner`, `NPCType`) VALUES (" + AddSQLParameter(sqlValues, sNPCTag) + ", " + AddSQLParameter(sqlValues, sPreQuestOneliner) + ", " + AddSQLParameter(sqlValues, sNPCDisplayName) + ", " + AddSQLParameter(sqlValues, sPostQuestOneliner) + ", " + AddSQLParameter(sqlValues, sNPCType) + ");";
+									SQLExecParameterized(sSQL, sqlValues);
 								}
 								else
 								{
 									sqlValues = new List<string>();
-									text12 = "UPDATE `" + myQuestConfig.QuestDBPrefix + "_questnpcs` SET `Oneliner` = " + AddSQLParameter(sqlValues, text26) + ", `NPCName` = " + AddSQLParameter(sqlValues, text30) + ", `Post_Oneliner` = " + AddSQLParameter(sqlValues, text27) + " WHERE `NPCTag` = " + AddSQLParameter(sqlValues, text3) + ";";
-									SQLExecParameterized(text12, sqlValues);
+									sSQL = "UPDATE `" + myQuestConfig.QuestDBPrefix + "_questnpcs` SET `Oneliner` = " + AddSQLParameter(sqlValues, sPreQuestOneliner) + ", `NPCName` = " + AddSQLParameter(sqlValues, sNPCDisplayName) + ", `Post_Oneliner` = " + AddSQLParameter(sqlValues, sPostQuestOneliner) + " WHERE `NPCTag` = " + AddSQLParameter(sqlValues, sNPCTag) + ";";
+									SQLExecParameterized(sSQL, sqlValues);
 								}
 							}
-							mySqlDataReader.Close();
+							npcCountReader.Close();
 							connection.Close();
 						}
 						catch (MySqlException ex)
@@ -1831,46 +1831,46 @@ namespace Legends_Quest_Plugin
 						}
 					}
 				}
-				int num6 = 0;
-				string text42 = "";
+				int iTotalQuests = 0;
+				string sTotalQuests = "";
 				for (int j = 0; j <= 9; j++)
 				{
-					if (j >= num5)
+					if (j >= iObjectiveCount)
 					{
 						continue;
 					}
-					string text43 = "";
-					object value11 = dataGridView.Rows[j].Cells[2].Value;
-					if (value11 == null)
+					string sObjType = "";
+					object objTypeValue = dataGridView.Rows[j].Cells[2].Value;
+					if (objTypeValue == null)
 					{
 						continue;
 					}
-					text43 = value11.ToString();
-					if (!(text43 != ""))
+					sObjType = objTypeValue.ToString();
+					if (!(sObjType != ""))
 					{
 						continue;
 					}
-					string text44 = "";
-					string text45 = "";
-					string text46 = "";
-					string text47 = "";
-					num6 = 0;
-					text42 = "";
-					switch (text43)
+					string sTargetParm1 = "";
+					string sTargetResRef = "";
+					string sTargetName = "";
+					string sTargetParm2 = "";
+					iTotalQuests = 0;
+					sTotalQuests = "";
+					switch (sObjType)
 					{
 					case "SpeakToNPC":
-						foreach (VarsList item5 in list4)
+						foreach (VarsList objectiveVar in myVarsList)
 						{
-							if (item5.ObjectiveNumber - 1 == j && item5.Target.Substring(0, 3) == "NPC" && item5.Target.Length == 4)
+							if (objectiveVar.ObjectiveNumber - 1 == j && objectiveVar.Target.Substring(0, 3) == "NPC" && objectiveVar.Target.Length == 4)
 							{
-								int num10 = Convert.ToInt32(item5.Target.Substring(3, 1));
+								int iTargetNPC = Convert.ToInt32(objectiveVar.Target.Substring(3, 1));
 								VarsList varsList = default(VarsList);
-								varsList.ObjectiveNumber = item5.ObjectiveNumber;
+								varsList.ObjectiveNumber = objectiveVar.ObjectiveNumber;
 								varsList.Target = "NPC";
-								varsList.VarName = item5.VarName;
-								varsList.VarType = item5.VarType;
-								varsList.VarValue = item5.VarValue;
-								switch (num10)
+								varsList.VarName = objectiveVar.VarName;
+								varsList.VarType = objectiveVar.VarType;
+								varsList.VarValue = objectiveVar.VarValue;
+								switch (iTargetNPC)
 								{
 								case 1:
 									myVarsListNPC1.Add(varsList);
@@ -1884,67 +1884,67 @@ namespace Legends_Quest_Plugin
 						break;
 					case "ObtainItem":
 					{
-						text44 = dataGridView.Rows[j].Cells[6].Value.ToString();
-						text45 = dataGridView.Rows[j].Cells[4].Value.ToString();
-						text46 = dataGridView.Rows[j].Cells[5].Value.ToString();
-						text47 = dataGridView.Rows[j].Cells[7].Value.ToString();
-						NWN2ItemBlueprint nWN2ItemBlueprint;
+						sTargetParm1 = dataGridView.Rows[j].Cells[6].Value.ToString();
+						sTargetResRef = dataGridView.Rows[j].Cells[4].Value.ToString();
+						sTargetName = dataGridView.Rows[j].Cells[5].Value.ToString();
+						sTargetParm2 = dataGridView.Rows[j].Cells[7].Value.ToString();
+						NWN2ItemBlueprint myItem;
 						// The grid's Target1Parm1 cell chooses the source: NEW creates an item,
 						// COPY copies the blueprint named in Target1Parm2, and anything else
 						// reuses the resref in cell 4.
-						if (text44 == "NEW")
+						if (sTargetParm1 == "NEW")
 						{
-							nWN2ItemBlueprint = CreateBlueprint.CreateItem(text46, text45, 24, "Collection Items", false, text, "Quest");
+							myItem = CreateBlueprint.CreateItem(sTargetName, sTargetResRef, 24, "Collection Items", false, sTitle, "Quest");
 						}
-						else if (text44 == "COPY")
+						else if (sTargetParm1 == "COPY")
 						{
-							nWN2ItemBlueprint = CreateBlueprint.CreateItemCopy(text47, "Collection Items", text, "Quest");
+							myItem = CreateBlueprint.CreateItemCopy(sTargetParm2, "Collection Items", sTitle, "Quest");
 						}
 						else
 						{
-							nWN2ItemBlueprint = BlueprintSearch.FindItemBlueprintByResRef(text45, true, true, true);
-							CreateBlueprint.UseExistingItem(nWN2ItemBlueprint, false, "Collection Items", text, "Quest");
+							myItem = BlueprintSearch.FindItemBlueprintByResRef(sTargetResRef, true, true, true);
+							CreateBlueprint.UseExistingItem(myItem, false, "Collection Items", sTitle, "Quest");
 						}
-						text42 = BlueprintVars.GetBluePrintVariable(nWN2ItemBlueprint, "LEG_QUEST_TotalQuests", "Integer", "Item");
-						num6 = 0;
-						if (text42 != "")
+						sTotalQuests = BlueprintVars.GetBluePrintVariable(myItem, "LEG_QUEST_TotalQuests", "Integer", "Item");
+						iTotalQuests = 0;
+						if (sTotalQuests != "")
 						{
-							num6 = Convert.ToInt32(text42);
+							iTotalQuests = Convert.ToInt32(sTotalQuests);
 						}
 						// The next free quest slot on the item is its current total plus one. A
 						// missing total counts as zero, so the first quest on an item uses slot 1.
-						num6++;
-						foreach (VarsList item6 in list4)
+						iTotalQuests++;
+						foreach (VarsList objectiveVar in myVarsList)
 						{
-							if (item6.ObjectiveNumber - 1 == j && item6.Target == text45)
+							if (objectiveVar.ObjectiveNumber - 1 == j && objectiveVar.Target == sTargetResRef)
 							{
 								// The total is only raised when at least one variable in the list
 								// targets this item for this objective, so an item with no
 								// variables does not gain an empty slot.
-								BlueprintVars.UpdateBluePrintVariable(nWN2ItemBlueprint, "LEG_QUEST_TotalQuests", "Integer", num6 + "", "Item");
+								BlueprintVars.UpdateBluePrintVariable(myItem, "LEG_QUEST_TotalQuests", "Integer", iTotalQuests + "", "Item");
 								break;
 							}
 						}
 						// A position captured during the edit pass wins over the freshly
 						// incremented count. This keeps an edited quest's suffix stable. New items
-						// fall back to num6, the count after increment: an item with
+						// fall back to iTotalQuests, the count after increment: an item with
 						// LEG_QUEST_TotalQuests = 2 gets suffix 3.
-						if (myVarVar.ContainsKey(text45))
+						if (myVarVar.ContainsKey(sTargetResRef))
 						{
-							num4 = myVarVar[text45];
+							iTargetQuestPosition = myVarVar[sTargetResRef];
 						}
 						else
 						{
-							num4 = num6;
+							iTargetQuestPosition = iTotalQuests;
 						}
-						foreach (VarsList item7 in list4)
+						foreach (VarsList objectiveVar in myVarsList)
 						{
-							if (item7.ObjectiveNumber - 1 == j && item7.Target == text45)
+							if (objectiveVar.ObjectiveNumber - 1 == j && objectiveVar.Target == sTargetResRef)
 							{
-								BlueprintVars.UpdateBluePrintVariable(nWN2ItemBlueprint, item7.VarName + "" + num4, item7.VarType, item7.VarValue, "Item");
+								BlueprintVars.UpdateBluePrintVariable(myItem, objectiveVar.VarName + "" + iTargetQuestPosition, objectiveVar.VarType, objectiveVar.VarValue, "Item");
 							}
 						}
-						UpdateRequirements(nWN2ItemBlueprint, "Item", num4);
+						UpdateRequirements(myItem, "Item", iTargetQuestPosition);
 						break;
 					}
 					}
@@ -1953,56 +1953,56 @@ namespace Legends_Quest_Plugin
 			string sTemp = "";
 			for (int j = 1; j <= 2; j++)
 			{
-				List<VarsList> list5 = new List<VarsList>();
-				INWN2Blueprint iNWN2Blueprint5 = null;
+				List<VarsList> myVarsList = new List<VarsList>();
+				INWN2Blueprint myNPC = null;
 				switch (j)
 				{
 				case 1:
-					list5 = myVarsListNPC1;
-					iNWN2Blueprint5 = iNWN2Blueprint;
+					myVarsList = myVarsListNPC1;
+					myNPC = myNPC1Blueprint;
 					break;
 				case 2:
-					list5 = myVarsListNPC2;
-					iNWN2Blueprint5 = iNWN2Blueprint2;
+					myVarsList = myVarsListNPC2;
+					myNPC = myNPC2Blueprint;
 					break;
 				}
-				int num7 = 0;
+				int iTotalQuests = 0;
 				sTemp = "NPC";
-				int num8 = 0;
-				// num2 is never assigned after its initial zero, so for the first pass num8 is
-				// always num7, which is zero. Only the second pass writes blueprint variables.
-				num8 = ((j == 1 && num2 != 0) ? num2 : num7);
+				int iQuestPosition = 0;
+				// iOldQuestPositionNPC1 is never assigned after its initial zero, so for the first pass iQuestPosition is
+				// always iTotalQuests, which is zero. Only the second pass writes blueprint variables.
+				iQuestPosition = ((j == 1 && iOldQuestPositionNPC1 != 0) ? iOldQuestPositionNPC1 : iTotalQuests);
 				if (j == 2)
 				{
-					string bluePrintVariable = BlueprintVars.GetBluePrintVariable(iNWN2Blueprint5, "LEG_QUEST_TotalQuests", "Integer", sTemp);
-					if (bluePrintVariable != "")
+					string sTotalQuests = BlueprintVars.GetBluePrintVariable(myNPC, "LEG_QUEST_TotalQuests", "Integer", sTemp);
+					if (sTotalQuests != "")
 					{
-						num7 = Convert.ToInt32(bluePrintVariable);
+						iTotalQuests = Convert.ToInt32(sTotalQuests);
 					}
-					num7++;
+					iTotalQuests++;
 					// The total is raised on every save, including edits. The position written
-					// below can still be the old slot taken from num3.
-					BlueprintVars.UpdateBluePrintVariable(iNWN2Blueprint5, "LEG_QUEST_TotalQuests", "Integer", num7 + "", sTemp);
-					// When editing, num3 holds the collector's previous quest position, so its
+					// below can still be the old slot taken from iOldQuestPositionNPC2.
+					BlueprintVars.UpdateBluePrintVariable(myNPC, "LEG_QUEST_TotalQuests", "Integer", iTotalQuests + "", sTemp);
+					// When editing, iOldQuestPositionNPC2 holds the collector's previous quest position, so its
 					// variables are rewritten in place. A new quest uses the just-incremented
 					// total instead. For example, with 4 quests already on the collector, a new
 					// quest lands in slot 5.
-					num8 = ((num3 != 0) ? num3 : num7);
-					BlueprintVars.UpdateBluePrintVariable(iNWN2Blueprint5, "LEG_QUEST_QuestID_" + num8, "String", sQuestID, sTemp);
-					BlueprintVars.UpdateBluePrintVariable(iNWN2Blueprint5, "LEG_QUEST_NPCID_" + num8, "Integer", j + "", sTemp);
+					iQuestPosition = ((iOldQuestPositionNPC2 != 0) ? iOldQuestPositionNPC2 : iTotalQuests);
+					BlueprintVars.UpdateBluePrintVariable(myNPC, "LEG_QUEST_QuestID_" + iQuestPosition, "String", sQuestID, sTemp);
+					BlueprintVars.UpdateBluePrintVariable(myNPC, "LEG_QUEST_NPCID_" + iQuestPosition, "Integer", j + "", sTemp);
 					if (checkBoxQuestFinisherNPC2.Checked)
 					{
-						BlueprintVars.UpdateBluePrintVariable(iNWN2Blueprint5, "LEG_QUEST_Finisher_" + num8, "Integer", "1", sTemp);
+						BlueprintVars.UpdateBluePrintVariable(myNPC, "LEG_QUEST_Finisher_" + iQuestPosition, "Integer", "1", sTemp);
 					}
-					foreach (VarsList item4 in list5)
+					foreach (VarsList objectiveVar in myVarsList)
 					{
-						if (item4.Target == "NPC")
+						if (objectiveVar.Target == "NPC")
 						{
-							BlueprintVars.UpdateBluePrintVariable(iNWN2Blueprint5, item4.VarName + "" + num8, item4.VarType, item4.VarValue, sTemp);
+							BlueprintVars.UpdateBluePrintVariable(myNPC, objectiveVar.VarName + "" + iQuestPosition, objectiveVar.VarType, objectiveVar.VarValue, sTemp);
 						}
-						if (item4.Target == "NPS")
+						if (objectiveVar.Target == "NPS")
 						{
-							BlueprintVars.UpdateBluePrintVariable(iNWN2Blueprint5, item4.VarName + "", item4.VarType, item4.VarValue, sTemp);
+							BlueprintVars.UpdateBluePrintVariable(myNPC, objectiveVar.VarName + "", objectiveVar.VarType, objectiveVar.VarValue, sTemp);
 						}
 					}
 				}
@@ -2010,27 +2010,27 @@ namespace Legends_Quest_Plugin
 				{
 					// XP and gold rewards are deleted and re-inserted on every save. An emptied
 					// text box therefore removes that reward.
-					text12 = "DELETE FROM `" + myQuestConfig.QuestDBPrefix + "_questrewards` WHERE `QuestID` = '" + sQuestID + "' AND (`Action` = 'GIVEXP' OR `Action` = 'GIVEGOLD');";
-					SQLConnect.SQLExecDirect(text12, 0);
+					sSQL = "DELETE FROM `" + myQuestConfig.QuestDBPrefix + "_questrewards` WHERE `QuestID` = '" + sQuestID + "' AND (`Action` = 'GIVEXP' OR `Action` = 'GIVEGOLD');";
+					SQLConnect.SQLExecDirect(sSQL, 0);
 					if (textBoxXPReward.Text != "")
 					{
 						sqlValues = new List<string>();
-						text12 = "INSERT INTO `" + myQuestConfig.QuestDBPrefix + "_questrewards` (`QuestID`, `Action`, `Parameter1`, `Parameter2`) VALUES (" + AddSQLParameter(sqlValues, sQuestID) + ", 'GIVEXP', " + AddSQLParameter(sqlValues, textBoxXPReward.Text.Trim()) + ", '');";
-						SQLExecParameterized(text12, sqlValues);
+						sSQL = "INSERT INTO `" + myQuestConfig.QuestDBPrefix + "_questrewards` (`QuestID`, `Action`, `Parameter1`, `Parameter2`) VALUES (" + AddSQLParameter(sqlValues, sQuestID) + ", 'GIVEXP', " + AddSQLParameter(sqlValues, textBoxXPReward.Text.Trim()) + ", '');";
+						SQLExecParameterized(sSQL, sqlValues);
 					}
 					if (textBoxGoldReward.Text != "")
 					{
 						sqlValues = new List<string>();
-						text12 = "INSERT INTO `" + myQuestConfig.QuestDBPrefix + "_questrewards` (`QuestID`, `Action`, `Parameter1`, `Parameter2`) VALUES (" + AddSQLParameter(sqlValues, sQuestID) + ", 'GIVEGOLD', " + AddSQLParameter(sqlValues, textBoxGoldReward.Text.Trim()) + ", '');";
-						SQLExecParameterized(text12, sqlValues);
+						sSQL = "INSERT INTO `" + myQuestConfig.QuestDBPrefix + "_questrewards` (`QuestID`, `Action`, `Parameter1`, `Parameter2`) VALUES (" + AddSQLParameter(sqlValues, sQuestID) + ", 'GIVEGOLD', " + AddSQLParameter(sqlValues, textBoxGoldReward.Text.Trim()) + ", '');";
+						SQLExecParameterized(sSQL, sqlValues);
 					}
 				}
 				else
 				{
-					NWN2CreatureBlueprint obj = (NWN2CreatureBlueprint)iNWN2Blueprint5;
+					NWN2CreatureBlueprint myCollector = (NWN2CreatureBlueprint)myNPC;
 					if (checkBoxQuestFinisherNPC2.Checked)
 					{
-						int num9 = 0;
+						int iRepeats = 0;
 						if (textBoxRepeats.Text != "" || checkBoxInfiniteRepeats.Checked)
 						{
 							// The repeat count becomes -1 (infinite) only when the box is empty or
@@ -2038,227 +2038,227 @@ namespace Legends_Quest_Plugin
 							// typed 5 overrides the checkbox. A count of 0 is not written.
 							if ((textBoxRepeats.Text == "" || textBoxRepeats.Text == "0") && checkBoxInfiniteRepeats.Checked)
 							{
-								num9 = -1;
+								iRepeats = -1;
 							}
 							else
 							{
-								num9 = Convert.ToInt32(textBoxRepeats.Text);
+								iRepeats = Convert.ToInt32(textBoxRepeats.Text);
 							}
-							if (num9 != 0)
+							if (iRepeats != 0)
 							{
-								BlueprintVars.UpdateBluePrintVariable(obj, "LEG_QUEST_Repeats_" + num8, "Integer", (num9 + "").Trim(), "NPC");
+								BlueprintVars.UpdateBluePrintVariable(myCollector, "LEG_QUEST_Repeats_" + iQuestPosition, "Integer", (iRepeats + "").Trim(), "NPC");
 							}
 							if (textBoxRepeatInterval.Text != "")
 							{
-								BlueprintVars.UpdateBluePrintVariable(obj, "LEG_QUEST_RepeatMins_" + num8, "Integer", textBoxRepeatInterval.Text.Trim(), "NPC");
+								BlueprintVars.UpdateBluePrintVariable(myCollector, "LEG_QUEST_RepeatMins_" + iQuestPosition, "Integer", textBoxRepeatInterval.Text.Trim(), "NPC");
 							}
 						}
 					}
 				}
 			}
-			string text31 = "";
+			string sGroupType = "";
 			// The radio buttons map to GroupType values 0 to 4 in their numeric order. Load reads
 			// them back with the same mapping from column 39.
 			if (radioButtonDifficulty1.Checked)
 			{
-				text31 = "0";
+				sGroupType = "0";
 			}
 			if (radioButtonDifficulty2.Checked)
 			{
-				text31 = "1";
+				sGroupType = "1";
 			}
 			if (radioButtonDifficulty3.Checked)
 			{
-				text31 = "2";
+				sGroupType = "2";
 			}
 			if (radioButtonDifficulty4.Checked)
 			{
-				text31 = "3";
+				sGroupType = "3";
 			}
 			if (radioButtonDifficulty5.Checked)
 			{
-				text31 = "4";
+				sGroupType = "4";
 			}
 			if (bEdit)
 			{
 				sqlValues = new List<string>();
-				text12 = "UPDATE `" + myQuestConfig.QuestDBPrefix + "_questheader` SET `QuestID` = " + AddSQLParameter(sqlValues, sQuestID) + ", `Gold` = " + AddSQLParameter(sqlValues, textBoxGoldReward.Text.Trim()) + ", `Level` = " + AddSQLParameter(sqlValues, textBoxLevel.Text.Trim()) + ", `GroupType` = " + AddSQLParameter(sqlValues, text31) + " WHERE `QuestID` = " + AddSQLParameter(sqlValues, sQuestID) + ";";
+				sSQL = "UPDATE `" + myQuestConfig.QuestDBPrefix + "_questheader` SET `QuestID` = " + AddSQLParameter(sqlValues, sQuestID) + ", `Gold` = " + AddSQLParameter(sqlValues, textBoxGoldReward.Text.Trim()) + ", `Level` = " + AddSQLParameter(sqlValues, textBoxLevel.Text.Trim()) + ", `GroupType` = " + AddSQLParameter(sqlValues, sGroupType) + " WHERE `QuestID` = " + AddSQLParameter(sqlValues, sQuestID) + ";";
 			}
 			else
 			{
 				sqlValues = new List<string>();
-				text12 = "INSERT INTO `" + myQuestConfig.QuestDBPrefix + "_questheader` (`QuestID`, `Gold`, `Level`, `GroupType`) VALUES (" + AddSQLParameter(sqlValues, sQuestID) + ", " + AddSQLParameter(sqlValues, textBoxGoldReward.Text.Trim()) + ", " + AddSQLParameter(sqlValues, textBoxLevel.Text.Trim()) + ", " + AddSQLParameter(sqlValues, text31) + ");";
+				sSQL = "INSERT INTO `" + myQuestConfig.QuestDBPrefix + "_questheader` (`QuestID`, `Gold`, `Level`, `GroupType`) VALUES (" + AddSQLParameter(sqlValues, sQuestID) + ", " + AddSQLParameter(sqlValues, textBoxGoldReward.Text.Trim()) + ", " + AddSQLParameter(sqlValues, textBoxLevel.Text.Trim()) + ", " + AddSQLParameter(sqlValues, sGroupType) + ");";
 			}
-			SQLExecParameterized(text12, sqlValues);
-			string text32 = "";
-			string text33 = "";
-			string text34 = "";
-			string text35 = "";
-			string text36 = "";
-			string text37 = "";
-			string text38 = "";
-			string text39 = "";
-			string text40 = "";
-			bool flag5 = false;
-			bool flag6 = false;
-			bool flag7 = false;
+			SQLExecParameterized(sSQL, sqlValues);
+			string sRewardName1 = "";
+			string sRewardResRef1 = "";
+			string sRewardIcon1 = "";
+			string sRewardName2 = "";
+			string sRewardResRef2 = "";
+			string sRewardIcon2 = "";
+			string sRewardName3 = "";
+			string sRewardResRef3 = "";
+			string sRewardIcon3 = "";
+			bool bReward1 = false;
+			bool bReward2 = false;
+			bool bReward3 = false;
 			// Each reward slot either creates a new item from the typed name, with a placeholder
 			// icon string, or reuses the chosen blueprint's name and icon. The flags record which
 			// slots have a reward to insert.
 			if (textBoxQuestRewardItem1.Text != "")
 			{
-				text32 = Utility.GetCleanString(textBoxQuestRewardItem1.Text.Trim());
-				text33 = Utility.GetCleanTagString(text32);
-				text34 = "temp0.tga";
-				CreateBlueprint.CreateItem(text32, text33, 24, "Quest Rewards", false, text, "Quest");
-				flag5 = true;
+				sRewardName1 = Utility.GetCleanString(textBoxQuestRewardItem1.Text.Trim());
+				sRewardResRef1 = Utility.GetCleanTagString(sRewardName1);
+				sRewardIcon1 = "temp0.tga";
+				CreateBlueprint.CreateItem(sRewardName1, sRewardResRef1, 24, "Quest Rewards", false, sTitle, "Quest");
+				bReward1 = true;
 			}
 			else if (comboBoxQuestRewardItem1.SelectedIndex != -1)
 			{
-				num = 0;
+				iListIndex = 0;
 				foreach (string rewardName in sQuestItemRewardName1)
 				{
 					if (rewardName == comboBoxQuestRewardItem1.Text)
 					{
-						text33 = sQuestItemRewardResRef1[num].ToString();
+						sRewardResRef1 = sQuestItemRewardResRef1[iListIndex].ToString();
 						break;
 					}
-					num++;
+					iListIndex++;
 				}
-				NWN2ItemBlueprint iNWN2Blueprint6 = BlueprintSearch.FindItemBlueprintByResRef(text33, true, true, true);
-				text32 = iNWN2Blueprint6.LocalizedName.ToString();
-				text34 = iNWN2Blueprint6.Icon.ToString();
-				Quests.UpdateItemClassificationAndName(iNWN2Blueprint6, "Quest Rewards", text);
-				flag5 = true;
+				NWN2ItemBlueprint myRewardItem = BlueprintSearch.FindItemBlueprintByResRef(sRewardResRef1, true, true, true);
+				sRewardName1 = myRewardItem.LocalizedName.ToString();
+				sRewardIcon1 = myRewardItem.Icon.ToString();
+				Quests.UpdateItemClassificationAndName(myRewardItem, "Quest Rewards", sTitle);
+				bReward1 = true;
 			}
 			if (textBoxQuestRewardItem2.Text != "")
 			{
-				text35 = Utility.GetCleanString(textBoxQuestRewardItem2.Text.Trim());
-				text36 = Utility.GetCleanTagString(text35);
-				text37 = "temp0";
-				CreateBlueprint.CreateItem(text35, text36, 24, "Quest Rewards", false, text, "Quest");
-				flag6 = true;
+				sRewardName2 = Utility.GetCleanString(textBoxQuestRewardItem2.Text.Trim());
+				sRewardResRef2 = Utility.GetCleanTagString(sRewardName2);
+				sRewardIcon2 = "temp0";
+				CreateBlueprint.CreateItem(sRewardName2, sRewardResRef2, 24, "Quest Rewards", false, sTitle, "Quest");
+				bReward2 = true;
 			}
 			else if (comboBoxQuestRewardItem2.SelectedIndex != -1)
 			{
-				num = 0;
+				iListIndex = 0;
 				foreach (string rewardName2 in sQuestItemRewardName2)
 				{
 					if (rewardName2 == comboBoxQuestRewardItem2.Text)
 					{
-						text36 = sQuestItemRewardResRef2[num].ToString();
+						sRewardResRef2 = sQuestItemRewardResRef2[iListIndex].ToString();
 						break;
 					}
-					num++;
+					iListIndex++;
 				}
-				NWN2ItemBlueprint iNWN2Blueprint7 = BlueprintSearch.FindItemBlueprintByResRef(text36, true, true, true);
-				text35 = iNWN2Blueprint7.LocalizedName.ToString();
-				text37 = iNWN2Blueprint7.Icon.ToString();
-				Quests.UpdateItemClassificationAndName(iNWN2Blueprint7, "Quest Rewards", text);
-				flag6 = true;
+				NWN2ItemBlueprint myRewardItem = BlueprintSearch.FindItemBlueprintByResRef(sRewardResRef2, true, true, true);
+				sRewardName2 = myRewardItem.LocalizedName.ToString();
+				sRewardIcon2 = myRewardItem.Icon.ToString();
+				Quests.UpdateItemClassificationAndName(myRewardItem, "Quest Rewards", sTitle);
+				bReward2 = true;
 			}
 			if (textBoxQuestRewardItem3.Text != "")
 			{
-				text38 = Utility.GetCleanString(textBoxQuestRewardItem3.Text.Trim());
-				text39 = Utility.GetCleanTagString(text38);
-				text40 = "temp0";
-				CreateBlueprint.CreateItem(text38, text39, 24, "Quest Rewards", false, text, "Quest");
-				flag7 = true;
+				sRewardName3 = Utility.GetCleanString(textBoxQuestRewardItem3.Text.Trim());
+				sRewardResRef3 = Utility.GetCleanTagString(sRewardName3);
+				sRewardIcon3 = "temp0";
+				CreateBlueprint.CreateItem(sRewardName3, sRewardResRef3, 24, "Quest Rewards", false, sTitle, "Quest");
+				bReward3 = true;
 			}
 			else if (comboBoxQuestRewardItem3.SelectedIndex != -1)
 			{
-				num = 0;
+				iListIndex = 0;
 				foreach (string rewardName3 in sQuestItemRewardName3)
 				{
 					if (rewardName3 == comboBoxQuestRewardItem3.Text)
 					{
-						text39 = sQuestItemRewardResRef3[num].ToString();
+						sRewardResRef3 = sQuestItemRewardResRef3[iListIndex].ToString();
 						break;
 					}
-					num++;
+					iListIndex++;
 				}
-				NWN2ItemBlueprint iNWN2Blueprint8 = BlueprintSearch.FindItemBlueprintByResRef(text39, true, true, true);
-				text38 = iNWN2Blueprint8.LocalizedName.ToString();
-				text40 = iNWN2Blueprint8.Icon.ToString();
-				Quests.UpdateItemClassificationAndName(iNWN2Blueprint8, "Quest Rewards", text);
-				flag7 = true;
+				NWN2ItemBlueprint myRewardItem = BlueprintSearch.FindItemBlueprintByResRef(sRewardResRef3, true, true, true);
+				sRewardName3 = myRewardItem.LocalizedName.ToString();
+				sRewardIcon3 = myRewardItem.Icon.ToString();
+				Quests.UpdateItemClassificationAndName(myRewardItem, "Quest Rewards", sTitle);
+				bReward3 = true;
 			}
 			// Item rewards are rebuilt from scratch: all GIVEITEM rows for the quest are deleted,
 			// and rewarditems rows for the three resrefs are cleared before re-inserting. An
 			// unused slot deletes by an empty resref.
-			text12 = "DELETE FROM `" + myQuestConfig.QuestDBPrefix + "_questrewards` WHERE `QuestID` = '" + sQuestID + "' AND `Action` = 'GIVEITEM';";
-			SQLConnect.SQLExecDirect(text12, 0);
+			sSQL = "DELETE FROM `" + myQuestConfig.QuestDBPrefix + "_questrewards` WHERE `QuestID` = '" + sQuestID + "' AND `Action` = 'GIVEITEM';";
+			SQLConnect.SQLExecDirect(sSQL, 0);
 			sqlValues = new List<string>();
-			text12 = "DELETE FROM `" + myQuestConfig.QuestDBPrefix + "_rewarditems` WHERE `ResRef` = " + AddSQLParameter(sqlValues, text33) + ";";
-			SQLExecParameterized(text12, sqlValues);
+			sSQL = "DELETE FROM `" + myQuestConfig.QuestDBPrefix + "_rewarditems` WHERE `ResRef` = " + AddSQLParameter(sqlValues, sRewardResRef1) + ";";
+			SQLExecParameterized(sSQL, sqlValues);
 			sqlValues = new List<string>();
-			text12 = "DELETE FROM `" + myQuestConfig.QuestDBPrefix + "_rewarditems` WHERE `ResRef` = " + AddSQLParameter(sqlValues, text36) + ";";
-			SQLExecParameterized(text12, sqlValues);
+			sSQL = "DELETE FROM `" + myQuestConfig.QuestDBPrefix + "_rewarditems` WHERE `ResRef` = " + AddSQLParameter(sqlValues, sRewardResRef2) + ";";
+			SQLExecParameterized(sSQL, sqlValues);
 			sqlValues = new List<string>();
-			text12 = "DELETE FROM `" + myQuestConfig.QuestDBPrefix + "_rewarditems` WHERE `ResRef` = " + AddSQLParameter(sqlValues, text39) + ";";
-			SQLExecParameterized(text12, sqlValues);
-			if (flag5)
+			sSQL = "DELETE FROM `" + myQuestConfig.QuestDBPrefix + "_rewarditems` WHERE `ResRef` = " + AddSQLParameter(sqlValues, sRewardResRef3) + ";";
+			SQLExecParameterized(sSQL, sqlValues);
+			if (bReward1)
 			{
 				sqlValues = new List<string>();
-				text12 = "INSERT INTO `" + myQuestConfig.QuestDBPrefix + "_questrewards` (`QuestID`, `Action`, `Parameter1`, `Parameter2`) VALUES (" + AddSQLParameter(sqlValues, sQuestID) + ", 'GIVEITEM', " + AddSQLParameter(sqlValues, text33) + ", " + AddSQLParameter(sqlValues, textBoxQuestRewardQty1.Text.Trim()) + ");";
-				SQLExecParameterized(text12, sqlValues);
+				sSQL = "INSERT INTO `" + myQuestConfig.QuestDBPrefix + "_questrewards` (`QuestID`, `Action`, `Parameter1`, `Parameter2`) VALUES (" + AddSQLParameter(sqlValues, sQuestID) + ", 'GIVEITEM', " + AddSQLParameter(sqlValues, sRewardResRef1) + ", " + AddSQLParameter(sqlValues, textBoxQuestRewardQty1.Text.Trim()) + ");";
+				SQLExecParameterized(sSQL, sqlValues);
 				sqlValues = new List<string>();
-				text12 = "INSERT INTO `" + myQuestConfig.QuestDBPrefix + "_rewarditems` (`ResRef`, `Description`, `Name`, `Icon`, `FeatID`) VALUES (" + AddSQLParameter(sqlValues, text33) + ", '', " + AddSQLParameter(sqlValues, Utility.StripQuotes(text32)) + ", " + AddSQLParameter(sqlValues, text34) + ", '');";
-				SQLExecParameterized(text12, sqlValues);
+				sSQL = "INSERT INTO `" + myQuestConfig.QuestDBPrefix + "_rewarditems` (`ResRef`, `Description`, `Name`, `Icon`, `FeatID`) VALUES (" + AddSQLParameter(sqlValues, sRewardResRef1) + ", '', " + AddSQLParameter(sqlValues, Utility.StripQuotes(sRewardName1)) + ", " + AddSQLParameter(sqlValues, sRewardIcon1) + ", '');";
+				SQLExecParameterized(sSQL, sqlValues);
 			}
-			if (flag6)
+			if (bReward2)
 			{
 				sqlValues = new List<string>();
-				text12 = "INSERT INTO `" + myQuestConfig.QuestDBPrefix + "_questrewards` (`QuestID`, `Action`, `Parameter1`, `Parameter2`) VALUES (" + AddSQLParameter(sqlValues, sQuestID) + ", 'GIVEITEM', " + AddSQLParameter(sqlValues, text36) + ", " + AddSQLParameter(sqlValues, textBoxQuestRewardQty2.Text) + ");";
-				SQLExecParameterized(text12, sqlValues);
+				sSQL = "INSERT INTO `" + myQuestConfig.QuestDBPrefix + "_questrewards` (`QuestID`, `Action`, `Parameter1`, `Parameter2`) VALUES (" + AddSQLParameter(sqlValues, sQuestID) + ", 'GIVEITEM', " + AddSQLParameter(sqlValues, sRewardResRef2) + ", " + AddSQLParameter(sqlValues, textBoxQuestRewardQty2.Text) + ");";
+				SQLExecParameterized(sSQL, sqlValues);
 				sqlValues = new List<string>();
-				text12 = "INSERT INTO `" + myQuestConfig.QuestDBPrefix + "_rewarditems` (`ResRef`, `Description`, `Name`, `Icon`, `FeatID`) VALUES (" + AddSQLParameter(sqlValues, text36) + ", '', " + AddSQLParameter(sqlValues, Utility.StripQuotes(text35)) + ", " + AddSQLParameter(sqlValues, text37) + ", '');";
-				SQLExecParameterized(text12, sqlValues);
+				sSQL = "INSERT INTO `" + myQuestConfig.QuestDBPrefix + "_rewarditems` (`ResRef`, `Description`, `Name`, `Icon`, `FeatID`) VALUES (" + AddSQLParameter(sqlValues, sRewardResRef2) + ", '', " + AddSQLParameter(sqlValues, Utility.StripQuotes(sRewardName2)) + ", " + AddSQLParameter(sqlValues, sRewardIcon2) + ", '');";
+				SQLExecParameterized(sSQL, sqlValues);
 			}
-			if (flag7)
+			if (bReward3)
 			{
 				sqlValues = new List<string>();
-				text12 = "INSERT INTO `" + myQuestConfig.QuestDBPrefix + "_questrewards` (`QuestID`, `Action`, `Parameter1`, `Parameter2`) VALUES (" + AddSQLParameter(sqlValues, sQuestID) + ", 'GIVEITEM', " + AddSQLParameter(sqlValues, text39) + ", " + AddSQLParameter(sqlValues, textBoxQuestRewardQty3.Text.Trim()) + ");";
-				SQLExecParameterized(text12, sqlValues);
+				sSQL = "INSERT INTO `" + myQuestConfig.QuestDBPrefix + "_questrewards` (`QuestID`, `Action`, `Parameter1`, `Parameter2`) VALUES (" + AddSQLParameter(sqlValues, sQuestID) + ", 'GIVEITEM', " + AddSQLParameter(sqlValues, sRewardResRef3) + ", " + AddSQLParameter(sqlValues, textBoxQuestRewardQty3.Text.Trim()) + ");";
+				SQLExecParameterized(sSQL, sqlValues);
 				sqlValues = new List<string>();
-				text12 = "INSERT INTO `" + myQuestConfig.QuestDBPrefix + "_rewarditems` (`ResRef`, `Description`, `Name`, `Icon`, `FeatID`) VALUES (" + AddSQLParameter(sqlValues, text39) + ", '', " + AddSQLParameter(sqlValues, Utility.StripQuotes(text38)) + ", " + AddSQLParameter(sqlValues, text40) + ", '');";
-				SQLExecParameterized(text12, sqlValues);
+				sSQL = "INSERT INTO `" + myQuestConfig.QuestDBPrefix + "_rewarditems` (`ResRef`, `Description`, `Name`, `Icon`, `FeatID`) VALUES (" + AddSQLParameter(sqlValues, sRewardResRef3) + ", '', " + AddSQLParameter(sqlValues, Utility.StripQuotes(sRewardName3)) + ", " + AddSQLParameter(sqlValues, sRewardIcon3) + ", '');";
+				SQLExecParameterized(sSQL, sqlValues);
 			}
 			if (bEdit)
 			{
 				// TAKEITEM rows are only cleared when editing. On a new quest there are none, so
 				// the rebuild below starts empty.
-				text12 = "DELETE FROM `" + myQuestConfig.QuestDBPrefix + "_questrewards` WHERE `QuestID` = '" + sQuestID + "' AND `Action` = 'TAKEITEM';";
-				SQLConnect.SQLExecDirect(text12, 0);
+				sSQL = "DELETE FROM `" + myQuestConfig.QuestDBPrefix + "_questrewards` WHERE `QuestID` = '" + sQuestID + "' AND `Action` = 'TAKEITEM';";
+				SQLConnect.SQLExecDirect(sSQL, 0);
 			}
-			text12 = "SELECT * FROM `" + myQuestConfig.QuestDBPrefix + "_objrefs` WHERE `QuestID` = '" + sQuestID + "';";
+			sSQL = "SELECT * FROM `" + myQuestConfig.QuestDBPrefix + "_objrefs` WHERE `QuestID` = '" + sQuestID + "';";
 			try
 			{
 				MySqlConnection connection2 = new MySqlConnection(mysConnect.ConString);
-				MySqlCommand mySqlCommand2 = new MySqlCommand(text12, connection2);
+				MySqlCommand mySqlCommand2 = new MySqlCommand(sSQL, connection2);
 				connection2.Open();
-				MySqlDataReader mySqlDataReader2 = mySqlCommand2.ExecuteReader();
-				while (mySqlDataReader2.Read())
+				MySqlDataReader objRefReader = mySqlCommand2.ExecuteReader();
+				while (objRefReader.Read())
 				{
 					// Columns 1 to 30 are taken to be ObjRef1A through ObjRef10C, following the
 					// objrefs insert order with QuestID at column 0. Any value that resolves to an
 					// item blueprint becomes a TAKEITEM reward with quantity -1.
 					for (int l = 1; l <= 30; l++)
 					{
-						object value10 = mySqlDataReader2.GetValue(l);
-						if (value10 != null)
+						object objRefValue = objRefReader.GetValue(l);
+						if (objRefValue != null)
 						{
-							string text41 = value10.ToString();
-							if (BlueprintSearch.FindItemBlueprintByResRef(text41, true, true, true) != null)
+							string sObjRef = objRefValue.ToString();
+							if (BlueprintSearch.FindItemBlueprintByResRef(sObjRef, true, true, true) != null)
 							{
 								sqlValues = new List<string>();
-								text12 = "INSERT INTO `" + myQuestConfig.QuestDBPrefix + "_questrewards` (`QuestID`, `Action`, `Parameter1`, `Parameter2`) VALUES (" + AddSQLParameter(sqlValues, sQuestID) + ", 'TAKEITEM', " + AddSQLParameter(sqlValues, text41) + ", '-1');";
-								SQLExecParameterized(text12, sqlValues);
+								sSQL = "INSERT INTO `" + myQuestConfig.QuestDBPrefix + "_questrewards` (`QuestID`, `Action`, `Parameter1`, `Parameter2`) VALUES (" + AddSQLParameter(sqlValues, sQuestID) + ", 'TAKEITEM', " + AddSQLParameter(sqlValues, sObjRef) + ", '-1');";
+								SQLExecParameterized(sSQL, sqlValues);
 							}
 						}
 					}
 				}
-				mySqlDataReader2.Close();
+				objRefReader.Close();
 				connection2.Close();
 			}
 			catch (MySqlException ex2)
@@ -2275,32 +2275,32 @@ namespace Legends_Quest_Plugin
 		{
 			if (comboBoxQuestStarted.SelectedIndex != -1)
 			{
-				int num = 0;
-				string text = comboBoxQuestStarted.Text;
+				int iQuestIndex = 0;
+				string sStartedQuestTitle = comboBoxQuestStarted.Text;
 				// Quest titles map to IDs by index in the parallel lists filled at load, where
 				// empty titles were skipped in both lists together.
-				foreach (string item in sQuestList)
+				foreach (string sQuestTitle in sQuestList)
 				{
-					if (item == text)
+					if (sQuestTitle == sStartedQuestTitle)
 					{
-						BlueprintVars.UpdateBluePrintVariable(myBluePrint, "LEG_QUEST_QuestStarted_" + iQuestPosition, "String", sQuestIDList[num].ToString(), myType);
+						BlueprintVars.UpdateBluePrintVariable(myBluePrint, "LEG_QUEST_QuestStarted_" + iQuestPosition, "String", sQuestIDList[iQuestIndex].ToString(), myType);
 						break;
 					}
-					num++;
+					iQuestIndex++;
 				}
 			}
 			if (comboBoxQuestFinished.SelectedIndex != -1)
 			{
-				int num2 = 0;
-				string text2 = comboBoxQuestFinished.Text;
-				foreach (string item2 in sQuestList)
+				int iQuestIndex = 0;
+				string sFinishedQuestTitle = comboBoxQuestFinished.Text;
+				foreach (string sQuestTitle in sQuestList)
 				{
-					if (item2 == text2)
+					if (sQuestTitle == sFinishedQuestTitle)
 					{
-						BlueprintVars.UpdateBluePrintVariable(myBluePrint, "LEG_QUEST_Requirement_" + iQuestPosition, "String", sQuestIDList[num2].ToString(), myType);
+						BlueprintVars.UpdateBluePrintVariable(myBluePrint, "LEG_QUEST_Requirement_" + iQuestPosition, "String", sQuestIDList[iQuestIndex].ToString(), myType);
 						break;
 					}
-					num2++;
+					iQuestIndex++;
 				}
 			}
 			// Each requirement is written only when set. Clearing a control does not remove a
@@ -2329,21 +2329,21 @@ namespace Legends_Quest_Plugin
 			{
 				return;
 			}
-			int num3 = 0;
-			string text3 = "";
+			int iItemIndex = 0;
+			string sItemReqResRef = "";
 			// There is no break here, so when several items share a display name, the last
 			// matching resref is used.
 			foreach (string sQuestItemRequirement in sQuestItemRequirementList)
 			{
 				if (sQuestItemRequirement == comboBoxItemRequirement.Text)
 				{
-					text3 = sQuestItemRequirementResRefList[num3];
+					sItemReqResRef = sQuestItemRequirementResRefList[iItemIndex];
 				}
-				num3++;
+				iItemIndex++;
 			}
-			if (text3 != "")
+			if (sItemReqResRef != "")
 			{
-				BlueprintVars.UpdateBluePrintVariable(myBluePrint, "LEG_QUEST_ItemReq_" + iQuestPosition, "String", text3, myType);
+				BlueprintVars.UpdateBluePrintVariable(myBluePrint, "LEG_QUEST_ItemReq_" + iQuestPosition, "String", sItemReqResRef, myType);
 			}
 		}
 
