@@ -68,17 +68,17 @@ namespace Legends_Quest_Plugin
 				string cmdText = "SELECT QuestID, Title FROM `" + myQuestConfig.QuestDBPrefix + "_mainquests` GROUP BY `QuestID` ORDER BY `Title`";
 				MySqlCommand mySqlCommand = new MySqlCommand(cmdText, connection);
 				connection.Open();
-				MySqlDataReader mySqlDataReader = mySqlCommand.ExecuteReader();
-				while (mySqlDataReader.Read())
+				MySqlDataReader titleReader = mySqlCommand.ExecuteReader();
+				while (titleReader.Read())
 				{
-					string text = mySqlDataReader.GetValue(1).ToString();
-					if (text != "")
+					string sExistingTitle = titleReader.GetValue(1).ToString();
+					if (sExistingTitle != "")
 					{
-						comboBoxQuestStarted.Items.Add(text);
-						comboBoxQuestFinished.Items.Add(text);
+						comboBoxQuestStarted.Items.Add(sExistingTitle);
+						comboBoxQuestFinished.Items.Add(sExistingTitle);
 					}
 				}
-				mySqlDataReader.Close();
+				titleReader.Close();
 				connection.Close();
 			}
 			catch (MySqlException ex)
@@ -109,11 +109,11 @@ namespace Legends_Quest_Plugin
 			if (iMyQuest == 0)
 			{
 				// A new quest ID is the numeric maximum plus one, as in Collection.
-				string text2 = "SELECT MAX(CAST(`QuestID` AS DECIMAL(5))) FROM `" + myQuestConfig.QuestDBPrefix + "_mainquests`";
+				string sSQL = "SELECT MAX(CAST(`QuestID` AS DECIMAL(5))) FROM `" + myQuestConfig.QuestDBPrefix + "_mainquests`";
 				try
 				{
 					MySqlConnection connection2 = new MySqlConnection(mysConnect.ConString);
-					MySqlCommand mySqlCommand2 = new MySqlCommand(text2, connection2);
+					MySqlCommand mySqlCommand2 = new MySqlCommand(sSQL, connection2);
 					connection2.Open();
 					DbDataReader dbDataReader = mySqlCommand2.ExecuteReader();
 					dbDataReader.Read();
@@ -146,21 +146,21 @@ namespace Legends_Quest_Plugin
 				bEdit = true;
 				// Column ordinals of the joined row of mainquests, questrewards and questheader, as
 				// in Collection. Without a GIVEXP row the XP box stays empty.
-				string text4 = "SELECT * FROM `" + myQuestConfig.QuestDBPrefix + "_mainquests` AS t1 LEFT JOIN `" + myQuestConfig.QuestDBPrefix + "_questrewards` AS t2 ON t1.`QuestID` = t2.`QuestID` AND t2.`Action` = 'GIVEXP', `" + myQuestConfig.QuestDBPrefix + "_questheader` AS t3 WHERE t1.`QuestID` = t3.`QuestID` AND t1.`QuestID` = @QuestID AND t1.`QuestNPC` = '1';";
+				string sSQL = "SELECT * FROM `" + myQuestConfig.QuestDBPrefix + "_mainquests` AS t1 LEFT JOIN `" + myQuestConfig.QuestDBPrefix + "_questrewards` AS t2 ON t1.`QuestID` = t2.`QuestID` AND t2.`Action` = 'GIVEXP', `" + myQuestConfig.QuestDBPrefix + "_questheader` AS t3 WHERE t1.`QuestID` = t3.`QuestID` AND t1.`QuestID` = @QuestID AND t1.`QuestNPC` = '1';";
 				try
 				{
 					MySqlConnection connection3 = new MySqlConnection(mysConnect.ConString);
-					MySqlCommand mySqlCommand3 = new MySqlCommand(text4, connection3);
+					MySqlCommand mySqlCommand3 = new MySqlCommand(sSQL, connection3);
 					mySqlCommand3.Parameters.AddWithValue("@QuestID", sQuestID);
 					connection3.Open();
-					MySqlDataReader mySqlDataReader2 = mySqlCommand3.ExecuteReader();
-					while (mySqlDataReader2.Read())
+					MySqlDataReader headerReader = mySqlCommand3.ExecuteReader();
+					while (headerReader.Read())
 					{
-						textBoxQuestName.Text = mySqlDataReader2.GetString(26);
-						textBoxXPReward.Text = mySqlDataReader2.GetValue(32).ToString();
-						textBoxGoldReward.Text = mySqlDataReader2.GetString(37);
-						textBoxLevel.Text = mySqlDataReader2.GetString(38);
-						switch (mySqlDataReader2.GetString(39))
+						textBoxQuestName.Text = headerReader.GetString(26);
+						textBoxXPReward.Text = headerReader.GetValue(32).ToString();
+						textBoxGoldReward.Text = headerReader.GetString(37);
+						textBoxLevel.Text = headerReader.GetString(38);
+						switch (headerReader.GetString(39))
 						{
 						case "0":
 							radioButtonDifficulty1.Checked = true;
@@ -178,58 +178,58 @@ namespace Legends_Quest_Plugin
 							radioButtonDifficulty5.Checked = true;
 							break;
 						}
-						textBoxOfferTextNPC1.Text = mySqlDataReader2.GetString(23);
+						textBoxOfferTextNPC1.Text = headerReader.GetString(23);
 						// Objective text sits at ordinals 3 to 12 and quantities at 13 to 22.
 						// Empty text marks an unused slot.
 						for (int j = 1; j <= 10; j++)
 						{
-							string text5 = mySqlDataReader2.GetString(j + 2);
-							if (text5 == "")
+							string sObjectiveText = headerReader.GetString(j + 2);
+							if (sObjectiveText == "")
 							{
 								continue;
 							}
-							string text13 = mySqlDataReader2.GetString(j + 12);
-							string text14 = Quests.GetSQLDataField("objrefs", "ObjType" + j, "QuestID", sQuestID, "QuestNPC", "1");
-							string text6 = Quests.GetSQLDataField("objrefs", "ObjRef" + j + "A", "QuestID", sQuestID, "QuestNPC", "1");
-							string text7 = Quests.GetSQLDataField("objrefs", "ObjRef" + j + "B", "QuestID", sQuestID, "QuestNPC", "1");
+							string sObjectiveQty = headerReader.GetString(j + 12);
+							string sObjType = Quests.GetSQLDataField("objrefs", "ObjType" + j, "QuestID", sQuestID, "QuestNPC", "1");
+							string sResRef1 = Quests.GetSQLDataField("objrefs", "ObjRef" + j + "A", "QuestID", sQuestID, "QuestNPC", "1");
+							string sResRef2 = Quests.GetSQLDataField("objrefs", "ObjRef" + j + "B", "QuestID", sQuestID, "QuestNPC", "1");
 							// Rows are rebuilt in the grid's 36-column layout, as in Collection.
-							dataGridObjectivesNPC1.Rows.Add(j.ToString(), text5, text14, text13, text6, "", "USEEXISTING", "", "-1", text7, "", "USEEXISTING", "", "-1", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "");
+							dataGridObjectivesNPC1.Rows.Add(j.ToString(), sObjectiveText, sObjType, sObjectiveQty, sResRef1, "", "USEEXISTING", "", "-1", sResRef2, "", "USEEXISTING", "", "-1", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "");
 						}
 					}
-					mySqlDataReader2.Close();
+					headerReader.Close();
 					connection3.Close();
 				}
 				catch (MySqlException ex3)
 				{
 					MessageBox.Show("Error " + ex3.Number + " has occurred: " + ex3.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 				}
-				text4 = "SELECT * FROM `" + myQuestConfig.QuestDBPrefix + "_questrewards` WHERE `QuestID` = @QuestID AND `Action` = 'GIVEITEM';";
+				sSQL = "SELECT * FROM `" + myQuestConfig.QuestDBPrefix + "_questrewards` WHERE `QuestID` = @QuestID AND `Action` = 'GIVEITEM';";
 				try
 				{
 					MySqlConnection connection6 = new MySqlConnection(mysConnect.ConString);
-					MySqlCommand mySqlCommand6 = new MySqlCommand(text4, connection6);
+					MySqlCommand mySqlCommand6 = new MySqlCommand(sSQL, connection6);
 					mySqlCommand6.Parameters.AddWithValue("@QuestID", sQuestID);
 					connection6.Open();
-					MySqlDataReader mySqlDataReader5 = mySqlCommand6.ExecuteReader();
-					int num3 = 1;
-					while (mySqlDataReader5.Read())
+					MySqlDataReader rewardReader = mySqlCommand6.ExecuteReader();
+					int iRewardSlot = 1;
+					while (rewardReader.Read())
 					{
-						string text20 = mySqlDataReader5.GetString(2);
-						string text21 = mySqlDataReader5.GetString(3);
-						NWN2ItemBlueprint nWN2ItemBlueprint = BlueprintSearch.FindItemBlueprintByResRef(text20, true, true, true);
-						if (nWN2ItemBlueprint == null)
+						string sRewardResRef = rewardReader.GetString(2);
+						string sRewardQty = rewardReader.GetString(3);
+						NWN2ItemBlueprint myRewardItem = BlueprintSearch.FindItemBlueprintByResRef(sRewardResRef, true, true, true);
+						if (myRewardItem == null)
 						{
 							LoadingForm.CloseForm();
-							MessageBox.Show("A Reward Item Blueprint Resource for this quest is missing.\n\nDatabase ResRef: " + text20 + "\n\nAre you sure you have the correct module loaded?", "Missing Blueprints", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+							MessageBox.Show("A Reward Item Blueprint Resource for this quest is missing.\n\nDatabase ResRef: " + sRewardResRef + "\n\nAre you sure you have the correct module loaded?", "Missing Blueprints", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 							Hide();
 							Close();
 							return;
 						}
-						Controls.Find("comboBoxQuestRewardItem" + num3, true)[0].Text = Utility.StripQuotes(nWN2ItemBlueprint.LocalizedName.ToString());
-						Controls.Find("textBoxQuestRewardQty" + num3, true)[0].Text = text21;
-						num3++;
+						Controls.Find("comboBoxQuestRewardItem" + iRewardSlot, true)[0].Text = Utility.StripQuotes(myRewardItem.LocalizedName.ToString());
+						Controls.Find("textBoxQuestRewardQty" + iRewardSlot, true)[0].Text = sRewardQty;
+						iRewardSlot++;
 					}
-					mySqlDataReader5.Close();
+					rewardReader.Close();
 					connection6.Close();
 				}
 				catch (MySqlException ex6)
@@ -292,12 +292,12 @@ namespace Legends_Quest_Plugin
 		{
 			if (dataGridObjectivesNPC1.RowCount > 0 && dataGridObjectivesNPC1.CurrentRow != null)
 			{
-				string text = dataGridObjectivesNPC1.Rows[dataGridObjectivesNPC1.CurrentCell.RowIndex].Cells[0].Value.ToString();
-				for (int num = myVarsListNPC1.Count - 1; num >= 0; num--)
+				string sObjectiveNumber = dataGridObjectivesNPC1.Rows[dataGridObjectivesNPC1.CurrentCell.RowIndex].Cells[0].Value.ToString();
+				for (int iVarIndex = myVarsListNPC1.Count - 1; iVarIndex >= 0; iVarIndex--)
 				{
-					if (myVarsListNPC1[num].ObjectiveNumber == Convert.ToInt32(text))
+					if (myVarsListNPC1[iVarIndex].ObjectiveNumber == Convert.ToInt32(sObjectiveNumber))
 					{
-						myVarsListNPC1.RemoveAt(num);
+						myVarsListNPC1.RemoveAt(iVarIndex);
 					}
 				}
 				dataGridObjectivesNPC1.Rows.RemoveAt(dataGridObjectivesNPC1.CurrentCell.RowIndex);
@@ -378,163 +378,163 @@ namespace Legends_Quest_Plugin
 
 		private void buttonQuestRewardsFinish_Click(object sender, EventArgs e)
 		{
-			string text = textBoxQuestName.Text;
+			string sTitle = textBoxQuestName.Text;
 			// Title uniqueness is only enforced for new quests. An edit may keep its own title.
-			if (Quests.GetSQLDataField("mainquests", "Title", "Title", Utility.GetCleanString(text)) != "" && !bEdit)
+			if (Quests.GetSQLDataField("mainquests", "Title", "Title", Utility.GetCleanString(sTitle)) != "" && !bEdit)
 			{
 				MessageBox.Show("A Lore Book with this title already exists.  Each quest must have a unique title.", "Quest Exists", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 				return;
 			}
-			string text12 = "";
+			string sSQL = "";
 			List<string> sqlValues = new List<string>();
 			// The objectives are saved as NPC 1 under the placeholder tag "adiscovery", as a
 			// collection's items are; OfferText and ContinueText both take the found text.
-			string text5 = textBoxOfferTextNPC1.Text;
+			string sOfferText = textBoxOfferTextNPC1.Text;
 			DataGridView dataGridView = dataGridObjectivesNPC1;
-			int num5 = dataGridView.Rows.Count;
-			bool flag4 = Quests.GetSQLDataField("mainquests", "NPCTag", "QuestID", sQuestID, "QuestNPC", "1") != "";
+			int iObjectiveCount = dataGridView.Rows.Count;
+			bool bMainQuestsRowExists = Quests.GetSQLDataField("mainquests", "NPCTag", "QuestID", sQuestID, "QuestNPC", "1") != "";
 			// The objective blueprints of an edited lore book keep their slots, as in Quest.
 			Dictionary<string, int> myVarVar = new Dictionary<string, int>();
 			if (bEdit)
 			{
-				Quest.KeepObjectiveSlots(dataGridView, num5, myVarsListNPC1, myVarVar, sQuestID, "1");
+				Quest.KeepObjectiveSlots(dataGridView, iObjectiveCount, myVarsListNPC1, myVarVar, sQuestID, "1");
 			}
-			if (bEdit && flag4)
+			if (bEdit && bMainQuestsRowExists)
 			{
 				sqlValues = new List<string>();
-				text12 = "UPDATE `" + myQuestConfig.QuestDBPrefix + "_mainquests` SET `QuestID` = " + AddSQLParameter(sqlValues, sQuestID) + ", `QuestNPC` = '1', `NPCTag` = 'adiscovery', ";
+				sSQL = "UPDATE `" + myQuestConfig.QuestDBPrefix + "_mainquests` SET `QuestID` = " + AddSQLParameter(sqlValues, sQuestID) + ", `QuestNPC` = '1', `NPCTag` = 'adiscovery', ";
 				for (int k = 0; k <= 9; k++)
 				{
-					if (k < num5)
+					if (k < iObjectiveCount)
 					{
-						text12 = text12 + "`Objective" + (k + 1) + "_Text` = " + AddSQLParameter(sqlValues, dataGridView.Rows[k].Cells[1].Value.ToString().Trim()) + ", ";
+						sSQL = sSQL + "`Objective" + (k + 1) + "_Text` = " + AddSQLParameter(sqlValues, dataGridView.Rows[k].Cells[1].Value.ToString().Trim()) + ", ";
 					}
 					else
 					{
-						text12 = text12 + "`Objective" + (k + 1) + "_Text` = '', ";
+						sSQL = sSQL + "`Objective" + (k + 1) + "_Text` = '', ";
 					}
 				}
 				for (int k = 0; k <= 9; k++)
 				{
-					if (k < num5)
+					if (k < iObjectiveCount)
 					{
-						text12 = text12 + "`Objective" + (k + 1) + "_Qty` = " + AddSQLParameter(sqlValues, dataGridView.Rows[k].Cells[3].Value.ToString().Trim()) + ", ";
+						sSQL = sSQL + "`Objective" + (k + 1) + "_Qty` = " + AddSQLParameter(sqlValues, dataGridView.Rows[k].Cells[3].Value.ToString().Trim()) + ", ";
 					}
 					else
 					{
-						text12 = text12 + "`Objective" + (k + 1) + "_Qty` = '', ";
+						sSQL = sSQL + "`Objective" + (k + 1) + "_Qty` = '', ";
 					}
 				}
-				text12 = text12 + "`OfferText` = " + AddSQLParameter(sqlValues, text5) + ", `ContinueText` = " + AddSQLParameter(sqlValues, text5) + ", `FinishText` = '', `Title` = " + AddSQLParameter(sqlValues, text) + ", `questtype` = '1' WHERE `QuestID` = " + AddSQLParameter(sqlValues, sQuestID) + " AND `QuestNPC` = '1';";
-				SQLExecParameterized(text12, sqlValues);
+				sSQL = sSQL + "`OfferText` = " + AddSQLParameter(sqlValues, sOfferText) + ", `ContinueText` = " + AddSQLParameter(sqlValues, sOfferText) + ", `FinishText` = '', `Title` = " + AddSQLParameter(sqlValues, sTitle) + ", `questtype` = '1' WHERE `QuestID` = " + AddSQLParameter(sqlValues, sQuestID) + " AND `QuestNPC` = '1';";
+				SQLExecParameterized(sSQL, sqlValues);
 			}
 			else
 			{
 				sqlValues = new List<string>();
-				text12 = "INSERT INTO `" + myQuestConfig.QuestDBPrefix + "_mainquests` (`QuestID`, `QuestNPC`, `NPCTag`, `Objective1_Text`, `Objective2_Text`, `Objective3_Text`, `Objective4_Text`, `Objective5_Text`, `Objective6_Text`, `Objective7_Text`, `Objective8_Text`, `Objective9_Text`, `Objective10_Text`, `Objective1_Qty`, `Objective2_Qty`, `Objective3_Qty`, `Objective4_Qty`, `Objective5_Qty`, `Objective6_Qty`, `Objective7_Qty`, `Objective8_Qty`, `Objective9_Qty`, `Objective10_Qty`, `OfferText`, `ContinueText`, `FinishText`, `Title`, `questtype`) VALUES (" + AddSQLParameter(sqlValues, sQuestID) + ", '1', 'adiscovery', ";
+				sSQL = "INSERT INTO `" + myQuestConfig.QuestDBPrefix + "_mainquests` (`QuestID`, `QuestNPC`, `NPCTag`, `Objective1_Text`, `Objective2_Text`, `Objective3_Text`, `Objective4_Text`, `Objective5_Text`, `Objective6_Text`, `Objective7_Text`, `Objective8_Text`, `Objective9_Text`, `Objective10_Text`, `Objective1_Qty`, `Objective2_Qty`, `Objective3_Qty`, `Objective4_Qty`, `Objective5_Qty`, `Objective6_Qty`, `Objective7_Qty`, `Objective8_Qty`, `Objective9_Qty`, `Objective10_Qty`, `OfferText`, `ContinueText`, `FinishText`, `Title`, `questtype`) VALUES (" + AddSQLParameter(sqlValues, sQuestID) + ", '1', 'adiscovery', ";
 				for (int k = 0; k <= 9; k++)
 				{
-					string text15 = ((k < num5) ? dataGridView.Rows[k].Cells[1].Value.ToString() : "");
-					text12 = ((text15 != "") ? (text12 + AddSQLParameter(sqlValues, text15.Trim()) + ", ") : (text12 + "'', "));
+					string sObjectiveText = ((k < iObjectiveCount) ? dataGridView.Rows[k].Cells[1].Value.ToString() : "");
+					sSQL = ((sObjectiveText != "") ? (sSQL + AddSQLParameter(sqlValues, sObjectiveText.Trim()) + ", ") : (sSQL + "'', "));
 				}
 				for (int k = 0; k <= 9; k++)
 				{
-					string text16 = ((k < num5) ? dataGridView.Rows[k].Cells[3].Value.ToString() : "");
+					string sObjectiveQty = ((k < iObjectiveCount) ? dataGridView.Rows[k].Cells[3].Value.ToString() : "");
 					// Missing quantities are stored as '0' on insert, while the UPDATE path above
 					// stores ''.
-					text12 = ((text16 != "") ? (text12 + AddSQLParameter(sqlValues, text16.Trim()) + ", ") : (text12 + "'0', "));
+					sSQL = ((sObjectiveQty != "") ? (sSQL + AddSQLParameter(sqlValues, sObjectiveQty.Trim()) + ", ") : (sSQL + "'0', "));
 				}
-				text12 = text12 + AddSQLParameter(sqlValues, text5) + ", " + AddSQLParameter(sqlValues, text5) + ", '', " + AddSQLParameter(sqlValues, text) + ", '1');";
-				SQLExecParameterized(text12, sqlValues);
+				sSQL = sSQL + AddSQLParameter(sqlValues, sOfferText) + ", " + AddSQLParameter(sqlValues, sOfferText) + ", '', " + AddSQLParameter(sqlValues, sTitle) + ", '1');";
+				SQLExecParameterized(sSQL, sqlValues);
 			}
-			if (num5 > 0)
+			if (iObjectiveCount > 0)
 			{
 				// Cells 4, 9 and 14 are the grid's ResRef1, ResRef2 and ResRef3 columns, stored as
 				// ObjRefnA, B and C; cell 2 is the objective type.
 				sqlValues = new List<string>();
-				int[] array = new int[4] { 4, 9, 14, 2 };
-				string[] array2 = new string[4] { "ObjRef{0}A", "ObjRef{0}B", "ObjRef{0}C", "ObjType{0}" };
-				string text17 = "";
-				string text18 = "";
+				int[] iObjRefCells = new int[4] { 4, 9, 14, 2 };
+				string[] sObjRefColumns = new string[4] { "ObjRef{0}A", "ObjRef{0}B", "ObjRef{0}C", "ObjType{0}" };
+				string sColumnNames = "";
+				string sColumnValues = "";
 				for (int k = 0; k <= 9; k++)
 				{
 					for (int m = 0; m <= 3; m++)
 					{
-						string text19 = string.Format(array2[m], k + 1);
-						object value2 = ((k < num5) ? dataGridView.Rows[k].Cells[array[m]].Value : null);
-						text17 = text17 + "`" + text19 + "`, ";
-						text18 = text18 + ((bEdit && flag4) ? ("`" + text19 + "` = ") : "") + AddSQLParameter(sqlValues, (value2 != null) ? value2.ToString().Trim() : "") + ", ";
+						string sColumnName = string.Format(sObjRefColumns[m], k + 1);
+						object cellValue = ((k < iObjectiveCount) ? dataGridView.Rows[k].Cells[iObjRefCells[m]].Value : null);
+						sColumnNames = sColumnNames + "`" + sColumnName + "`, ";
+						sColumnValues = sColumnValues + ((bEdit && bMainQuestsRowExists) ? ("`" + sColumnName + "` = ") : "") + AddSQLParameter(sqlValues, (cellValue != null) ? cellValue.ToString().Trim() : "") + ", ";
 					}
 				}
-				if (bEdit && flag4)
+				if (bEdit && bMainQuestsRowExists)
 				{
-					text12 = "UPDATE `" + myQuestConfig.QuestDBPrefix + "_objrefs` SET " + text18 + "`QuestNPC` = '1' WHERE `QuestID` = " + AddSQLParameter(sqlValues, sQuestID) + " AND `QuestNPC` = '1';";
+					sSQL = "UPDATE `" + myQuestConfig.QuestDBPrefix + "_objrefs` SET " + sColumnValues + "`QuestNPC` = '1' WHERE `QuestID` = " + AddSQLParameter(sqlValues, sQuestID) + " AND `QuestNPC` = '1';";
 				}
 				else
 				{
-					text12 = "INSERT INTO `" + myQuestConfig.QuestDBPrefix + "_objrefs` (" + text17 + "`QuestNPC`, `QuestID`) VALUES (" + text18 + "'1', " + AddSQLParameter(sqlValues, sQuestID) + ");";
+					sSQL = "INSERT INTO `" + myQuestConfig.QuestDBPrefix + "_objrefs` (" + sColumnNames + "`QuestNPC`, `QuestID`) VALUES (" + sColumnValues + "'1', " + AddSQLParameter(sqlValues, sQuestID) + ");";
 				}
-				SQLExecParameterized(text12, sqlValues);
+				SQLExecParameterized(sSQL, sqlValues);
 			}
-			for (int j = 0; j < num5; j++)
+			for (int j = 0; j < iObjectiveCount; j++)
 			{
-				Quest.SaveObjectiveTargets(dataGridView, j, myVarsListNPC1, myVarVar, text, true);
+				Quest.SaveObjectiveTargets(dataGridView, j, myVarsListNPC1, myVarVar, sTitle, true);
 			}
 			// The placeholder NPC row is created once, on the first save that finds it missing.
 			if (Quests.GetSQLDataField("questnpcs", "NPCTag", "NPCTag", "adiscovery") == "")
 			{
-				text12 = "INSERT INTO `" + myQuestConfig.QuestDBPrefix + "_questnpcs` (`NPCTag`, `OneLiner`, `NPCName`, `Post_Oneliner`, `NPCType`) VALUES ('adiscovery', 'None of your business', 'A Discovery', 'None of your business', '0');";
-				SQLConnect.SQLExecDirect(text12, 0);
+				sSQL = "INSERT INTO `" + myQuestConfig.QuestDBPrefix + "_questnpcs` (`NPCTag`, `OneLiner`, `NPCName`, `Post_Oneliner`, `NPCType`) VALUES ('adiscovery', 'None of your business', 'A Discovery', 'None of your business', '0');";
+				SQLConnect.SQLExecDirect(sSQL, 0);
 			}
 			// XP and gold rewards are deleted and re-inserted on every save. An emptied text box
 			// therefore removes that reward.
 			sqlValues = new List<string>();
-			text12 = "DELETE FROM `" + myQuestConfig.QuestDBPrefix + "_questrewards` WHERE `QuestID` = " + AddSQLParameter(sqlValues, sQuestID) + " AND (`Action` = 'GIVEXP' OR `Action` = 'GIVEGOLD');";
-			SQLExecParameterized(text12, sqlValues);
+			sSQL = "DELETE FROM `" + myQuestConfig.QuestDBPrefix + "_questrewards` WHERE `QuestID` = " + AddSQLParameter(sqlValues, sQuestID) + " AND (`Action` = 'GIVEXP' OR `Action` = 'GIVEGOLD');";
+			SQLExecParameterized(sSQL, sqlValues);
 			if (textBoxXPReward.Text != "")
 			{
 				sqlValues = new List<string>();
-				text12 = "INSERT INTO `" + myQuestConfig.QuestDBPrefix + "_questrewards` (`QuestID`, `Action`, `Parameter1`, `Parameter2`) VALUES (" + AddSQLParameter(sqlValues, sQuestID) + ", 'GIVEXP', " + AddSQLParameter(sqlValues, textBoxXPReward.Text.Trim()) + ", '');";
-				SQLExecParameterized(text12, sqlValues);
+				sSQL = "INSERT INTO `" + myQuestConfig.QuestDBPrefix + "_questrewards` (`QuestID`, `Action`, `Parameter1`, `Parameter2`) VALUES (" + AddSQLParameter(sqlValues, sQuestID) + ", 'GIVEXP', " + AddSQLParameter(sqlValues, textBoxXPReward.Text.Trim()) + ", '');";
+				SQLExecParameterized(sSQL, sqlValues);
 			}
 			if (textBoxGoldReward.Text != "")
 			{
 				sqlValues = new List<string>();
-				text12 = "INSERT INTO `" + myQuestConfig.QuestDBPrefix + "_questrewards` (`QuestID`, `Action`, `Parameter1`, `Parameter2`) VALUES (" + AddSQLParameter(sqlValues, sQuestID) + ", 'GIVEGOLD', " + AddSQLParameter(sqlValues, textBoxGoldReward.Text.Trim()) + ", '');";
-				SQLExecParameterized(text12, sqlValues);
+				sSQL = "INSERT INTO `" + myQuestConfig.QuestDBPrefix + "_questrewards` (`QuestID`, `Action`, `Parameter1`, `Parameter2`) VALUES (" + AddSQLParameter(sqlValues, sQuestID) + ", 'GIVEGOLD', " + AddSQLParameter(sqlValues, textBoxGoldReward.Text.Trim()) + ", '');";
+				SQLExecParameterized(sSQL, sqlValues);
 			}
-			string text31 = "";
+			string sGroupType = "";
 			if (radioButtonDifficulty1.Checked)
 			{
-				text31 = "0";
+				sGroupType = "0";
 			}
 			if (radioButtonDifficulty2.Checked)
 			{
-				text31 = "1";
+				sGroupType = "1";
 			}
 			if (radioButtonDifficulty3.Checked)
 			{
-				text31 = "2";
+				sGroupType = "2";
 			}
 			if (radioButtonDifficulty4.Checked)
 			{
-				text31 = "3";
+				sGroupType = "3";
 			}
 			if (radioButtonDifficulty5.Checked)
 			{
-				text31 = "4";
+				sGroupType = "4";
 			}
 			sqlValues = new List<string>();
 			if (bEdit)
 			{
-				text12 = "UPDATE `" + myQuestConfig.QuestDBPrefix + "_questheader` SET `QuestID` = " + AddSQLParameter(sqlValues, sQuestID) + ", `Gold` = " + AddSQLParameter(sqlValues, textBoxGoldReward.Text.Trim()) + ", `Level` = " + AddSQLParameter(sqlValues, textBoxLevel.Text.Trim()) + ", `GroupType` = " + AddSQLParameter(sqlValues, text31) + " WHERE `QuestID` = " + AddSQLParameter(sqlValues, sQuestID) + ";";
+				sSQL = "UPDATE `" + myQuestConfig.QuestDBPrefix + "_questheader` SET `QuestID` = " + AddSQLParameter(sqlValues, sQuestID) + ", `Gold` = " + AddSQLParameter(sqlValues, textBoxGoldReward.Text.Trim()) + ", `Level` = " + AddSQLParameter(sqlValues, textBoxLevel.Text.Trim()) + ", `GroupType` = " + AddSQLParameter(sqlValues, sGroupType) + " WHERE `QuestID` = " + AddSQLParameter(sqlValues, sQuestID) + ";";
 			}
 			else
 			{
-				text12 = "INSERT INTO `" + myQuestConfig.QuestDBPrefix + "_questheader` (`QuestID`, `Gold`, `Level`, `GroupType`) VALUES (" + AddSQLParameter(sqlValues, sQuestID) + ", " + AddSQLParameter(sqlValues, textBoxGoldReward.Text.Trim()) + ", " + AddSQLParameter(sqlValues, textBoxLevel.Text.Trim()) + ", " + AddSQLParameter(sqlValues, text31) + ");";
+				sSQL = "INSERT INTO `" + myQuestConfig.QuestDBPrefix + "_questheader` (`QuestID`, `Gold`, `Level`, `GroupType`) VALUES (" + AddSQLParameter(sqlValues, sQuestID) + ", " + AddSQLParameter(sqlValues, textBoxGoldReward.Text.Trim()) + ", " + AddSQLParameter(sqlValues, textBoxLevel.Text.Trim()) + ", " + AddSQLParameter(sqlValues, sGroupType) + ");";
 			}
-			SQLExecParameterized(text12, sqlValues);
-			Quest.SaveRewardItems(this, sQuestID, text, new List<string>[] { sQuestItemRewardName1, sQuestItemRewardName2, sQuestItemRewardName3 }, new List<string>[] { sQuestItemRewardResRef1, sQuestItemRewardResRef2, sQuestItemRewardResRef3 });
+			SQLExecParameterized(sSQL, sqlValues);
+			Quest.SaveRewardItems(this, sQuestID, sTitle, new List<string>[] { sQuestItemRewardName1, sQuestItemRewardName2, sQuestItemRewardName3 }, new List<string>[] { sQuestItemRewardResRef1, sQuestItemRewardResRef2, sQuestItemRewardResRef3 });
 			Hide();
 			Close();
 		}
