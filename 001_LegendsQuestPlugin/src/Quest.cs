@@ -1114,10 +1114,10 @@ namespace Legends_Quest_Plugin
 		}
 
 		/// <summary>
-		/// The edit pass of NPC text9's objective grid (its first num5 rows) against its stored
-		/// objrefs; shared by the quest and lore book editors.
+		/// The edit pass of NPC sQuestNPC's objective grid (its first iObjectiveCount rows) against
+		/// its stored objrefs; shared by the quest and lore book editors.
 		/// </summary>
-		internal static void KeepObjectiveSlots(DataGridView dataGridView, int num5, List<VarsList> list4, Dictionary<string, int> myVarVar, string sQuestID, string text9)
+		internal static void KeepObjectiveSlots(DataGridView dataGridView, int iObjectiveCount, List<VarsList> myVarsList, Dictionary<string, int> myVarVar, string sQuestID, string sQuestNPC)
 		{
 			// As in Collection: for each of the ten slots, a stored reference that the grid
 			// no longer holds loses the quest's variables; an unchanged one that a new
@@ -1127,8 +1127,8 @@ namespace Legends_Quest_Plugin
 				for (int k = 4; k <= 14; k += 5)
 				{
 					string sObjRefSuffix = ((k == 4) ? "A" : ((k == 9) ? "B" : "C"));
-					string sSQLDataField = Quests.GetSQLDataField("objrefs", "ObjRef" + (j + 1) + sObjRefSuffix, "QuestID", sQuestID, "QuestNPC", text9);
-					object value = ((j < num5) ? dataGridView.Rows[j].Cells[k].Value : null);
+					string sSQLDataField = Quests.GetSQLDataField("objrefs", "ObjRef" + (j + 1) + sObjRefSuffix, "QuestID", sQuestID, "QuestNPC", sQuestNPC);
+					object value = ((j < iObjectiveCount) ? dataGridView.Rows[j].Cells[k].Value : null);
 					if (value == null || value.ToString() != sSQLDataField)
 					{
 						if (sSQLDataField != "")
@@ -1137,7 +1137,7 @@ namespace Legends_Quest_Plugin
 						}
 						continue;
 					}
-					foreach (VarsList objectiveVar in list4)
+					foreach (VarsList objectiveVar in myVarsList)
 					{
 						if (!(objectiveVar.Target == sSQLDataField))
 						{
@@ -1179,7 +1179,7 @@ namespace Legends_Quest_Plugin
 		/// "OBJQID") belong to the holder of the objective: a quest writes them on the NPC's creature,
 		/// and bOnTarget (a lore book, whose holder has no creature) on Target1.
 		/// </summary>
-		internal static void SaveObjectiveTargets(DataGridView dataGridView, int j, List<VarsList> list4, Dictionary<string, int> myVarVar, string text, bool bOnTarget)
+		internal static void SaveObjectiveTargets(DataGridView dataGridView, int j, List<VarsList> myVarsList, Dictionary<string, int> myVarVar, string sTitle, bool bOnTarget)
 		{
 			string sObjType = dataGridView.Rows[j].Cells[2].Value.ToString();
 			for (int m = 4; m <= 9; m += 5)
@@ -1204,16 +1204,16 @@ namespace Legends_Quest_Plugin
 					sTemp = "NPC";
 					if (sTargetParm1 == "NEW")
 					{
-						myTarget = CreateBlueprint.CreateCreature(sTargetName, sTargetResRef, (sObjType == "KillSomething") ? Convert.ToInt32(dataGridView.Rows[j].Cells[12].Value.ToString()) : 1, "Quest Creatures", false, text, "Quest");
+						myTarget = CreateBlueprint.CreateCreature(sTargetName, sTargetResRef, (sObjType == "KillSomething") ? Convert.ToInt32(dataGridView.Rows[j].Cells[12].Value.ToString()) : 1, "Quest Creatures", false, sTitle, "Quest");
 					}
 					else if (sTargetParm1 == "COPY")
 					{
-						myTarget = CreateBlueprint.CreateCreatureCopy(sTargetParm2, "Quest Creatures", text, "Quest");
+						myTarget = CreateBlueprint.CreateCreatureCopy(sTargetParm2, "Quest Creatures", sTitle, "Quest");
 					}
 					else
 					{
 						myTarget = BlueprintSearch.FindCreatureBlueprintByResRef(sTargetResRef, true, true, true);
-						CreateBlueprint.UseExistingCreature((NWN2CreatureBlueprint)myTarget, false, "Quest Creatures", text, "Quest");
+						CreateBlueprint.UseExistingCreature((NWN2CreatureBlueprint)myTarget, false, "Quest Creatures", sTitle, "Quest");
 					}
 					Scripts.SetLegendsCreatureScript((NWN2CreatureBlueprint)myTarget, EventType.OnDeath, "leg_all_masterdeath", "dth");
 				}
@@ -1223,11 +1223,11 @@ namespace Legends_Quest_Plugin
 					if (sTargetParm1 == "USEEXISTING")
 					{
 						myTarget = BlueprintSearch.FindTriggerBlueprintByResRef(sTargetResRef, true, true, true);
-						CreateBlueprint.UseExistingBlueprint(myTarget, "Quest Triggers", text, "Quest");
+						CreateBlueprint.UseExistingBlueprint(myTarget, "Quest Triggers", sTitle, "Quest");
 					}
 					else
 					{
-						myTarget = CreateBlueprint.CreateTrigger(sTargetName, sTargetResRef, "Quest Triggers", text, "Quest");
+						myTarget = CreateBlueprint.CreateTrigger(sTargetName, sTargetResRef, "Quest Triggers", sTitle, "Quest");
 					}
 				}
 				else if (m == 4 && sObjType != "ObtainItem")
@@ -1235,30 +1235,30 @@ namespace Legends_Quest_Plugin
 					sTemp = "Placeable";
 					if (sTargetParm1 == "NEW")
 					{
-						myTarget = CreateBlueprint.CreatePlaceable(sTargetName, sTargetResRef, "Quest Placeables", text, "Quest");
+						myTarget = CreateBlueprint.CreatePlaceable(sTargetName, sTargetResRef, "Quest Placeables", sTitle, "Quest");
 					}
 					else if (sTargetParm1 == "COPY")
 					{
-						myTarget = CreateBlueprint.CreatePlaceableCopy(sTargetParm2, "Quest Placeables", text, "Quest");
+						myTarget = CreateBlueprint.CreatePlaceableCopy(sTargetParm2, "Quest Placeables", sTitle, "Quest");
 					}
 					else
 					{
 						myTarget = BlueprintSearch.FindPlaceableBlueprintByResRef(sTargetResRef, true, true, true);
-						CreateBlueprint.UseExistingBlueprint(myTarget, "Quest Placeables", text, "Quest");
+						CreateBlueprint.UseExistingBlueprint(myTarget, "Quest Placeables", sTitle, "Quest");
 					}
 				}
 				else if (sTargetParm1 == "NEW")
 				{
-					myTarget = CreateBlueprint.CreateItem(sTargetName, sTargetResRef, 24, "Quest Items", false, text, "Quest");
+					myTarget = CreateBlueprint.CreateItem(sTargetName, sTargetResRef, 24, "Quest Items", false, sTitle, "Quest");
 				}
 				else if (sTargetParm1 == "COPY")
 				{
-					myTarget = CreateBlueprint.CreateItemCopy(sTargetParm2, "Quest Items", text, "Quest");
+					myTarget = CreateBlueprint.CreateItemCopy(sTargetParm2, "Quest Items", sTitle, "Quest");
 				}
 				else
 				{
 					myTarget = BlueprintSearch.FindItemBlueprintByResRef(sTargetResRef, true, true, true);
-					CreateBlueprint.UseExistingItem((NWN2ItemBlueprint)myTarget, false, "Quest Items", text, "Quest");
+					CreateBlueprint.UseExistingItem((NWN2ItemBlueprint)myTarget, false, "Quest Items", sTitle, "Quest");
 				}
 				// The next free quest slot is the blueprint's total plus one; the total is raised
 				// only when a variable targets it. A position kept by the edit pass wins, so an
@@ -1270,7 +1270,7 @@ namespace Legends_Quest_Plugin
 					iTotalQuests = Convert.ToInt32(sTotalQuests);
 				}
 				iTotalQuests++;
-				foreach (VarsList objectiveVar in list4)
+				foreach (VarsList objectiveVar in myVarsList)
 				{
 					if (objectiveVar.ObjectiveNumber - 1 == j && objectiveVar.Target == sTargetResRef && !myVarVar.ContainsKey(sTargetResRef))
 					{
@@ -1279,7 +1279,7 @@ namespace Legends_Quest_Plugin
 					}
 				}
 				int iTargetQuestPosition = (myVarVar.ContainsKey(sTargetResRef) ? myVarVar[sTargetResRef] : iTotalQuests);
-				foreach (VarsList objectiveVar in list4)
+				foreach (VarsList objectiveVar in myVarsList)
 				{
 					if (objectiveVar.ObjectiveNumber - 1 == j && (objectiveVar.Target == sTargetResRef || (bOnTarget && m == 4 && objectiveVar.Target == "OBJQID")))
 					{
