@@ -1,660 +1,949 @@
-using System;
 using System.Windows.Forms;
-using System.Data;
-using leg_common;
+using System.Drawing;
+using NWN2Toolset;
+using OEIShared;
+
+using OEIShared.ErfV1;
+using OEIShared.IO.BifV1;
+using OEIShared.IO.GffV1;
+using OEIShared.Utils;
+using OEIShared.StarForge;
+using System.Runtime.Serialization.Formatters.Binary;
+using OEIShared.IO;
+using OEIShared.IO.TwoDA;
+using OEIShared.UI;
+using OEIShared.IO.Erf;
+using OEIShared.MazeGame;
 
 namespace Legends_Quest_Plugin
 {
-	public partial class Quest_Objectives : System.Windows.Forms.Form
-	{
-
-		private void buttonDestroyPlacePlaceNew_Click(object sender, System.EventArgs e)
-		{	
-			this.radioButtonDestroyPlaceableAll.Enabled = false;
-			this.radioButtonDestroyPlaceableModule.Enabled = false;
-			this.radioButtonDestroyPlaceableGlobal.Enabled = false;
-			this.radioButtonDestroyPlaceableCampaign.Enabled = false;
-			this.textBoxDestroyPlacePlace.Text = "";
-			this.textBoxDestroyPlacePlace.Visible = true;
-			this.comboBoxDestroyPlacePlace.SelectedIndex = -1;
-			this.comboBoxDestroyPlacePlace.Text = "";
-			this.comboBoxDestroyPlacePlace.Visible = false;
-			this.checkBoxDestroyPlacePlaceCopy.Checked = false;
-			this.checkBoxDestroyPlacePlaceCopy.Enabled = false;
-		}
-
-		private void buttonExaminePlacePlaceUseExisting_Click(object sender, System.EventArgs e)
-		{
-			this.radioButtonExaminePlaceableAll.Enabled = true;
-			this.radioButtonExaminePlaceableAll.Checked = true;
-			this.radioButtonExaminePlaceableModule.Enabled = true;
-			this.radioButtonExaminePlaceableGlobal.Enabled = true;
-			this.radioButtonExaminePlaceableCampaign.Enabled = true;
-			DataView selectPlaceables = leg_common.ComboBoxes.PopulatePlaceableDataView(true, true, true);
-			comboBoxExaminePlacePlace.DataSource = selectPlaceables;
-			comboBoxExaminePlacePlace.ValueMember = "ResRef";
-			comboBoxExaminePlacePlace.DisplayMember = "Name";
-			this.textBoxExaminePlacePlace.Text = "";
-			this.textBoxExaminePlacePlace.Visible = false;
-			this.comboBoxExaminePlacePlace.SelectedIndex = -1;
-			this.comboBoxExaminePlacePlace.Text = "";
-			this.comboBoxExaminePlacePlace.Visible = true;
-			this.checkBoxExaminePlaceCopy.Checked = false;
-			this.checkBoxExaminePlaceCopy.Enabled = true;
-		}
-
-		private void buttonExaminePlacePlaceNew_Click(object sender, System.EventArgs e)
-		{	
-			this.radioButtonExaminePlaceableAll.Enabled = false;
-			this.radioButtonExaminePlaceableModule.Enabled = false;
-			this.radioButtonExaminePlaceableGlobal.Enabled = false;
-			this.radioButtonExaminePlaceableCampaign.Enabled = false;
-			this.textBoxExaminePlacePlace.Text = "";
-			this.textBoxExaminePlacePlace.Visible = true;
-			this.comboBoxExaminePlacePlace.SelectedIndex = -1;
-			this.comboBoxExaminePlacePlace.Text = "";
-			this.comboBoxExaminePlacePlace.Visible = false;
-			this.checkBoxExaminePlaceCopy.Checked = false;
-			this.checkBoxExaminePlaceCopy.Enabled = false;
-		}
-
-		//Loot placeables radiobuttons
-		private void radioButtonLootPlaceablePlaceAll_CheckedChanged(object sender, EventArgs e)
-		{		
-			if (this.radioButtonLootPlaceablePlaceAll.Checked)
-			{
-				DataView selectPlaceables = leg_common.ComboBoxes.PopulatePlaceableDataView(true,true,true);
-				comboBoxLootPlacePlaceable.DataSource = selectPlaceables;
-				comboBoxLootPlacePlaceable.ValueMember = "ResRef";
-				comboBoxLootPlacePlaceable.DisplayMember = "Name";
-			}
-		}
-
-		private void radioButtonLootPlaceablePlaceGlobal_CheckedChanged(object sender, EventArgs e)
-		{
-			if (this.radioButtonLootPlaceablePlaceGlobal.Checked)
-			{
-				DataView selectPlaceables = leg_common.ComboBoxes.PopulatePlaceableDataView(true,false,false);
-				comboBoxLootPlacePlaceable.DataSource = selectPlaceables;
-				comboBoxLootPlacePlaceable.ValueMember = "ResRef";
-				comboBoxLootPlacePlaceable.DisplayMember = "Name";
-			}
-		}
-
-		private void radioButtonLootPlaceablePlaceModule_CheckedChanged(object sender, EventArgs e)
-		{
-			if (this.radioButtonLootPlaceablePlaceModule.Checked)
-			{
-				DataView selectPlaceables = leg_common.ComboBoxes.PopulatePlaceableDataView(false,true,false);
-				comboBoxLootPlacePlaceable.DataSource = selectPlaceables;
-				comboBoxLootPlacePlaceable.ValueMember = "ResRef";
-				comboBoxLootPlacePlaceable.DisplayMember = "Name";
-			}
-		}
-
-		private void radioButtonLootPlaceablePlaceCampaign_CheckedChanged(object sender, EventArgs e)
-		{	
-			if (this.radioButtonLootPlaceablePlaceCampaign.Checked)
-			{
-				DataView selectPlaceables = leg_common.ComboBoxes.PopulatePlaceableDataView(false,false,true);
-				comboBoxLootPlacePlaceable.DataSource = selectPlaceables;
-				comboBoxLootPlacePlaceable.ValueMember = "ResRef";
-				comboBoxLootPlacePlaceable.DisplayMember = "Name";
-			}
-		}
-
-		//Loot Placeable select item radiobuttons
-		private void radioButtonLootPlaceableItemAll_CheckedChanged(object sender, EventArgs e)
-		{
-			if (this.radioButtonLootPlaceableItemAll.Checked)
-			{
-				DataView lootPlaceableItems = leg_common.ComboBoxes.PopulateItemDataView(true,true,true,true,myGlobalItems);
-				comboBoxLootPlaceItem.DataSource = lootPlaceableItems;
-				comboBoxLootPlaceItem.ValueMember = "ResRef";
-				comboBoxLootPlaceItem.DisplayMember = "Name";
-			}
-		}
-
-		private void radioButtonLootPlaceableItemGlobal_CheckedChanged(object sender, EventArgs e)
-		{
-			if (this.radioButtonLootPlaceableItemGlobal.Checked)
-			{
-				DataView lootPlaceableItems = leg_common.ComboBoxes.PopulateItemDataView(true,false,false,true,myGlobalItems);
-				comboBoxLootPlaceItem.DataSource = lootPlaceableItems;
-				comboBoxLootPlaceItem.ValueMember = "ResRef";
-				comboBoxLootPlaceItem.DisplayMember = "Name";
-			}
-		}
-
-		private void radioButtonLootPlaceableItemModule_CheckedChanged(object sender, EventArgs e)
-		{
-			if (this.radioButtonLootPlaceableItemModule.Checked)
-			{
-				DataView lootPlaceableItems = leg_common.ComboBoxes.PopulateItemDataView(false,true,false,true,myGlobalItems);
-				comboBoxLootPlaceItem.DataSource = lootPlaceableItems;
-				comboBoxLootPlaceItem.ValueMember = "ResRef";
-				comboBoxLootPlaceItem.DisplayMember = "Name";
-			}
-		}
-
-		private void radioButtonLootPlaceableItemCampaign_CheckedChanged(object sender, EventArgs e)
-		{
-			if (this.radioButtonLootPlaceableItemCampaign.Checked)
-			{
-				DataView lootPlaceableItems = leg_common.ComboBoxes.PopulateItemDataView(false,false,true,true,myGlobalItems);
-				comboBoxLootPlaceItem.DataSource = lootPlaceableItems;
-				comboBoxLootPlaceItem.ValueMember = "ResRef";
-				comboBoxLootPlaceItem.DisplayMember = "Name";
-			}
-		}
-
-		//Loot creatures radiobuttons
-		private void radioButtonLootCreatureCreatureAll_CheckedChanged(object sender, EventArgs e)
-		{		
-			if (this.radioButtonLootCreatureCreatureAll.Checked)
-			{
-				DataView selectCreatures = leg_common.ComboBoxes.PopulateCreatureDataView(true,true,true);
-				comboBoxLootCreatureCreature.DataSource = selectCreatures;
-				comboBoxLootCreatureCreature.ValueMember = "ResRef";
-				comboBoxLootCreatureCreature.DisplayMember = "Name";
-			}
-		}
-
-		private void radioButtonLootCreatureCreatureGlobal_CheckedChanged(object sender, EventArgs e)
-		{
-			if (this.radioButtonLootCreatureCreatureGlobal.Checked)
-			{
-				DataView selectCreatures = leg_common.ComboBoxes.PopulateCreatureDataView(true,false,false);
-				comboBoxLootCreatureCreature.DataSource = selectCreatures;
-				comboBoxLootCreatureCreature.ValueMember = "ResRef";
-				comboBoxLootCreatureCreature.DisplayMember = "Name";
-			}
-		}
-
-		private void radioButtonLootCreatureCreatureModule_CheckedChanged(object sender, EventArgs e)
-		{
-			if (this.radioButtonLootCreatureCreatureModule.Checked)
-			{
-				DataView selectCreatures = leg_common.ComboBoxes.PopulateCreatureDataView(false,true,false);
-				comboBoxLootCreatureCreature.DataSource = selectCreatures;
-				comboBoxLootCreatureCreature.ValueMember = "ResRef";
-				comboBoxLootCreatureCreature.DisplayMember = "Name";
-			}
-		}
-
-		private void radioButtonLootCreatureCreatureCampaign_CheckedChanged(object sender, EventArgs e)
-		{	
-			if (this.radioButtonLootCreatureCreatureCampaign.Checked)
-			{
-				DataView selectCreatures = leg_common.ComboBoxes.PopulateCreatureDataView(false,false,true);
-				comboBoxLootCreatureCreature.DataSource = selectCreatures;
-				comboBoxLootCreatureCreature.ValueMember = "ResRef";
-				comboBoxLootCreatureCreature.DisplayMember = "Name";
-			}
-		}
-
-		//Loot creature select item radiobuttons
-		private void radioButtonLootCreatureItemAll_CheckedChanged(object sender, EventArgs e)
-		{
-			if (this.radioButtonLootCreatureItemAll.Checked)
-			{
-				DataView selectCreatureItems = leg_common.ComboBoxes.PopulateItemDataView(true,true,true,true,myGlobalItems);
-				comboBoxLootCreatureItem.DataSource = selectCreatureItems;
-				comboBoxLootCreatureItem.ValueMember = "ResRef";
-				comboBoxLootCreatureItem.DisplayMember = "Name";
-			}
-		}
-
-		private void radioButtonLootCreatureItemGlobal_CheckedChanged(object sender, EventArgs e)
-		{
-			if (this.radioButtonLootCreatureItemGlobal.Checked)
-			{
-				DataView selectCreatureItems = leg_common.ComboBoxes.PopulateItemDataView(true,false,false,false,myGlobalItems);
-				comboBoxLootCreatureItem.DataSource = selectCreatureItems;
-				comboBoxLootCreatureItem.ValueMember = "ResRef";
-				comboBoxLootCreatureItem.DisplayMember = "Name";
-			}
-		}
-
-		private void radioButtonLootCreatureItemModule_CheckedChanged(object sender, EventArgs e)
-		{
-			if (this.radioButtonLootCreatureItemModule.Checked)
-			{
-				DataView selectCreatureItems = leg_common.ComboBoxes.PopulateItemDataView(false,true,false,false,myGlobalItems);
-				comboBoxLootCreatureItem.DataSource = selectCreatureItems;
-				comboBoxLootCreatureItem.ValueMember = "ResRef";
-				comboBoxLootCreatureItem.DisplayMember = "Name";
-			}
-		}
-
-		private void radioButtonLootCreatureItemCampaign_CheckedChanged(object sender, EventArgs e)
-		{
-			if (this.radioButtonLootCreatureItemCampaign.Checked)
-			{
-				DataView selectCreatureItems = leg_common.ComboBoxes.PopulateItemDataView(false,false,true,true,myGlobalItems);
-				comboBoxLootCreatureItem.DataSource = selectCreatureItems;
-				comboBoxLootCreatureItem.ValueMember = "ResRef";
-				comboBoxLootCreatureItem.DisplayMember = "Name";
-			}
-		}
-
-		//Put Item placeables radiobuttons
-		private void radioButtonPutPlacePlaceAll_CheckedChanged(object sender, EventArgs e)
-		{		
-			if (this.radioButtonPutPlacePlaceAll.Checked)
-			{
-				DataView selectPlaceables = leg_common.ComboBoxes.PopulatePlaceableDataView(true,true,true);
-				comboBoxPutItemPlace.DataSource = selectPlaceables;
-				comboBoxPutItemPlace.ValueMember = "ResRef";
-				comboBoxPutItemPlace.DisplayMember = "Name";
-			}
-		}
-
-		private void radioButtonPutPlacePlaceGlobal_CheckedChanged(object sender, EventArgs e)
-		{
-			if (this.radioButtonPutPlacePlaceGlobal.Checked)
-			{
-				DataView selectPlaceables = leg_common.ComboBoxes.PopulatePlaceableDataView(true,false,false);
-				comboBoxPutItemPlace.DataSource = selectPlaceables;
-				comboBoxPutItemPlace.ValueMember = "ResRef";
-				comboBoxPutItemPlace.DisplayMember = "Name";
-			}
-		}
-
-		private void radioButtonPutPlacePlaceModule_CheckedChanged(object sender, EventArgs e)
-		{
-			if (this.radioButtonPutPlacePlaceModule.Checked)
-			{
-				DataView selectPlaceables = leg_common.ComboBoxes.PopulatePlaceableDataView(false,true,false);
-				comboBoxPutItemPlace.DataSource = selectPlaceables;
-				comboBoxPutItemPlace.ValueMember = "ResRef";
-				comboBoxPutItemPlace.DisplayMember = "Name";
-			}
-		}
-
-		private void radioButtonPutPlacePlaceCampaign_CheckedChanged(object sender, EventArgs e)
-		{	
-			if (this.radioButtonPutPlacePlaceCampaign.Checked)
-			{
-				DataView selectPlaceables = leg_common.ComboBoxes.PopulatePlaceableDataView(false,false,true);
-				comboBoxPutItemPlace.DataSource = selectPlaceables;
-				comboBoxPutItemPlace.ValueMember = "ResRef";
-				comboBoxPutItemPlace.DisplayMember = "Name";
-			}
-		}
-
-		//Put Placeable select item radiobuttons
-		private void radioButtonPutPlaceItemAll_CheckedChanged(object sender, EventArgs e)
-		{
-			if (this.radioButtonPutPlaceItemAll.Checked)
-			{
-				DataView selectItems = leg_common.ComboBoxes.PopulateItemDataView(true,true,true,true,myGlobalItems);
-				comboBoxPutItemItem.DataSource = selectItems;
-				comboBoxPutItemItem.ValueMember = "ResRef";
-				comboBoxPutItemItem.DisplayMember = "Name";
-			}
-		}
-
-		private void radioButtonPutPlaceItemGlobal_CheckedChanged(object sender, EventArgs e)
-		{
-			if (this.radioButtonPutPlaceItemGlobal.Checked)
-			{
-				DataView selectItems = leg_common.ComboBoxes.PopulateItemDataView(true,false,false,true,myGlobalItems);
-				comboBoxPutItemItem.DataSource = selectItems;
-				comboBoxPutItemItem.ValueMember = "ResRef";
-				comboBoxPutItemItem.DisplayMember = "Name";
-			}
-		}
-
-		private void radioButtonPutPlaceItemModule_CheckedChanged(object sender, EventArgs e)
-		{
-			if (this.radioButtonPutPlaceItemModule.Checked)
-			{
-				DataView selectItems = leg_common.ComboBoxes.PopulateItemDataView(false,true,false,true,myGlobalItems);
-				comboBoxPutItemItem.DataSource = selectItems;
-				comboBoxPutItemItem.ValueMember = "ResRef";
-				comboBoxPutItemItem.DisplayMember = "Name";
-			}
-		}
-
-		private void radioButtonPutPlaceItemCampaign_CheckedChanged(object sender, EventArgs e)
-		{
-			if (this.radioButtonPutPlaceItemCampaign.Checked)
-			{
-				DataView selectItems = leg_common.ComboBoxes.PopulateItemDataView(false,false,true,true,myGlobalItems);
-				comboBoxPutItemItem.DataSource = selectItems;
-				comboBoxPutItemItem.ValueMember = "ResRef";
-				comboBoxPutItemItem.DisplayMember = "Name";
-			}
-		}
-
-		//Destroy Place selction radiobuttons
-		private void radioButtonDestroyPlaceableAll_CheckedChanged(object sender, EventArgs e)
-		{		
-			if (this.radioButtonDestroyPlaceableAll.Checked)
-			{
-				DataView selectPlaceables = leg_common.ComboBoxes.PopulatePlaceableDataView(true,true,true);
-				comboBoxDestroyPlacePlace.DataSource = selectPlaceables;
-				comboBoxDestroyPlacePlace.ValueMember = "ResRef";
-				comboBoxDestroyPlacePlace.DisplayMember = "Name";
-			}
-		}
-
-		private void radioButtonDestroyPlaceableGlobal_CheckedChanged(object sender, EventArgs e)
-		{
-			if (this.radioButtonDestroyPlaceableGlobal.Checked)
-			{
-				DataView selectPlaceables = leg_common.ComboBoxes.PopulatePlaceableDataView(true,false,false);
-				comboBoxDestroyPlacePlace.DataSource = selectPlaceables;
-				comboBoxDestroyPlacePlace.ValueMember = "ResRef";
-				comboBoxDestroyPlacePlace.DisplayMember = "Name";
-			}
-		}
-
-		private void radioButtonDestroyPlaceableModule_CheckedChanged(object sender, EventArgs e)
-		{
-			if (this.radioButtonDestroyPlaceableModule.Checked)
-			{
-				DataView selectPlaceables = leg_common.ComboBoxes.PopulatePlaceableDataView(false,true,false);
-				comboBoxDestroyPlacePlace.DataSource = selectPlaceables;
-				comboBoxDestroyPlacePlace.ValueMember = "ResRef";
-				comboBoxDestroyPlacePlace.DisplayMember = "Name";
-			}
-		}
-
-		private void radioButtonDestroyPlaceableCampaign_CheckedChanged(object sender, EventArgs e)
-		{	
-			if (this.radioButtonDestroyPlaceableCampaign.Checked)
-			{
-				DataView selectPlaceables = leg_common.ComboBoxes.PopulatePlaceableDataView(false,false,true);
-				comboBoxDestroyPlacePlace.DataSource = selectPlaceables;
-				comboBoxDestroyPlacePlace.ValueMember = "ResRef";
-				comboBoxDestroyPlacePlace.DisplayMember = "Name";
-			}
-		}
-		
-		//Examine Place selction radiobuttons
-		private void radioButtonExaminePlaceableAll_CheckedChanged(object sender, EventArgs e)
-		{		
-			if (this.radioButtonExaminePlaceableAll.Checked)
-			{
-				DataView selectPlaceables = leg_common.ComboBoxes.PopulatePlaceableDataView(true,true,true);
-				comboBoxExaminePlacePlace.DataSource = selectPlaceables;
-				comboBoxExaminePlacePlace.ValueMember = "ResRef";
-				comboBoxExaminePlacePlace.DisplayMember = "Name";
-			}
-		}
-
-		private void radioButtonExaminePlaceableGlobal_CheckedChanged(object sender, EventArgs e)
-		{
-			if (this.radioButtonExaminePlaceableGlobal.Checked)
-			{
-				DataView selectPlaceables = leg_common.ComboBoxes.PopulatePlaceableDataView(true,false,false);
-				comboBoxExaminePlacePlace.DataSource = selectPlaceables;
-				comboBoxExaminePlacePlace.ValueMember = "ResRef";
-				comboBoxExaminePlacePlace.DisplayMember = "Name";
-			}
-		}
-
-		private void radioButtonExaminePlaceableModule_CheckedChanged(object sender, EventArgs e)
-		{
-			if (this.radioButtonExaminePlaceableModule.Checked)
-			{
-				DataView selectPlaceables = leg_common.ComboBoxes.PopulatePlaceableDataView(false,true,false);
-				comboBoxExaminePlacePlace.DataSource = selectPlaceables;
-				comboBoxExaminePlacePlace.ValueMember = "ResRef";
-				comboBoxExaminePlacePlace.DisplayMember = "Name";
-			}
-		}
-
-		private void radioButtonExaminePlaceableCampaign_CheckedChanged(object sender, EventArgs e)
-		{	
-			if (this.radioButtonExaminePlaceableCampaign.Checked)
-			{
-				DataView selectPlaceables = leg_common.ComboBoxes.PopulatePlaceableDataView(false,false,true);
-				comboBoxExaminePlacePlace.DataSource = selectPlaceables;
-				comboBoxExaminePlacePlace.ValueMember = "ResRef";
-				comboBoxExaminePlacePlace.DisplayMember = "Name";
-			}
-		}
-
-		private void radioButtonObtainItemAll_CheckedChanged(object sender, EventArgs e)
-		{
-			if (this.radioButtonObtainItemAll.Checked)
-			{
-				DataView selectItems = leg_common.ComboBoxes.PopulateItemDataView(true,true,true,true,myGlobalItems);
-				comboBoxObtainItem.DataSource = selectItems;
-				comboBoxObtainItem.ValueMember = "ResRef";
-				comboBoxObtainItem.DisplayMember = "Name";
-			}
-		}
-
-		private void radioButtonObtainItemGlobal_CheckedChanged(object sender, EventArgs e)
-		{
-			if (this.radioButtonObtainItemGlobal.Checked)
-			{
-				DataView selectItems = leg_common.ComboBoxes.PopulateItemDataView(true,false,false,true,myGlobalItems);
-				comboBoxObtainItem.DataSource = selectItems;
-				comboBoxObtainItem.ValueMember = "ResRef";
-				comboBoxObtainItem.DisplayMember = "Name";
-			}
-		}
-
-		private void radioButtonObtainItemModule_CheckedChanged(object sender, EventArgs e)
-		{
-			if (this.radioButtonObtainItemModule.Checked)
-			{
-				DataView selectItems = leg_common.ComboBoxes.PopulateItemDataView(false,true,false,true,myGlobalItems);
-				comboBoxObtainItem.DataSource = selectItems;
-				comboBoxObtainItem.ValueMember = "ResRef";
-				comboBoxObtainItem.DisplayMember = "Name";
-			}
-		}
-
-		private void radioButtonObtainItemCampaign_CheckedChanged(object sender, EventArgs e)
-		{
-			if (this.radioButtonObtainItemCampaign.Checked)
-			{
-				DataView selectItems = leg_common.ComboBoxes.PopulateItemDataView(false,false,true,true,myGlobalItems);
-				comboBoxObtainItem.DataSource = selectItems;
-				comboBoxObtainItem.ValueMember = "ResRef";
-				comboBoxObtainItem.DisplayMember = "Name";
-			}
-		}
-
-		//Use Item Creature select creature radiobuttons
-		private void radioButtonUseItemCreatureCreatureAll_CheckedChanged(object sender, EventArgs e)
-		{		
-			if (this.radioButtonUseItemCreatureCreatureAll.Checked)
-			{
-				DataView selectCreatures = leg_common.ComboBoxes.PopulateCreatureDataView(true,true,true);
-				comboBoxUseItemMobCreature.DataSource = selectCreatures;
-				comboBoxUseItemMobCreature.ValueMember = "ResRef";
-				comboBoxUseItemMobCreature.DisplayMember = "Name";
-			}
-		}
-
-		private void radioButtonUseItemCreatureCreatureGlobal_CheckedChanged(object sender, EventArgs e)
-		{
-			if (this.radioButtonUseItemCreatureCreatureGlobal.Checked)
-			{
-				DataView selectCreatures = leg_common.ComboBoxes.PopulateCreatureDataView(true,false,false);
-				comboBoxUseItemMobCreature.DataSource = selectCreatures;
-				comboBoxUseItemMobCreature.ValueMember = "ResRef";
-				comboBoxUseItemMobCreature.DisplayMember = "Name";
-			}
-		}
-
-		private void radioButtonUseItemCreatureCreatureModule_CheckedChanged(object sender, EventArgs e)
-		{
-			if (this.radioButtonUseItemCreatureCreatureModule.Checked)
-			{
-				DataView selectCreatures = leg_common.ComboBoxes.PopulateCreatureDataView(false,true,false);
-				comboBoxUseItemMobCreature.DataSource = selectCreatures;
-				comboBoxUseItemMobCreature.ValueMember = "ResRef";
-				comboBoxUseItemMobCreature.DisplayMember = "Name";
-			}
-		}
-
-		private void radioButtonUseItemCreatureCreatureCampaign_CheckedChanged(object sender, EventArgs e)
-		{	
-			if (this.radioButtonUseItemCreatureCreatureCampaign.Checked)
-			{
-				DataView selectCreatures = leg_common.ComboBoxes.PopulateCreatureDataView(false,false,true);
-				comboBoxUseItemMobCreature.DataSource = selectCreatures;
-				comboBoxUseItemMobCreature.ValueMember = "ResRef";
-				comboBoxUseItemMobCreature.DisplayMember = "Name";
-			}
-		}
-
-		//Use Item Creature select item radiobuttons
-		private void radioButtonUseItemCreatureItemAll_CheckedChanged(object sender, EventArgs e)
-		{
-			if (this.radioButtonUseItemCreatureItemAll.Checked)
-			{
-				DataView selectCreatureItems = leg_common.ComboBoxes.PopulateItemDataView(true,true,true,true,myGlobalItems);
-				comboBoxUseItemMobItem.DataSource = selectCreatureItems;
-				comboBoxUseItemMobItem.ValueMember = "ResRef";
-				comboBoxUseItemMobItem.DisplayMember = "Name";
-			}
-		}
-
-		private void radioButtonUseItemCreatureItemGlobal_CheckedChanged(object sender, EventArgs e)
-		{
-			if (this.radioButtonUseItemCreatureItemGlobal.Checked)
-			{
-				DataView selectCreatureItems = leg_common.ComboBoxes.PopulateItemDataView(true,false,false,true,myGlobalItems);
-				comboBoxUseItemMobItem.DataSource = selectCreatureItems;
-				comboBoxUseItemMobItem.ValueMember = "ResRef";
-				comboBoxUseItemMobItem.DisplayMember = "Name";
-			}
-		}
-
-		private void radioButtonUseItemCreatureItemModule_CheckedChanged(object sender, EventArgs e)
-		{
-			if (this.radioButtonUseItemCreatureItemModule.Checked)
-			{
-				DataView selectCreatureItems = leg_common.ComboBoxes.PopulateItemDataView(false,true,false,true,myGlobalItems);
-				comboBoxUseItemMobItem.DataSource = selectCreatureItems;
-				comboBoxUseItemMobItem.ValueMember = "ResRef";
-				comboBoxUseItemMobItem.DisplayMember = "Name";
-			}
-		}
-
-		private void radioButtonUseItemCreatureItemCampaign_CheckedChanged(object sender, EventArgs e)
-		{
-			if (this.radioButtonUseItemCreatureItemCampaign.Checked)
-			{
-				DataView selectCreatureItems = leg_common.ComboBoxes.PopulateItemDataView(false,false,true,true,myGlobalItems);
-				comboBoxUseItemMobItem.DataSource = selectCreatureItems;
-				comboBoxUseItemMobItem.ValueMember = "ResRef";
-				comboBoxUseItemMobItem.DisplayMember = "Name";
-			}
-		}
-
-		//Use Item Place's place's place radiobuttons
-		private void radioButtonUseItemPlacePlaceAll_CheckedChanged(object sender, EventArgs e)
-		{		
-			if (this.radioButtonUseItemPlacePlaceAll.Checked)
-			{
-				DataView selectPlaceables = leg_common.ComboBoxes.PopulatePlaceableDataView(true,true,true);
-				comboBoxUseItemPlacePlaceable.DataSource = selectPlaceables;
-				comboBoxUseItemPlacePlaceable.ValueMember = "ResRef";
-				comboBoxUseItemPlacePlaceable.DisplayMember = "Name";
-			}
-		}
-
-		private void radioButtonUseItemPlacePlaceGlobal_CheckedChanged(object sender, EventArgs e)
-		{
-			if (this.radioButtonUseItemPlacePlaceGlobal.Checked)
-			{
-				DataView selectPlaceables = leg_common.ComboBoxes.PopulatePlaceableDataView(true,false,false);
-				comboBoxUseItemPlacePlaceable.DataSource = selectPlaceables;
-				comboBoxUseItemPlacePlaceable.ValueMember = "ResRef";
-				comboBoxUseItemPlacePlaceable.DisplayMember = "Name";
-			}
-		}
-
-		private void radioButtonUseItemPlacePlaceModule_CheckedChanged(object sender, EventArgs e)
-		{
-			if (this.radioButtonUseItemPlacePlaceModule.Checked)
-			{
-				DataView selectPlaceables = leg_common.ComboBoxes.PopulatePlaceableDataView(false,true,false);
-				comboBoxUseItemPlacePlaceable.DataSource = selectPlaceables;
-				comboBoxUseItemPlacePlaceable.ValueMember = "ResRef";
-				comboBoxUseItemPlacePlaceable.DisplayMember = "Name";
-			}
-		}
-
-		private void radioButtonUseItemPlacePlaceCampaign_CheckedChanged(object sender, EventArgs e)
-		{	
-			if (this.radioButtonUseItemPlacePlaceCampaign.Checked)
-			{
-				DataView selectPlaceables = leg_common.ComboBoxes.PopulatePlaceableDataView(false,false,true);
-				comboBoxUseItemPlacePlaceable.DataSource = selectPlaceables;
-				comboBoxUseItemPlacePlaceable.ValueMember = "ResRef";
-				comboBoxUseItemPlacePlaceable.DisplayMember = "Name";
-			}
-		}
-
-		//Use Item Place select item radiobuttons
-		private void radioButtonUseItemPlaceItemAll_CheckedChanged(object sender, EventArgs e)
-		{
-			if (this.radioButtonUseItemPlaceItemAll.Checked)
-			{
-				DataView selectItems = leg_common.ComboBoxes.PopulateItemDataView(true,true,true,true,myGlobalItems);
-				comboBoxUseItemPlaceItem.DataSource = selectItems;
-				comboBoxUseItemPlaceItem.ValueMember = "ResRef";
-				comboBoxUseItemPlaceItem.DisplayMember = "Name";
-			}
-		}
-
-		private void radioButtonUseItemPlaceItemGlobal_CheckedChanged(object sender, EventArgs e)
-		{
-			if (this.radioButtonUseItemPlaceItemGlobal.Checked)
-			{
-				DataView selectItems = leg_common.ComboBoxes.PopulateItemDataView(true,false,false,true,myGlobalItems);
-				comboBoxUseItemPlaceItem.DataSource = selectItems;
-				comboBoxUseItemPlaceItem.ValueMember = "ResRef";
-				comboBoxUseItemPlaceItem.DisplayMember = "Name";
-			}
-		}
-
-		private void radioButtonUseItemPlaceItemModule_CheckedChanged(object sender, EventArgs e)
-		{
-			if (this.radioButtonUseItemPlaceItemModule.Checked)
-			{
-				DataView selectItems = leg_common.ComboBoxes.PopulateItemDataView(false,true,false,true,myGlobalItems);
-				comboBoxUseItemPlaceItem.DataSource = selectItems;
-				comboBoxUseItemPlaceItem.ValueMember = "ResRef";
-				comboBoxUseItemPlaceItem.DisplayMember = "Name";
-			}
-		}
-
-		private void radioButtonUseItemPlaceItemCampaign_CheckedChanged(object sender, EventArgs e)
-		{
-			if (this.radioButtonUseItemPlaceItemCampaign.Checked)
-			{
-				DataView selectItems = leg_common.ComboBoxes.PopulateItemDataView(false,false,true,true,myGlobalItems);
-				comboBoxUseItemPlaceItem.DataSource = selectItems;
-				comboBoxUseItemPlaceItem.ValueMember = "ResRef";
-				comboBoxUseItemPlaceItem.DisplayMember = "Name";
-			}
-		}
-
-		/// <summary>
-		/// Clean up any resources being used.
-		/// </summary>
-		protected override void Dispose( bool disposing )
-		{
-			if( disposing )
-			{
-				if(components != null)
-				{
-					components.Dispose();
-				}
-			}
-			base.Dispose( disposing );
-		}
-	}
+    public partial class Quest_Objectives : Form
+    {
+        #region Windows Code
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.panelMainMenu = new System.Windows.Forms.Panel();
+            this.groupBox1 = new System.Windows.Forms.GroupBox();
+            this.buttonFake = new System.Windows.Forms.Button();
+            this.buttonEavesdrop = new System.Windows.Forms.Button();
+            this.buttonEscortNPC = new System.Windows.Forms.Button();
+            this.buttonUseItemPlace = new System.Windows.Forms.Button();
+            this.buttonUseItemMob = new System.Windows.Forms.Button();
+            this.buttonObtainItem = new System.Windows.Forms.Button();
+            this.buttonExaminePlace = new System.Windows.Forms.Button();
+            this.buttonDestroyPlace = new System.Windows.Forms.Button();
+            this.buttonDiscoverPlace = new System.Windows.Forms.Button();
+            this.buttonDeliverItem = new System.Windows.Forms.Button();
+            this.buttonPutItem = new System.Windows.Forms.Button();
+            this.buttonLootCreature = new System.Windows.Forms.Button();
+            this.buttonLootPlace = new System.Windows.Forms.Button();
+            this.buttonKillSomething = new System.Windows.Forms.Button();
+            this.buttonSpeakToNPC = new System.Windows.Forms.Button();
+            this.buttonCancelMainMenu = new System.Windows.Forms.Button();
+            this.panelSpeakToNPC = new System.Windows.Forms.Panel();
+            this.groupBox55 = new System.Windows.Forms.GroupBox();
+            this.checkBoxSpeakHideSelf = new System.Windows.Forms.CheckBox();
+            this.checkBoxSpeakInactive = new System.Windows.Forms.CheckBox();
+            this.checkBoxSpeakHideQty = new System.Windows.Forms.CheckBox();
+            this.buttonFinishSpeakToNPC = new System.Windows.Forms.Button();
+            this.groupBox2 = new System.Windows.Forms.GroupBox();
+            this.textBoxObjectiveText = new System.Windows.Forms.TextBox();
+            this.label2 = new System.Windows.Forms.Label();
+            this.checkBoxSpeakToNPCProcessOthers = new System.Windows.Forms.CheckBox();
+            this.comboBoxSpeakToNPC = new System.Windows.Forms.ComboBox();
+            this.label1 = new System.Windows.Forms.Label();
+            this.buttonCancelSpeakToNPC = new System.Windows.Forms.Button();
+            this.toolTip1 = new System.Windows.Forms.ToolTip(this.components);
+            this.comboBoxKill = new System.Windows.Forms.ComboBox();
+            this.comboBoxNewKillAppearance = new System.Windows.Forms.ComboBox();
+            this.comboBoxLootPlaceItem = new System.Windows.Forms.ComboBox();
+            this.comboBoxLootPlacePlaceable = new System.Windows.Forms.ComboBox();
+            this.comboBoxLootCreatureItem = new System.Windows.Forms.ComboBox();
+            this.comboBoxLootCreatureCreature = new System.Windows.Forms.ComboBox();
+            this.comboBoxPutItemItem = new System.Windows.Forms.ComboBox();
+            this.comboBoxPutItemPlace = new System.Windows.Forms.ComboBox();
+            this.checkBoxDeliverItemOtherOBJ = new System.Windows.Forms.CheckBox();
+            this.comboBoxDeliverItemNPC = new System.Windows.Forms.ComboBox();
+            this.comboBoxDestroyPlacePlace = new System.Windows.Forms.ComboBox();
+            this.comboBoxExaminePlacePlace = new System.Windows.Forms.ComboBox();
+            this.comboBoxObtainItem = new System.Windows.Forms.ComboBox();
+            this.comboBoxUseItemMobItem = new System.Windows.Forms.ComboBox();
+            this.comboBoxUseItemMobCreature = new System.Windows.Forms.ComboBox();
+            this.comboBoxUseItemPlaceItem = new System.Windows.Forms.ComboBox();
+            this.comboBoxUseItemPlacePlaceable = new System.Windows.Forms.ComboBox();
+            this.panelEavesdrop = new System.Windows.Forms.Panel();
+            this.groupBox47 = new System.Windows.Forms.GroupBox();
+            this.label84 = new System.Windows.Forms.Label();
+            this.comboBoxEVSetFlag = new System.Windows.Forms.ComboBox();
+            this.label85 = new System.Windows.Forms.Label();
+            this.checkBoxEVPartyObj = new System.Windows.Forms.CheckBox();
+            this.label86 = new System.Windows.Forms.Label();
+            this.textBoxEVObjChange = new System.Windows.Forms.TextBox();
+            this.textBoxEVAltNotice = new System.Windows.Forms.TextBox();
+            this.groupBox48 = new System.Windows.Forms.GroupBox();
+            this.checkBoxEVActObj6 = new System.Windows.Forms.CheckBox();
+            this.checkBoxEVActObj7 = new System.Windows.Forms.CheckBox();
+            this.checkBoxEVActObj8 = new System.Windows.Forms.CheckBox();
+            this.checkBoxEVActObj9 = new System.Windows.Forms.CheckBox();
+            this.checkBoxEVActObj10 = new System.Windows.Forms.CheckBox();
+            this.checkBoxEVActObj1 = new System.Windows.Forms.CheckBox();
+            this.checkBoxEVActObj2 = new System.Windows.Forms.CheckBox();
+            this.checkBoxEVActObj3 = new System.Windows.Forms.CheckBox();
+            this.checkBoxEVActObj4 = new System.Windows.Forms.CheckBox();
+            this.checkBoxEVActObj5 = new System.Windows.Forms.CheckBox();
+            this.groupBox49 = new System.Windows.Forms.GroupBox();
+            this.checkBoxEVShowObj6 = new System.Windows.Forms.CheckBox();
+            this.checkBoxEVShowObj7 = new System.Windows.Forms.CheckBox();
+            this.checkBoxEVShowObj8 = new System.Windows.Forms.CheckBox();
+            this.checkBoxEVShowObj9 = new System.Windows.Forms.CheckBox();
+            this.checkBoxEVShowObj10 = new System.Windows.Forms.CheckBox();
+            this.checkBoxEVShowObj1 = new System.Windows.Forms.CheckBox();
+            this.checkBoxEVShowObj2 = new System.Windows.Forms.CheckBox();
+            this.checkBoxEVShowObj3 = new System.Windows.Forms.CheckBox();
+            this.checkBoxEVShowObj4 = new System.Windows.Forms.CheckBox();
+            this.checkBoxEVShowObj5 = new System.Windows.Forms.CheckBox();
+            this.checkBoxEVHideNotice = new System.Windows.Forms.CheckBox();
+            this.checkBoxEVHideSelf = new System.Windows.Forms.CheckBox();
+            this.checkBoxEVInactive = new System.Windows.Forms.CheckBox();
+            this.checkBoxEVPrime = new System.Windows.Forms.CheckBox();
+            this.checkBoxEVHideSelfWhenDone = new System.Windows.Forms.CheckBox();
+            this.checkBoxEVHideQty = new System.Windows.Forms.CheckBox();
+            this.buttonEavesdropFinish = new System.Windows.Forms.Button();
+            this.groupBox15 = new System.Windows.Forms.GroupBox();
+            this.label53 = new System.Windows.Forms.Label();
+            this.textBoxEavesdropText = new System.Windows.Forms.TextBox();
+            this.textBoxEavesdropOBJ = new System.Windows.Forms.TextBox();
+            this.label54 = new System.Windows.Forms.Label();
+            this.buttonEavesdropCancel = new System.Windows.Forms.Button();
+            this.panelUseItemPlace = new System.Windows.Forms.Panel();
+            this.groupBox16 = new System.Windows.Forms.GroupBox();
+            this.label98 = new System.Windows.Forms.Label();
+            this.comboBoxUIOPGISetFlagTFail = new System.Windows.Forms.ComboBox();
+            this.label101 = new System.Windows.Forms.Label();
+            this.checkBoxTimerMustRunUIOPGI = new System.Windows.Forms.CheckBox();
+            this.checkBoxStopTimerUIOPGI = new System.Windows.Forms.CheckBox();
+            this.maskedTextBoxTimerUIOPGI = new System.Windows.Forms.MaskedTextBox();
+            this.label104 = new System.Windows.Forms.Label();
+            this.label90 = new System.Windows.Forms.Label();
+            this.textBoxUIOPGIAltProgBar = new System.Windows.Forms.TextBox();
+            this.checkBoxUIOPGINoInvCheck = new System.Windows.Forms.CheckBox();
+            this.label80 = new System.Windows.Forms.Label();
+            this.comboBoxUIOPGISetFlag = new System.Windows.Forms.ComboBox();
+            this.label56 = new System.Windows.Forms.Label();
+            this.label55 = new System.Windows.Forms.Label();
+            this.textBoxUIOPGIObjChange = new System.Windows.Forms.TextBox();
+            this.textBoxUIOPGIAltNotice = new System.Windows.Forms.TextBox();
+            this.groupBox18 = new System.Windows.Forms.GroupBox();
+            this.checkBoxUIOPGActObj6 = new System.Windows.Forms.CheckBox();
+            this.checkBoxUIOPGActObj7 = new System.Windows.Forms.CheckBox();
+            this.checkBoxUIOPGActObj8 = new System.Windows.Forms.CheckBox();
+            this.checkBoxUIOPGActObj9 = new System.Windows.Forms.CheckBox();
+            this.checkBoxUIOPGActObj10 = new System.Windows.Forms.CheckBox();
+            this.checkBoxUIOPGActObj1 = new System.Windows.Forms.CheckBox();
+            this.checkBoxUIOPGActObj2 = new System.Windows.Forms.CheckBox();
+            this.checkBoxUIOPGActObj3 = new System.Windows.Forms.CheckBox();
+            this.checkBoxUIOPGActObj4 = new System.Windows.Forms.CheckBox();
+            this.checkBoxUIOPGActObj5 = new System.Windows.Forms.CheckBox();
+            this.groupBox17 = new System.Windows.Forms.GroupBox();
+            this.checkBoxUIOPGShowObj6 = new System.Windows.Forms.CheckBox();
+            this.checkBoxUIOPGShowObj7 = new System.Windows.Forms.CheckBox();
+            this.checkBoxUIOPGShowObj8 = new System.Windows.Forms.CheckBox();
+            this.checkBoxUIOPGShowObj9 = new System.Windows.Forms.CheckBox();
+            this.checkBoxUIOPGShowObj10 = new System.Windows.Forms.CheckBox();
+            this.checkBoxUIOPGShowObj1 = new System.Windows.Forms.CheckBox();
+            this.checkBoxUIOPGShowObj2 = new System.Windows.Forms.CheckBox();
+            this.checkBoxUIOPGShowObj3 = new System.Windows.Forms.CheckBox();
+            this.checkBoxUIOPGShowObj4 = new System.Windows.Forms.CheckBox();
+            this.checkBoxUIOPGShowObj5 = new System.Windows.Forms.CheckBox();
+            this.checkBoxUIOPGIHideNotice = new System.Windows.Forms.CheckBox();
+            this.checkBoxUIOPGIHideSelf = new System.Windows.Forms.CheckBox();
+            this.checkBoxUIOPGIInactive = new System.Windows.Forms.CheckBox();
+            this.checkBoxUIOPGIPrime = new System.Windows.Forms.CheckBox();
+            this.checkBoxUIOPGIHideSelfWhenDone = new System.Windows.Forms.CheckBox();
+            this.checkBoxUIOPGIHideQty = new System.Windows.Forms.CheckBox();
+            this.buttonUseItemPlaceFinish = new System.Windows.Forms.Button();
+            this.buttonUseItemPlaceCancel = new System.Windows.Forms.Button();
+            this.groupBox14 = new System.Windows.Forms.GroupBox();
+            this.panel13 = new System.Windows.Forms.Panel();
+            this.radioButtonUseItemPlaceItemAll = new System.Windows.Forms.RadioButton();
+            this.radioButtonUseItemPlaceItemCampaign = new System.Windows.Forms.RadioButton();
+            this.radioButtonUseItemPlaceItemGlobal = new System.Windows.Forms.RadioButton();
+            this.radioButtonUseItemPlaceItemModule = new System.Windows.Forms.RadioButton();
+            this.panel12 = new System.Windows.Forms.Panel();
+            this.radioButtonUseItemPlacePlaceAll = new System.Windows.Forms.RadioButton();
+            this.radioButtonUseItemPlacePlaceCampaign = new System.Windows.Forms.RadioButton();
+            this.radioButtonUseItemPlacePlaceModule = new System.Windows.Forms.RadioButton();
+            this.radioButtonUseItemPlacePlaceGlobal = new System.Windows.Forms.RadioButton();
+            this.label45 = new System.Windows.Forms.Label();
+            this.textBoxUseItemPlaceChance = new System.Windows.Forms.MaskedTextBox();
+            this.label46 = new System.Windows.Forms.Label();
+            this.textBoxUseItemPlaceItem = new System.Windows.Forms.TextBox();
+            this.buttonUseItemPlaceItemUseExisting = new System.Windows.Forms.Button();
+            this.buttonUseItemPlaceItemNew = new System.Windows.Forms.Button();
+            this.checkBoxUseItemPlaceItemCopy = new System.Windows.Forms.CheckBox();
+            this.label47 = new System.Windows.Forms.Label();
+            this.checkBoxUseItemPlacePlaceableCopy = new System.Windows.Forms.CheckBox();
+            this.textBoxUseItemPlacePlaceable = new System.Windows.Forms.TextBox();
+            this.textBoxUseItemPlaceQty = new System.Windows.Forms.MaskedTextBox();
+            this.label48 = new System.Windows.Forms.Label();
+            this.buttonUseItemPlacePlaceableUseExisting = new System.Windows.Forms.Button();
+            this.buttonUseItemPlacePlaceableNew = new System.Windows.Forms.Button();
+            this.textBoxUseItemPlaceOBJ = new System.Windows.Forms.TextBox();
+            this.label49 = new System.Windows.Forms.Label();
+            this.label50 = new System.Windows.Forms.Label();
+            this.panelUseItemMob = new System.Windows.Forms.Panel();
+            this.groupBox43 = new System.Windows.Forms.GroupBox();
+            this.label132 = new System.Windows.Forms.Label();
+            this.comboBoxUIONCSetFlagTFail = new System.Windows.Forms.ComboBox();
+            this.label97 = new System.Windows.Forms.Label();
+            this.checkBoxTimerMustRunUIONC = new System.Windows.Forms.CheckBox();
+            this.checkBoxStopTimerUIONC = new System.Windows.Forms.CheckBox();
+            this.maskedTextBoxTimerUIONC = new System.Windows.Forms.MaskedTextBox();
+            this.label100 = new System.Windows.Forms.Label();
+            this.label89 = new System.Windows.Forms.Label();
+            this.textBoxUIONCAltProgBar = new System.Windows.Forms.TextBox();
+            this.checkBoxUIONCNoInvCheck = new System.Windows.Forms.CheckBox();
+            this.label79 = new System.Windows.Forms.Label();
+            this.comboBoxUIONCSetFlag = new System.Windows.Forms.ComboBox();
+            this.label72 = new System.Windows.Forms.Label();
+            this.label73 = new System.Windows.Forms.Label();
+            this.textBoxUIONCObjChange = new System.Windows.Forms.TextBox();
+            this.textBoxUIONCAltNotice = new System.Windows.Forms.TextBox();
+            this.groupBox44 = new System.Windows.Forms.GroupBox();
+            this.checkBoxUIONCActObj6 = new System.Windows.Forms.CheckBox();
+            this.checkBoxUIONCActObj7 = new System.Windows.Forms.CheckBox();
+            this.checkBoxUIONCActObj8 = new System.Windows.Forms.CheckBox();
+            this.checkBoxUIONCActObj9 = new System.Windows.Forms.CheckBox();
+            this.checkBoxUIONCActObj10 = new System.Windows.Forms.CheckBox();
+            this.checkBoxUIONCActObj1 = new System.Windows.Forms.CheckBox();
+            this.checkBoxUIONCActObj2 = new System.Windows.Forms.CheckBox();
+            this.checkBoxUIONCActObj3 = new System.Windows.Forms.CheckBox();
+            this.checkBoxUIONCActObj4 = new System.Windows.Forms.CheckBox();
+            this.checkBoxUIONCActObj5 = new System.Windows.Forms.CheckBox();
+            this.groupBox45 = new System.Windows.Forms.GroupBox();
+            this.checkBoxUIONCShowObj6 = new System.Windows.Forms.CheckBox();
+            this.checkBoxUIONCShowObj7 = new System.Windows.Forms.CheckBox();
+            this.checkBoxUIONCShowObj8 = new System.Windows.Forms.CheckBox();
+            this.checkBoxUIONCShowObj9 = new System.Windows.Forms.CheckBox();
+            this.checkBoxUIONCShowObj10 = new System.Windows.Forms.CheckBox();
+            this.checkBoxUIONCShowObj1 = new System.Windows.Forms.CheckBox();
+            this.checkBoxUIONCShowObj2 = new System.Windows.Forms.CheckBox();
+            this.checkBoxUIONCShowObj3 = new System.Windows.Forms.CheckBox();
+            this.checkBoxUIONCShowObj4 = new System.Windows.Forms.CheckBox();
+            this.checkBoxUIONCShowObj5 = new System.Windows.Forms.CheckBox();
+            this.checkBoxUIONCHideNotice = new System.Windows.Forms.CheckBox();
+            this.checkBoxUIONCHideSelf = new System.Windows.Forms.CheckBox();
+            this.checkBoxUIONCInactive = new System.Windows.Forms.CheckBox();
+            this.checkBoxUIONCPrime = new System.Windows.Forms.CheckBox();
+            this.checkBoxUIONCHideSelfWhenDone = new System.Windows.Forms.CheckBox();
+            this.checkBoxUIONCHideQty = new System.Windows.Forms.CheckBox();
+            this.buttonUseItemMobFinish = new System.Windows.Forms.Button();
+            this.buttonUseItemMobCancel = new System.Windows.Forms.Button();
+            this.groupBox13 = new System.Windows.Forms.GroupBox();
+            this.panel11 = new System.Windows.Forms.Panel();
+            this.radioButtonUseItemCreatureItemAll = new System.Windows.Forms.RadioButton();
+            this.radioButtonUseItemCreatureItemCampaign = new System.Windows.Forms.RadioButton();
+            this.radioButtonUseItemCreatureItemGlobal = new System.Windows.Forms.RadioButton();
+            this.radioButtonUseItemCreatureItemModule = new System.Windows.Forms.RadioButton();
+            this.panel10 = new System.Windows.Forms.Panel();
+            this.radioButtonUseItemCreatureCreatureAll = new System.Windows.Forms.RadioButton();
+            this.radioButtonUseItemCreatureCreatureCampaign = new System.Windows.Forms.RadioButton();
+            this.radioButtonUseItemCreatureCreatureModule = new System.Windows.Forms.RadioButton();
+            this.radioButtonUseItemCreatureCreatureGlobal = new System.Windows.Forms.RadioButton();
+            this.label44 = new System.Windows.Forms.Label();
+            this.textBoxUseItemMobChance = new System.Windows.Forms.MaskedTextBox();
+            this.label39 = new System.Windows.Forms.Label();
+            this.textBoxUseItemMobItem = new System.Windows.Forms.TextBox();
+            this.buttonUseItemMobItemUseExisting = new System.Windows.Forms.Button();
+            this.buttonUseItemMobItemNew = new System.Windows.Forms.Button();
+            this.checkBoxUseItemMobItemCopy = new System.Windows.Forms.CheckBox();
+            this.label40 = new System.Windows.Forms.Label();
+            this.checkBoxUseItemMobCreatureCopy = new System.Windows.Forms.CheckBox();
+            this.textBoxUseItemMobCreature = new System.Windows.Forms.TextBox();
+            this.textBoxUseItemMobQty = new System.Windows.Forms.MaskedTextBox();
+            this.label41 = new System.Windows.Forms.Label();
+            this.buttonUseItemMobCreatureUseExisting = new System.Windows.Forms.Button();
+            this.buttonUseItemMobCreatureNew = new System.Windows.Forms.Button();
+            this.textBoxUseItemMobOBJ = new System.Windows.Forms.TextBox();
+            this.label42 = new System.Windows.Forms.Label();
+            this.label43 = new System.Windows.Forms.Label();
+            this.panelEscortNPC = new System.Windows.Forms.Panel();
+            this.buttonEscortNPCFinish = new System.Windows.Forms.Button();
+            this.groupBox12 = new System.Windows.Forms.GroupBox();
+            this.label38 = new System.Windows.Forms.Label();
+            this.label37 = new System.Windows.Forms.Label();
+            this.textBoxEscortNPCWaypoints = new System.Windows.Forms.MaskedTextBox();
+            this.label35 = new System.Windows.Forms.Label();
+            this.textBoxEscortNPCArrivalMessage = new System.Windows.Forms.TextBox();
+            this.textBoxEscortNPCOBJ = new System.Windows.Forms.TextBox();
+            this.label36 = new System.Windows.Forms.Label();
+            this.buttonEscortNPCCancel = new System.Windows.Forms.Button();
+            this.panelObtainItem = new System.Windows.Forms.Panel();
+            this.groupBoxOIAdvanced = new System.Windows.Forms.GroupBox();
+            this.checkBoxOINoInvCheck = new System.Windows.Forms.CheckBox();
+            this.labelOISetFlag = new System.Windows.Forms.Label();
+            this.comboBoxOISetFlag = new System.Windows.Forms.ComboBox();
+            this.label70 = new System.Windows.Forms.Label();
+            this.label71 = new System.Windows.Forms.Label();
+            this.textBoxOIObjChange = new System.Windows.Forms.TextBox();
+            this.textBoxOIAltNotice = new System.Windows.Forms.TextBox();
+            this.groupBox41 = new System.Windows.Forms.GroupBox();
+            this.checkBoxOIActObj6 = new System.Windows.Forms.CheckBox();
+            this.checkBoxOIActObj7 = new System.Windows.Forms.CheckBox();
+            this.checkBoxOIActObj8 = new System.Windows.Forms.CheckBox();
+            this.checkBoxOIActObj9 = new System.Windows.Forms.CheckBox();
+            this.checkBoxOIActObj10 = new System.Windows.Forms.CheckBox();
+            this.checkBoxOIActObj1 = new System.Windows.Forms.CheckBox();
+            this.checkBoxOIActObj2 = new System.Windows.Forms.CheckBox();
+            this.checkBoxOIActObj3 = new System.Windows.Forms.CheckBox();
+            this.checkBoxOIActObj4 = new System.Windows.Forms.CheckBox();
+            this.checkBoxOIActObj5 = new System.Windows.Forms.CheckBox();
+            this.groupBox42 = new System.Windows.Forms.GroupBox();
+            this.checkBoxOIShowObj6 = new System.Windows.Forms.CheckBox();
+            this.checkBoxOIShowObj7 = new System.Windows.Forms.CheckBox();
+            this.checkBoxOIShowObj8 = new System.Windows.Forms.CheckBox();
+            this.checkBoxOIShowObj9 = new System.Windows.Forms.CheckBox();
+            this.checkBoxOIShowObj10 = new System.Windows.Forms.CheckBox();
+            this.checkBoxOIShowObj1 = new System.Windows.Forms.CheckBox();
+            this.checkBoxOIShowObj2 = new System.Windows.Forms.CheckBox();
+            this.checkBoxOIShowObj3 = new System.Windows.Forms.CheckBox();
+            this.checkBoxOIShowObj4 = new System.Windows.Forms.CheckBox();
+            this.checkBoxOIShowObj5 = new System.Windows.Forms.CheckBox();
+            this.checkBoxOIHideNotice = new System.Windows.Forms.CheckBox();
+            this.checkBoxOIHideSelf = new System.Windows.Forms.CheckBox();
+            this.checkBoxOIInactive = new System.Windows.Forms.CheckBox();
+            this.checkBoxOIPrime = new System.Windows.Forms.CheckBox();
+            this.checkBoxOIHideSelfWhenDone = new System.Windows.Forms.CheckBox();
+            this.checkBoxOIHideQty = new System.Windows.Forms.CheckBox();
+            this.buttonObtainItemFinish = new System.Windows.Forms.Button();
+            this.groupBox11 = new System.Windows.Forms.GroupBox();
+            this.panel9 = new System.Windows.Forms.Panel();
+            this.radioButtonObtainItemAll = new System.Windows.Forms.RadioButton();
+            this.radioButtonObtainItemGlobal = new System.Windows.Forms.RadioButton();
+            this.radioButtonObtainItemCampaign = new System.Windows.Forms.RadioButton();
+            this.radioButtonObtainItemModule = new System.Windows.Forms.RadioButton();
+            this.textBoxObtainItem = new System.Windows.Forms.TextBox();
+            this.buttonObtainItemUseExisting = new System.Windows.Forms.Button();
+            this.buttonObtainItemNew = new System.Windows.Forms.Button();
+            this.checkBoxObtainItemCreateCopy = new System.Windows.Forms.CheckBox();
+            this.label32 = new System.Windows.Forms.Label();
+            this.textBoxObtainItemQty = new System.Windows.Forms.MaskedTextBox();
+            this.label33 = new System.Windows.Forms.Label();
+            this.textBoxObtainItemOBJ = new System.Windows.Forms.TextBox();
+            this.label34 = new System.Windows.Forms.Label();
+            this.buttonObtainItemCancel = new System.Windows.Forms.Button();
+            this.panelExaminePlace = new System.Windows.Forms.Panel();
+            this.groupBox37 = new System.Windows.Forms.GroupBox();
+            this.label111 = new System.Windows.Forms.Label();
+            this.comboBoxEAPSetFlagTFail = new System.Windows.Forms.ComboBox();
+            this.label96 = new System.Windows.Forms.Label();
+            this.label95 = new System.Windows.Forms.Label();
+            this.checkBoxTimerMustRunEAP = new System.Windows.Forms.CheckBox();
+            this.textBoxEAPAltProgBar = new System.Windows.Forms.TextBox();
+            this.checkBoxStopTimerEAP = new System.Windows.Forms.CheckBox();
+            this.label77 = new System.Windows.Forms.Label();
+            this.comboBoxEAPSetFlag = new System.Windows.Forms.ComboBox();
+            this.maskedTextBoxTimerEAP = new System.Windows.Forms.MaskedTextBox();
+            this.checkBoxEAPPartyObj = new System.Windows.Forms.CheckBox();
+            this.label116 = new System.Windows.Forms.Label();
+            this.label68 = new System.Windows.Forms.Label();
+            this.label69 = new System.Windows.Forms.Label();
+            this.textBoxEAPObjChange = new System.Windows.Forms.TextBox();
+            this.textBoxEAPAltNotice = new System.Windows.Forms.TextBox();
+            this.groupBoxEAPActiveObj = new System.Windows.Forms.GroupBox();
+            this.checkBoxEAPActObj6 = new System.Windows.Forms.CheckBox();
+            this.checkBoxEAPActObj7 = new System.Windows.Forms.CheckBox();
+            this.checkBoxEAPActObj8 = new System.Windows.Forms.CheckBox();
+            this.checkBoxEAPActObj9 = new System.Windows.Forms.CheckBox();
+            this.checkBoxEAPActObj10 = new System.Windows.Forms.CheckBox();
+            this.checkBoxEAPActObj1 = new System.Windows.Forms.CheckBox();
+            this.checkBoxEAPActObj2 = new System.Windows.Forms.CheckBox();
+            this.checkBoxEAPActObj3 = new System.Windows.Forms.CheckBox();
+            this.checkBoxEAPActObj4 = new System.Windows.Forms.CheckBox();
+            this.checkBoxEAPActObj5 = new System.Windows.Forms.CheckBox();
+            this.groupBoxEAPShowObj = new System.Windows.Forms.GroupBox();
+            this.checkBoxEAPShowObj6 = new System.Windows.Forms.CheckBox();
+            this.checkBoxEAPShowObj7 = new System.Windows.Forms.CheckBox();
+            this.checkBoxEAPShowObj8 = new System.Windows.Forms.CheckBox();
+            this.checkBoxEAPShowObj9 = new System.Windows.Forms.CheckBox();
+            this.checkBoxEAPShowObj10 = new System.Windows.Forms.CheckBox();
+            this.checkBoxEAPShowObj1 = new System.Windows.Forms.CheckBox();
+            this.checkBoxEAPShowObj2 = new System.Windows.Forms.CheckBox();
+            this.checkBoxEAPShowObj3 = new System.Windows.Forms.CheckBox();
+            this.checkBoxEAPShowObj4 = new System.Windows.Forms.CheckBox();
+            this.checkBoxEAPShowObj5 = new System.Windows.Forms.CheckBox();
+            this.checkBoxEAPHideNotice = new System.Windows.Forms.CheckBox();
+            this.checkBoxEAPHideSelf = new System.Windows.Forms.CheckBox();
+            this.checkBoxEAPInactive = new System.Windows.Forms.CheckBox();
+            this.checkBoxEAPPrime = new System.Windows.Forms.CheckBox();
+            this.checkBoxEAPHideSelfWhenDone = new System.Windows.Forms.CheckBox();
+            this.checkBoxEAPHideQty = new System.Windows.Forms.CheckBox();
+            this.buttonExaminePlaceFinish = new System.Windows.Forms.Button();
+            this.groupBox10 = new System.Windows.Forms.GroupBox();
+            this.panel8 = new System.Windows.Forms.Panel();
+            this.radioButtonExaminePlaceableAll = new System.Windows.Forms.RadioButton();
+            this.radioButtonExaminePlaceableGlobal = new System.Windows.Forms.RadioButton();
+            this.radioButtonExaminePlaceableCampaign = new System.Windows.Forms.RadioButton();
+            this.radioButtonExaminePlaceableModule = new System.Windows.Forms.RadioButton();
+            this.label52 = new System.Windows.Forms.Label();
+            this.textBoxExaminePlaceableExamineMessage = new System.Windows.Forms.TextBox();
+            this.checkBoxExaminePlaceCopy = new System.Windows.Forms.CheckBox();
+            this.textBoxExaminePlacePlace = new System.Windows.Forms.TextBox();
+            this.textBoxExaminePlaceQuantity = new System.Windows.Forms.MaskedTextBox();
+            this.label28 = new System.Windows.Forms.Label();
+            this.buttonExaminePlacePlaceUseExisting = new System.Windows.Forms.Button();
+            this.buttonExaminePlacePlaceNew = new System.Windows.Forms.Button();
+            this.textBoxExaminePlaceOBJ = new System.Windows.Forms.TextBox();
+            this.label29 = new System.Windows.Forms.Label();
+            this.label30 = new System.Windows.Forms.Label();
+            this.buttonExaminePlaceCancel = new System.Windows.Forms.Button();
+            this.panelDestroyPlace = new System.Windows.Forms.Panel();
+            this.groupBox34 = new System.Windows.Forms.GroupBox();
+            this.label110 = new System.Windows.Forms.Label();
+            this.comboBoxDAPSetFlagTFail = new System.Windows.Forms.ComboBox();
+            this.label120 = new System.Windows.Forms.Label();
+            this.checkBoxTimerMustRunDAP = new System.Windows.Forms.CheckBox();
+            this.checkBoxStopTimerDAP = new System.Windows.Forms.CheckBox();
+            this.maskedTextBoxTimerDAP = new System.Windows.Forms.MaskedTextBox();
+            this.label123 = new System.Windows.Forms.Label();
+            this.label94 = new System.Windows.Forms.Label();
+            this.textBoxDAPAltProgBar = new System.Windows.Forms.TextBox();
+            this.label76 = new System.Windows.Forms.Label();
+            this.comboBoxDAPSetFlag = new System.Windows.Forms.ComboBox();
+            this.checkBoxDAPPartyObj = new System.Windows.Forms.CheckBox();
+            this.label66 = new System.Windows.Forms.Label();
+            this.label67 = new System.Windows.Forms.Label();
+            this.textBoxDAPObjChange = new System.Windows.Forms.TextBox();
+            this.textBoxDAPAltNotice = new System.Windows.Forms.TextBox();
+            this.groupBoxDAPActiveObj = new System.Windows.Forms.GroupBox();
+            this.checkBoxDAPActObj6 = new System.Windows.Forms.CheckBox();
+            this.checkBoxDAPActObj7 = new System.Windows.Forms.CheckBox();
+            this.checkBoxDAPActObj8 = new System.Windows.Forms.CheckBox();
+            this.checkBoxDAPActObj9 = new System.Windows.Forms.CheckBox();
+            this.checkBoxDAPActObj10 = new System.Windows.Forms.CheckBox();
+            this.checkBoxDAPActObj1 = new System.Windows.Forms.CheckBox();
+            this.checkBoxDAPActObj2 = new System.Windows.Forms.CheckBox();
+            this.checkBoxDAPActObj3 = new System.Windows.Forms.CheckBox();
+            this.checkBoxDAPActObj4 = new System.Windows.Forms.CheckBox();
+            this.checkBoxDAPActObj5 = new System.Windows.Forms.CheckBox();
+            this.groupBoxDAPShowObj = new System.Windows.Forms.GroupBox();
+            this.checkBoxDAPShowObj6 = new System.Windows.Forms.CheckBox();
+            this.checkBoxDAPShowObj7 = new System.Windows.Forms.CheckBox();
+            this.checkBoxDAPShowObj8 = new System.Windows.Forms.CheckBox();
+            this.checkBoxDAPShowObj9 = new System.Windows.Forms.CheckBox();
+            this.checkBoxDAPShowObj10 = new System.Windows.Forms.CheckBox();
+            this.checkBoxDAPShowObj1 = new System.Windows.Forms.CheckBox();
+            this.checkBoxDAPShowObj2 = new System.Windows.Forms.CheckBox();
+            this.checkBoxDAPShowObj3 = new System.Windows.Forms.CheckBox();
+            this.checkBoxDAPShowObj4 = new System.Windows.Forms.CheckBox();
+            this.checkBoxDAPShowObj5 = new System.Windows.Forms.CheckBox();
+            this.checkBoxDAPHideNotice = new System.Windows.Forms.CheckBox();
+            this.checkBoxDAPHideSelf = new System.Windows.Forms.CheckBox();
+            this.checkBoxDAPInactive = new System.Windows.Forms.CheckBox();
+            this.checkBoxDAPPrime = new System.Windows.Forms.CheckBox();
+            this.checkBoxDAPHideSelfWhenDone = new System.Windows.Forms.CheckBox();
+            this.checkBoxDAPHideQty = new System.Windows.Forms.CheckBox();
+            this.buttonDestroyPlaceFinish = new System.Windows.Forms.Button();
+            this.groupBox9 = new System.Windows.Forms.GroupBox();
+            this.panel7 = new System.Windows.Forms.Panel();
+            this.radioButtonDestroyPlaceableAll = new System.Windows.Forms.RadioButton();
+            this.radioButtonDestroyPlaceableGlobal = new System.Windows.Forms.RadioButton();
+            this.radioButtonDestroyPlaceableCampaign = new System.Windows.Forms.RadioButton();
+            this.radioButtonDestroyPlaceableModule = new System.Windows.Forms.RadioButton();
+            this.label31 = new System.Windows.Forms.Label();
+            this.label23 = new System.Windows.Forms.Label();
+            this.checkBoxDestroyPlacePlaceCopy = new System.Windows.Forms.CheckBox();
+            this.textBoxDestroyPlacePlace = new System.Windows.Forms.TextBox();
+            this.textBoxDestroyPlaceQuantity = new System.Windows.Forms.MaskedTextBox();
+            this.label24 = new System.Windows.Forms.Label();
+            this.buttonDestroyPlacePlaceUseExisting = new System.Windows.Forms.Button();
+            this.buttonDestroyPlacePlaceNew = new System.Windows.Forms.Button();
+            this.textBoxDestroyPlaceOBJ = new System.Windows.Forms.TextBox();
+            this.label25 = new System.Windows.Forms.Label();
+            this.label26 = new System.Windows.Forms.Label();
+            this.buttonDestroyPlaceCancel = new System.Windows.Forms.Button();
+            this.panelDiscoverPlace = new System.Windows.Forms.Panel();
+            this.groupBox31 = new System.Windows.Forms.GroupBox();
+            this.label107 = new System.Windows.Forms.Label();
+            this.comboBoxDIPSetFlagTFail = new System.Windows.Forms.ComboBox();
+            this.label128 = new System.Windows.Forms.Label();
+            this.checkBoxTimerMustRunDIP = new System.Windows.Forms.CheckBox();
+            this.checkBoxStopTimerDIP = new System.Windows.Forms.CheckBox();
+            this.maskedTextBoxTimerDIP = new System.Windows.Forms.MaskedTextBox();
+            this.label131 = new System.Windows.Forms.Label();
+            this.label75 = new System.Windows.Forms.Label();
+            this.comboBoxDIPSetFlag = new System.Windows.Forms.ComboBox();
+            this.label65 = new System.Windows.Forms.Label();
+            this.textBoxDIPObjChange = new System.Windows.Forms.TextBox();
+            this.groupBoxDIPActiveObj = new System.Windows.Forms.GroupBox();
+            this.checkBoxDIPActObj6 = new System.Windows.Forms.CheckBox();
+            this.checkBoxDIPActObj7 = new System.Windows.Forms.CheckBox();
+            this.checkBoxDIPActObj8 = new System.Windows.Forms.CheckBox();
+            this.checkBoxDIPActObj9 = new System.Windows.Forms.CheckBox();
+            this.checkBoxDIPActObj10 = new System.Windows.Forms.CheckBox();
+            this.checkBoxDIPActObj1 = new System.Windows.Forms.CheckBox();
+            this.checkBoxDIPActObj2 = new System.Windows.Forms.CheckBox();
+            this.checkBoxDIPActObj3 = new System.Windows.Forms.CheckBox();
+            this.checkBoxDIPActObj4 = new System.Windows.Forms.CheckBox();
+            this.checkBoxDIPActObj5 = new System.Windows.Forms.CheckBox();
+            this.groupBoxDIPShowObj = new System.Windows.Forms.GroupBox();
+            this.checkBoxDIPShowObj6 = new System.Windows.Forms.CheckBox();
+            this.checkBoxDIPShowObj7 = new System.Windows.Forms.CheckBox();
+            this.checkBoxDIPShowObj8 = new System.Windows.Forms.CheckBox();
+            this.checkBoxDIPShowObj9 = new System.Windows.Forms.CheckBox();
+            this.checkBoxDIPShowObj10 = new System.Windows.Forms.CheckBox();
+            this.checkBoxDIPShowObj1 = new System.Windows.Forms.CheckBox();
+            this.checkBoxDIPShowObj2 = new System.Windows.Forms.CheckBox();
+            this.checkBoxDIPShowObj3 = new System.Windows.Forms.CheckBox();
+            this.checkBoxDIPShowObj4 = new System.Windows.Forms.CheckBox();
+            this.checkBoxDIPShowObj5 = new System.Windows.Forms.CheckBox();
+            this.checkBoxDIPHideNotice = new System.Windows.Forms.CheckBox();
+            this.checkBoxDIPHideSelf = new System.Windows.Forms.CheckBox();
+            this.checkBoxDIPInactive = new System.Windows.Forms.CheckBox();
+            this.checkBoxDIPPrime = new System.Windows.Forms.CheckBox();
+            this.checkBoxDIPHideSelfWhenDone = new System.Windows.Forms.CheckBox();
+            this.checkBoxDIPHideQty = new System.Windows.Forms.CheckBox();
+            this.buttonDiscoverPlaceFinish = new System.Windows.Forms.Button();
+            this.groupBox8 = new System.Windows.Forms.GroupBox();
+            this.checkBoxDiscoverPlaceTextOnly = new System.Windows.Forms.CheckBox();
+            this.label22 = new System.Windows.Forms.Label();
+            this.textBoxDiscoverPlaceText = new System.Windows.Forms.TextBox();
+            this.textBoxDiscoverPlaceOBJ = new System.Windows.Forms.TextBox();
+            this.label21 = new System.Windows.Forms.Label();
+            this.buttonDiscoverPlaceCancel = new System.Windows.Forms.Button();
+            this.panelDeliverItem = new System.Windows.Forms.Panel();
+            this.groupBox46 = new System.Windows.Forms.GroupBox();
+            this.checkBoxDeliverHideSelf = new System.Windows.Forms.CheckBox();
+            this.checkBoxDeliverInactive = new System.Windows.Forms.CheckBox();
+            this.checkBoxDeliverHideQty = new System.Windows.Forms.CheckBox();
+            this.buttonDeliverItemFinish = new System.Windows.Forms.Button();
+            this.groupBox7 = new System.Windows.Forms.GroupBox();
+            this.label20 = new System.Windows.Forms.Label();
+            this.textBoxDeliverItemOBJ = new System.Windows.Forms.TextBox();
+            this.label18 = new System.Windows.Forms.Label();
+            this.label19 = new System.Windows.Forms.Label();
+            this.buttonDeliverItemCancel = new System.Windows.Forms.Button();
+            this.panelPutItem = new System.Windows.Forms.Panel();
+            this.groupBox28 = new System.Windows.Forms.GroupBox();
+            this.label106 = new System.Windows.Forms.Label();
+            this.label113 = new System.Windows.Forms.Label();
+            this.comboBoxPIIPSetFlagTFail = new System.Windows.Forms.ComboBox();
+            this.checkBoxTimerMustRunPIIP = new System.Windows.Forms.CheckBox();
+            this.checkBoxStopTimerPIIP = new System.Windows.Forms.CheckBox();
+            this.maskedTextBoxTimerPIIP = new System.Windows.Forms.MaskedTextBox();
+            this.label119 = new System.Windows.Forms.Label();
+            this.label93 = new System.Windows.Forms.Label();
+            this.textBoxPIIPAltProgBar = new System.Windows.Forms.TextBox();
+            this.label74 = new System.Windows.Forms.Label();
+            this.comboBoxPIIPSetFlag = new System.Windows.Forms.ComboBox();
+            this.label63 = new System.Windows.Forms.Label();
+            this.checkBoxPIIPPartyObj = new System.Windows.Forms.CheckBox();
+            this.label64 = new System.Windows.Forms.Label();
+            this.textBoxPIIPObjChange = new System.Windows.Forms.TextBox();
+            this.textBoxPIIPAltNotice = new System.Windows.Forms.TextBox();
+            this.groupBoxPIIPActiveObj = new System.Windows.Forms.GroupBox();
+            this.checkBoxPIIPActObj6 = new System.Windows.Forms.CheckBox();
+            this.checkBoxPIIPActObj7 = new System.Windows.Forms.CheckBox();
+            this.checkBoxPIIPActObj8 = new System.Windows.Forms.CheckBox();
+            this.checkBoxPIIPActObj9 = new System.Windows.Forms.CheckBox();
+            this.checkBoxPIIPActObj10 = new System.Windows.Forms.CheckBox();
+            this.checkBoxPIIPActObj1 = new System.Windows.Forms.CheckBox();
+            this.checkBoxPIIPActObj2 = new System.Windows.Forms.CheckBox();
+            this.checkBoxPIIPActObj3 = new System.Windows.Forms.CheckBox();
+            this.checkBoxPIIPActObj4 = new System.Windows.Forms.CheckBox();
+            this.checkBoxPIIPActObj5 = new System.Windows.Forms.CheckBox();
+            this.groupBoxPIIPShowObj = new System.Windows.Forms.GroupBox();
+            this.checkBoxPIIPShowObj6 = new System.Windows.Forms.CheckBox();
+            this.checkBoxPIIPShowObj7 = new System.Windows.Forms.CheckBox();
+            this.checkBoxPIIPShowObj8 = new System.Windows.Forms.CheckBox();
+            this.checkBoxPIIPShowObj9 = new System.Windows.Forms.CheckBox();
+            this.checkBoxPIIPShowObj10 = new System.Windows.Forms.CheckBox();
+            this.checkBoxPIIPShowObj1 = new System.Windows.Forms.CheckBox();
+            this.checkBoxPIIPShowObj2 = new System.Windows.Forms.CheckBox();
+            this.checkBoxPIIPShowObj3 = new System.Windows.Forms.CheckBox();
+            this.checkBoxPIIPShowObj4 = new System.Windows.Forms.CheckBox();
+            this.checkBoxPIIPShowObj5 = new System.Windows.Forms.CheckBox();
+            this.checkBoxPIIPHideNotice = new System.Windows.Forms.CheckBox();
+            this.checkBoxPIIPHideSelf = new System.Windows.Forms.CheckBox();
+            this.checkBoxPIIPInactive = new System.Windows.Forms.CheckBox();
+            this.checkBoxPIIPPrime = new System.Windows.Forms.CheckBox();
+            this.checkBoxPIIPHideSelfWhenDone = new System.Windows.Forms.CheckBox();
+            this.checkBoxPIIPHideQty = new System.Windows.Forms.CheckBox();
+            this.buttonPutItemFinish = new System.Windows.Forms.Button();
+            this.groupBox6 = new System.Windows.Forms.GroupBox();
+            this.panel6 = new System.Windows.Forms.Panel();
+            this.radioButtonPutPlaceItemAll = new System.Windows.Forms.RadioButton();
+            this.radioButtonPutPlaceItemCampaign = new System.Windows.Forms.RadioButton();
+            this.radioButtonPutPlaceItemGlobal = new System.Windows.Forms.RadioButton();
+            this.radioButtonPutPlaceItemModule = new System.Windows.Forms.RadioButton();
+            this.panel5 = new System.Windows.Forms.Panel();
+            this.radioButtonPutPlacePlaceAll = new System.Windows.Forms.RadioButton();
+            this.radioButtonPutPlacePlaceCampaign = new System.Windows.Forms.RadioButton();
+            this.radioButtonPutPlacePlaceModule = new System.Windows.Forms.RadioButton();
+            this.radioButtonPutPlacePlaceGlobal = new System.Windows.Forms.RadioButton();
+            this.label51 = new System.Windows.Forms.Label();
+            this.comboBoxPutItemVFX = new System.Windows.Forms.ComboBox();
+            this.textBoxPutItemItem = new System.Windows.Forms.TextBox();
+            this.buttonPutItemItemUseExisting = new System.Windows.Forms.Button();
+            this.buttonPutItemItemNew = new System.Windows.Forms.Button();
+            this.checkBoxPutItemItemCopy = new System.Windows.Forms.CheckBox();
+            this.label14 = new System.Windows.Forms.Label();
+            this.checkBoxPutItemPlaceCopy = new System.Windows.Forms.CheckBox();
+            this.textBoxPutItemPlace = new System.Windows.Forms.TextBox();
+            this.textBoxPutItemQuantity = new System.Windows.Forms.MaskedTextBox();
+            this.label15 = new System.Windows.Forms.Label();
+            this.buttonPutItemPlaceUseExisting = new System.Windows.Forms.Button();
+            this.buttonPutItemPlaceNew = new System.Windows.Forms.Button();
+            this.textBoxPutItemOBJ = new System.Windows.Forms.TextBox();
+            this.label16 = new System.Windows.Forms.Label();
+            this.label17 = new System.Windows.Forms.Label();
+            this.buttonPutItemCancel = new System.Windows.Forms.Button();
+            this.panelLootCreature = new System.Windows.Forms.Panel();
+            this.groupBox25 = new System.Windows.Forms.GroupBox();
+            this.label103 = new System.Windows.Forms.Label();
+            this.comboBoxLACSetFlagTFail = new System.Windows.Forms.ComboBox();
+            this.label109 = new System.Windows.Forms.Label();
+            this.checkBoxTimerMustRunLAC = new System.Windows.Forms.CheckBox();
+            this.checkBoxStopTimerLAC = new System.Windows.Forms.CheckBox();
+            this.maskedTextBoxTimerLAC = new System.Windows.Forms.MaskedTextBox();
+            this.label112 = new System.Windows.Forms.Label();
+            this.label92 = new System.Windows.Forms.Label();
+            this.textBoxLACAltProgBar = new System.Windows.Forms.TextBox();
+            this.checkBoxLACNoInvCheck = new System.Windows.Forms.CheckBox();
+            this.label83 = new System.Windows.Forms.Label();
+            this.comboBoxLACSetFlag = new System.Windows.Forms.ComboBox();
+            this.label61 = new System.Windows.Forms.Label();
+            this.label62 = new System.Windows.Forms.Label();
+            this.textBoxLACObjChange = new System.Windows.Forms.TextBox();
+            this.textBoxLACAltNotice = new System.Windows.Forms.TextBox();
+            this.groupBoxLACActiveObj = new System.Windows.Forms.GroupBox();
+            this.checkBoxLACActObj6 = new System.Windows.Forms.CheckBox();
+            this.checkBoxLACActObj7 = new System.Windows.Forms.CheckBox();
+            this.checkBoxLACActObj8 = new System.Windows.Forms.CheckBox();
+            this.checkBoxLACActObj9 = new System.Windows.Forms.CheckBox();
+            this.checkBoxLACActObj10 = new System.Windows.Forms.CheckBox();
+            this.checkBoxLACActObj1 = new System.Windows.Forms.CheckBox();
+            this.checkBoxLACActObj2 = new System.Windows.Forms.CheckBox();
+            this.checkBoxLACActObj3 = new System.Windows.Forms.CheckBox();
+            this.checkBoxLACActObj4 = new System.Windows.Forms.CheckBox();
+            this.checkBoxLACActObj5 = new System.Windows.Forms.CheckBox();
+            this.groupBoxLACShowObj = new System.Windows.Forms.GroupBox();
+            this.checkBoxLACShowObj6 = new System.Windows.Forms.CheckBox();
+            this.checkBoxLACShowObj7 = new System.Windows.Forms.CheckBox();
+            this.checkBoxLACShowObj8 = new System.Windows.Forms.CheckBox();
+            this.checkBoxLACShowObj9 = new System.Windows.Forms.CheckBox();
+            this.checkBoxLACShowObj10 = new System.Windows.Forms.CheckBox();
+            this.checkBoxLACShowObj1 = new System.Windows.Forms.CheckBox();
+            this.checkBoxLACShowObj2 = new System.Windows.Forms.CheckBox();
+            this.checkBoxLACShowObj3 = new System.Windows.Forms.CheckBox();
+            this.checkBoxLACShowObj4 = new System.Windows.Forms.CheckBox();
+            this.checkBoxLACShowObj5 = new System.Windows.Forms.CheckBox();
+            this.checkBoxLACHideNotice = new System.Windows.Forms.CheckBox();
+            this.checkBoxLACHideSelf = new System.Windows.Forms.CheckBox();
+            this.checkBoxLACInactive = new System.Windows.Forms.CheckBox();
+            this.checkBoxLACPrime = new System.Windows.Forms.CheckBox();
+            this.checkBoxLACHideSelfWhenDone = new System.Windows.Forms.CheckBox();
+            this.checkBoxLACHideQty = new System.Windows.Forms.CheckBox();
+            this.buttonLootCreatureFinish = new System.Windows.Forms.Button();
+            this.buttonLootCreatureCancel = new System.Windows.Forms.Button();
+            this.groupBox5 = new System.Windows.Forms.GroupBox();
+            this.panel4 = new System.Windows.Forms.Panel();
+            this.radioButtonLootCreatureItemAll = new System.Windows.Forms.RadioButton();
+            this.radioButtonLootCreatureItemCampaign = new System.Windows.Forms.RadioButton();
+            this.radioButtonLootCreatureItemGlobal = new System.Windows.Forms.RadioButton();
+            this.radioButtonLootCreatureItemModule = new System.Windows.Forms.RadioButton();
+            this.panel3 = new System.Windows.Forms.Panel();
+            this.radioButtonLootCreatureCreatureAll = new System.Windows.Forms.RadioButton();
+            this.radioButtonLootCreatureCreatureCampaign = new System.Windows.Forms.RadioButton();
+            this.radioButtonLootCreatureCreatureModule = new System.Windows.Forms.RadioButton();
+            this.radioButtonLootCreatureCreatureGlobal = new System.Windows.Forms.RadioButton();
+            this.textBoxDropChance = new System.Windows.Forms.MaskedTextBox();
+            this.label27 = new System.Windows.Forms.Label();
+            this.textBoxLootCreatureItem = new System.Windows.Forms.TextBox();
+            this.buttonLootCreatureItemUseExisting = new System.Windows.Forms.Button();
+            this.buttonLootCreatureItemNew = new System.Windows.Forms.Button();
+            this.checkBoxLootCreatureItemCopy = new System.Windows.Forms.CheckBox();
+            this.label10 = new System.Windows.Forms.Label();
+            this.checkBoxLootCreatureCreatureCopy = new System.Windows.Forms.CheckBox();
+            this.textBoxLootCreatureCreature = new System.Windows.Forms.TextBox();
+            this.textBoxLootCreatureQuantity = new System.Windows.Forms.MaskedTextBox();
+            this.label11 = new System.Windows.Forms.Label();
+            this.buttonLootCreatureCreatureUseExisting = new System.Windows.Forms.Button();
+            this.buttonLootCreatureCreatureNew = new System.Windows.Forms.Button();
+            this.textBoxLootCreatureOBJ = new System.Windows.Forms.TextBox();
+            this.label12 = new System.Windows.Forms.Label();
+            this.label13 = new System.Windows.Forms.Label();
+            this.panelLootPlaceable = new System.Windows.Forms.Panel();
+            this.groupBox22 = new System.Windows.Forms.GroupBox();
+            this.label102 = new System.Windows.Forms.Label();
+            this.comboBoxLAPSetFlagTFail = new System.Windows.Forms.ComboBox();
+            this.label105 = new System.Windows.Forms.Label();
+            this.checkBoxTimerMustRunLAP = new System.Windows.Forms.CheckBox();
+            this.checkBoxStopTimerLAP = new System.Windows.Forms.CheckBox();
+            this.maskedTextBoxTimerLAP = new System.Windows.Forms.MaskedTextBox();
+            this.label108 = new System.Windows.Forms.Label();
+            this.label91 = new System.Windows.Forms.Label();
+            this.textBoxLAPAltProgBar = new System.Windows.Forms.TextBox();
+            this.checkBoxLAPNoInvCheck = new System.Windows.Forms.CheckBox();
+            this.label82 = new System.Windows.Forms.Label();
+            this.comboBoxLAPSetFlag = new System.Windows.Forms.ComboBox();
+            this.label59 = new System.Windows.Forms.Label();
+            this.label60 = new System.Windows.Forms.Label();
+            this.textBoxLAPObjChange = new System.Windows.Forms.TextBox();
+            this.textBoxLAPAltNotice = new System.Windows.Forms.TextBox();
+            this.groupBoxLAPActiveObj = new System.Windows.Forms.GroupBox();
+            this.checkBoxLAPActObj6 = new System.Windows.Forms.CheckBox();
+            this.checkBoxLAPActObj7 = new System.Windows.Forms.CheckBox();
+            this.checkBoxLAPActObj8 = new System.Windows.Forms.CheckBox();
+            this.checkBoxLAPActObj9 = new System.Windows.Forms.CheckBox();
+            this.checkBoxLAPActObj10 = new System.Windows.Forms.CheckBox();
+            this.checkBoxLAPActObj1 = new System.Windows.Forms.CheckBox();
+            this.checkBoxLAPActObj2 = new System.Windows.Forms.CheckBox();
+            this.checkBoxLAPActObj3 = new System.Windows.Forms.CheckBox();
+            this.checkBoxLAPActObj4 = new System.Windows.Forms.CheckBox();
+            this.checkBoxLAPActObj5 = new System.Windows.Forms.CheckBox();
+            this.groupBoxLAPShowObj = new System.Windows.Forms.GroupBox();
+            this.checkBoxLAPShowObj6 = new System.Windows.Forms.CheckBox();
+            this.checkBoxLAPShowObj7 = new System.Windows.Forms.CheckBox();
+            this.checkBoxLAPShowObj8 = new System.Windows.Forms.CheckBox();
+            this.checkBoxLAPShowObj9 = new System.Windows.Forms.CheckBox();
+            this.checkBoxLAPShowObj10 = new System.Windows.Forms.CheckBox();
+            this.checkBoxLAPShowObj1 = new System.Windows.Forms.CheckBox();
+            this.checkBoxLAPShowObj2 = new System.Windows.Forms.CheckBox();
+            this.checkBoxLAPShowObj3 = new System.Windows.Forms.CheckBox();
+            this.checkBoxLAPShowObj4 = new System.Windows.Forms.CheckBox();
+            this.checkBoxLAPShowObj5 = new System.Windows.Forms.CheckBox();
+            this.checkBoxLAPHideNotice = new System.Windows.Forms.CheckBox();
+            this.checkBoxLAPHideSelf = new System.Windows.Forms.CheckBox();
+            this.checkBoxLAPInactive = new System.Windows.Forms.CheckBox();
+            this.checkBoxLAPPrime = new System.Windows.Forms.CheckBox();
+            this.checkBoxLAPHideSelfWhenDone = new System.Windows.Forms.CheckBox();
+            this.checkBoxLAPHideQty = new System.Windows.Forms.CheckBox();
+            this.buttonLootPlaceFinish = new System.Windows.Forms.Button();
+            this.groupBox4 = new System.Windows.Forms.GroupBox();
+            this.panel2 = new System.Windows.Forms.Panel();
+            this.radioButtonLootPlaceableItemAll = new System.Windows.Forms.RadioButton();
+            this.radioButtonLootPlaceableItemCampaign = new System.Windows.Forms.RadioButton();
+            this.radioButtonLootPlaceableItemGlobal = new System.Windows.Forms.RadioButton();
+            this.radioButtonLootPlaceableItemModule = new System.Windows.Forms.RadioButton();
+            this.panel1 = new System.Windows.Forms.Panel();
+            this.radioButtonLootPlaceablePlaceAll = new System.Windows.Forms.RadioButton();
+            this.radioButtonLootPlaceablePlaceCampaign = new System.Windows.Forms.RadioButton();
+            this.radioButtonLootPlaceablePlaceModule = new System.Windows.Forms.RadioButton();
+            this.radioButtonLootPlaceablePlaceGlobal = new System.Windows.Forms.RadioButton();
+            this.textBoxLootPlaceItem = new System.Windows.Forms.TextBox();
+            this.buttonLootPlaceUseExistingItem = new System.Windows.Forms.Button();
+            this.buttonLootPlaceNewItem = new System.Windows.Forms.Button();
+            this.checkBoxLootPlaceCreateCopyItem = new System.Windows.Forms.CheckBox();
+            this.label6 = new System.Windows.Forms.Label();
+            this.checkBoxLootPlaceCreateCopyPlace = new System.Windows.Forms.CheckBox();
+            this.textBoxLootPlacePlaceable = new System.Windows.Forms.TextBox();
+            this.textBoxLootPlaceQuantity = new System.Windows.Forms.MaskedTextBox();
+            this.label7 = new System.Windows.Forms.Label();
+            this.buttonLootPlaceUseExistingPlace = new System.Windows.Forms.Button();
+            this.buttonLootPlaceNewPlace = new System.Windows.Forms.Button();
+            this.textBoxLootPlaceOBJ = new System.Windows.Forms.TextBox();
+            this.label8 = new System.Windows.Forms.Label();
+            this.label9 = new System.Windows.Forms.Label();
+            this.buttonLootPlaceCancel = new System.Windows.Forms.Button();
+            this.panelKillSomething = new System.Windows.Forms.Panel();
+            this.groupBox19 = new System.Windows.Forms.GroupBox();
+            this.label99 = new System.Windows.Forms.Label();
+            this.comboBoxKSSetFlagTFail = new System.Windows.Forms.ComboBox();
+            this.label124 = new System.Windows.Forms.Label();
+            this.checkBoxTimerMustRunKS = new System.Windows.Forms.CheckBox();
+            this.checkBoxStopTimerKS = new System.Windows.Forms.CheckBox();
+            this.maskedTextBoxTimerKS = new System.Windows.Forms.MaskedTextBox();
+            this.label127 = new System.Windows.Forms.Label();
+            this.label81 = new System.Windows.Forms.Label();
+            this.comboBoxKSSetFlag = new System.Windows.Forms.ComboBox();
+            this.label57 = new System.Windows.Forms.Label();
+            this.label58 = new System.Windows.Forms.Label();
+            this.textBoxKSObjChange = new System.Windows.Forms.TextBox();
+            this.textBoxKSAltNotice = new System.Windows.Forms.TextBox();
+            this.groupBoxKSActiveObj = new System.Windows.Forms.GroupBox();
+            this.checkBoxKSActObj6 = new System.Windows.Forms.CheckBox();
+            this.checkBoxKSActObj7 = new System.Windows.Forms.CheckBox();
+            this.checkBoxKSActObj8 = new System.Windows.Forms.CheckBox();
+            this.checkBoxKSActObj9 = new System.Windows.Forms.CheckBox();
+            this.checkBoxKSActObj10 = new System.Windows.Forms.CheckBox();
+            this.checkBoxKSActObj1 = new System.Windows.Forms.CheckBox();
+            this.checkBoxKSActObj2 = new System.Windows.Forms.CheckBox();
+            this.checkBoxKSActObj3 = new System.Windows.Forms.CheckBox();
+            this.checkBoxKSActObj4 = new System.Windows.Forms.CheckBox();
+            this.checkBoxKSActObj5 = new System.Windows.Forms.CheckBox();
+            this.groupBoxKSShowObj = new System.Windows.Forms.GroupBox();
+            this.checkBoxKSShowObj6 = new System.Windows.Forms.CheckBox();
+            this.checkBoxKSShowObj7 = new System.Windows.Forms.CheckBox();
+            this.checkBoxKSShowObj8 = new System.Windows.Forms.CheckBox();
+            this.checkBoxKSShowObj9 = new System.Windows.Forms.CheckBox();
+            this.checkBoxKSShowObj10 = new System.Windows.Forms.CheckBox();
+            this.checkBoxKSShowObj1 = new System.Windows.Forms.CheckBox();
+            this.checkBoxKSShowObj2 = new System.Windows.Forms.CheckBox();
+            this.checkBoxKSShowObj3 = new System.Windows.Forms.CheckBox();
+            this.checkBoxKSShowObj4 = new System.Windows.Forms.CheckBox();
+            this.checkBoxKSShowObj5 = new System.Windows.Forms.CheckBox();
+            this.checkBoxKSHideNotice = new System.Windows.Forms.CheckBox();
+            this.checkBoxKSHideSelf = new System.Windows.Forms.CheckBox();
+            this.checkBoxKSInactive = new System.Windows.Forms.CheckBox();
+            this.checkBoxKSPrime = new System.Windows.Forms.CheckBox();
+            this.checkBoxKSHideSelfWhenDone = new System.Windows.Forms.CheckBox();
+            this.checkBoxKSHideQty = new System.Windows.Forms.CheckBox();
+            this.buttonKillSomethingFinish = new System.Windows.Forms.Button();
+            this.groupBox3 = new System.Windows.Forms.GroupBox();
+            this.panel14 = new System.Windows.Forms.Panel();
+            this.radioButtonKillSomethingAll1 = new System.Windows.Forms.RadioButton();
+            this.radioButtonKillSomethingCampaign1 = new System.Windows.Forms.RadioButton();
+            this.radioButtonKillSomethingModule1 = new System.Windows.Forms.RadioButton();
+            this.radioButtonKillSomethingGlobal1 = new System.Windows.Forms.RadioButton();
+            this.labelKillAppearance = new System.Windows.Forms.Label();
+            this.checkBoxKillCreateCopy = new System.Windows.Forms.CheckBox();
+            this.textBoxKill = new System.Windows.Forms.TextBox();
+            this.textBoxKillQuantity = new System.Windows.Forms.MaskedTextBox();
+            this.label5 = new System.Windows.Forms.Label();
+            this.buttonKillUseExisting = new System.Windows.Forms.Button();
+            this.buttonKillNew = new System.Windows.Forms.Button();
+            this.textBoxKillSomethingObjectiveText = new System.Windows.Forms.TextBox();
+            this.label3 = new System.Windows.Forms.Label();
+            this.label4 = new System.Windows.Forms.Label();
+            this.buttonKillSomethingCancel = new System.Windows.Forms.Button();
+            this.panelFakeObjective = new System.Windows.Forms.Panel();
+            this.groupBox50 = new System.Windows.Forms.GroupBox();
+            this.checkboxFakeHideSelf = new System.Windows.Forms.CheckBox();
+            this.checkboxFakeInactive = new System.Windows.Forms.CheckBox();
+            this.buttonFinishFakeObjective = new System.Windows.Forms.Button();
+            this.groupBox51 = new System.Windows.Forms.GroupBox();
+            this.label88 = new System.Windows.Forms.Label();
+            this.textBoxFakeOBJ = new System.Windows.Forms.TextBox();
+            this.label87 = new System.Windows.Forms.Label();
+            this.buttonCancelFakeObjective = new System.Windows.Forms.Button();
+            this.label78 = new System.Windows.Forms.Label();
+            this.label114 = new System.Windows.Forms.Label();
+            this.panelMainMenu.SuspendLayout();
+            this.groupBox1.SuspendLayout();
+            this.panelSpeakToNPC.SuspendLayout();
+            this.groupBox55.SuspendLayout();
+            this.groupBox2.SuspendLayout();
+            this.panelEavesdrop.SuspendLayout();
+            this.groupBox47.SuspendLayout();
+            this.groupBox48.SuspendLayout();
+            this.groupBox49.SuspendLayout();
+            this.groupBox15.SuspendLayout();
+            this.panelUseItemPlace.SuspendLayout();
+            this.groupBox16.SuspendLayout();
+            this.groupBox18.SuspendLayout();
+            this.groupBox17.SuspendLayout();
+            this.groupBox14.SuspendLayout();
+            this.panel13.SuspendLayout();
+            this.panel12.SuspendLayout();
+            this.panelUseItemMob.SuspendLayout();
+            this.groupBox43.SuspendLayout();
+            this.groupBox44.SuspendLayout();
+            this.groupBox45.SuspendLayout();
+            this.groupBox13.SuspendLayout();
+            this.panel11.SuspendLayout();
+            this.panel10.SuspendLayout();
+            this.panelEscortNPC.SuspendLayout();
+            this.groupBox12.SuspendLayout();
+            this.panelObtainItem.SuspendLayout();
+            this.groupBoxOIAdvanced.SuspendLayout();
+            this.groupBox41.SuspendLayout();
+            this.groupBox42.SuspendLayout();
+            this.groupBox11.SuspendLayout();
+            this.panel9.SuspendLayout();
+            this.panelExaminePlace.SuspendLayout();
+            this.groupBox37.SuspendLayout();
+            this.groupBoxEAPActiveObj.SuspendLayout();
+            this.groupBoxEAPShowObj.SuspendLayout();
+            this.groupBox10.SuspendLayout();
+            this.panel8.SuspendLayout();
+            this.panelDestroyPlace.SuspendLayout();
+            this.groupBox34.SuspendLayout();
+            this.groupBoxDAPActiveObj.SuspendLayout();
+            this.groupBoxDAPShowObj.SuspendLayout();
+            this.groupBox9.SuspendLayout();
+            this.panel7.SuspendLayout();
+            this.panelDiscoverPlace.SuspendLayout();
+            this.groupBox31.SuspendLayout();
+            this.groupBoxDIPActiveObj.SuspendLayout();
+            this.groupBoxDIPShowObj.SuspendLayout();
+            this.groupBox8.SuspendLayout();
+            this.panelDeliverItem.SuspendLayout();
+            this.groupBox46.SuspendLayout();
+            this.groupBox7.SuspendLayout();
+            this.panelPutItem.SuspendLayout();
+            this.groupBox28.SuspendLayout();
+            this.groupBoxPIIPActiveObj.SuspendLayout();
+            this.groupBoxPIIPShowObj.SuspendLayout();
+            this.groupBox6.SuspendLayout();
+            this.panel6.SuspendLayout();
+            this.panel5.SuspendLayout();
+            this.panelLootCreature.SuspendLayout();
+            this.groupBox25.SuspendLayout();
+            this.groupBoxLACActiveObj.SuspendLayout();
+            this.groupBoxLACShowObj.SuspendLayout();
+            this.groupBox5.SuspendLayout();
+            this.panel4.SuspendLayout();
+            this.panel3.SuspendLayout();
+            this.panelLootPlaceable.SuspendLayout();
+            this.groupBox22.SuspendLayout();
+            this.groupBoxLAPActiveObj.SuspendLayout();
+            this.groupBoxLAPShowObj.SuspendLayout();
+            this.groupBox4.SuspendLayout();
+            this.panel2.SuspendLayout();
+            this.panel1.SuspendLayout();
+            this.panelKillSomething.SuspendLayout();
+            this.groupBox19.SuspendLayout();
+            this.groupBoxKSActiveObj.SuspendLayout();
+            this.groupBoxKSShowObj.SuspendLayout();
+            this.groupBox3.SuspendLayout();
+            this.panel14.SuspendLayout();
+            this.panelFakeObjective.SuspendLayout();
+            this.groupBox50.SuspendLayout();
+            this.groupBox51.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // panelMainMenu
+            // 
+            this.panelMainMenu.Controls.Add(this.groupBox1);
+            this.panelMainMenu.Controls.Add(this.buttonCancelMainMenu);
+            this.panelMainMenu.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panelMainMenu.Location = new System.Drawing.Point(0, 0);
+            this.panelMainMenu.Name = "panelMainMenu";
+            this.panelMainMenu.Size = new System.Drawing.Size(820, 511);
+            this.panelMainMenu.TabIndex = 24;
+            // 
+            // groupBox1
+            // 
+            this.groupBox1.Controls.Add(this.buttonFake);
+            this.groupBox1.Controls.Add(this.buttonEavesdrop);
+            this.groupBox1.Controls.Add(this.buttonEscortNPC);
+            this.groupBox1.Controls.Add(this.buttonUseItemPlace);
+            this.groupBox1.Controls.Add(this.buttonUseItemMob);
+            this.groupBox1.Controls.Add(this.buttonObtainItem);
+            this.groupBox1.Controls.Add(this.buttonExaminePlace);
+            this.groupBox1.Controls.Add(this.buttonDestroyPlace);
+            this.groupBox1.Controls.Add(this.buttonDiscoverPlace);
+            this.groupBox1.Controls.Add(this.buttonDeliverItem);
+            this.groupBox1.Controls.Add(this.buttonPutItem);
+            this.groupBox1.Controls.Add(this.buttonLootCreature);
+            this.groupBox1.Controls.Add(this.buttonLootPlace);
+            this.groupBox1.Controls.Add(this.buttonKillSomething);
+            this.groupBox1.Controls.Add(this.buttonSpeakToNPC);
+            this.groupBox1.Location = new System.Drawing.Point(13, 12);
+            this.groupBox1.Name = "groupBox1";
+            this.groupBox1.Size = new System.Drawing.Size(794, 452);
+            this.groupBox1.TabIndex = 24;
+            this.groupBox1.TabStop = false;
+            this.InitializeComponentPart2();
+            this.InitializeComponentPart3();
+            this.InitializeComponentPart4();
+            this.InitializeComponentPart5();
+            this.InitializeComponentPart6();
+            this.InitializeComponentPart7();
+            this.InitializeComponentPart8();
+        }
+        #endregion
+    }
 }
