@@ -1287,8 +1287,8 @@ namespace Legends_Quest_Plugin
 									// If the reference is unchanged and a variable targets it, the
 									// old slot position is saved in myVarVar before a partial
 									// removal (last argument false), so the save step can reuse
-									// that slot. Dictionary.Add throws if the same resref is
-									// recorded twice in one save.
+									// that slot. Two objectives that name one resref get the same
+									// position.
 									foreach (VarsList objectiveVar in myVarsList)
 									{
 										if (!(objectiveVar.Target == sGridResRef))
@@ -1304,25 +1304,25 @@ namespace Legends_Quest_Plugin
 											// suffix instead of taking a new slot. For example, a
 											// blueprint that held this quest in slot 2 of 3 keeps
 											// writing LEG_QUEST_..._2 rather than LEG_QUEST_..._4.
-											myVarVar.Add(sSQLDataField, Quests.GetCreatureQuestPosition(BlueprintSearch.FindCreatureBlueprintByResRef(sSQLDataField, true, true, true), sQuestID));
+											myVarVar[sSQLDataField] = Quests.GetCreatureQuestPosition(BlueprintSearch.FindCreatureBlueprintByResRef(sSQLDataField, true, true, true), sQuestID);
 											Quests.RemoveBluePrintQuestVars(sSQLDataField, BluePrintType.Creature, sQuestID, true, "", false);
 											break;
 										}
 										if (BlueprintSearch.FindPlaceableBlueprintByResRef(sSQLDataField, true, true, true) != null)
 										{
-											myVarVar.Add(sSQLDataField, Quests.GetPlaceableQuestPosition(BlueprintSearch.FindPlaceableBlueprintByResRef(sSQLDataField, true, true, true), sQuestID));
+											myVarVar[sSQLDataField] = Quests.GetPlaceableQuestPosition(BlueprintSearch.FindPlaceableBlueprintByResRef(sSQLDataField, true, true, true), sQuestID);
 											Quests.RemoveBluePrintQuestVars(sSQLDataField, BluePrintType.Placeable, sQuestID, true, "", false);
 											break;
 										}
 										if (BlueprintSearch.FindItemBlueprintByResRef(sSQLDataField, true, true, true) != null)
 										{
-											myVarVar.Add(sSQLDataField, Quests.GetItemQuestPosition(BlueprintSearch.FindItemBlueprintByResRef(sSQLDataField, true, true, true), sQuestID));
+											myVarVar[sSQLDataField] = Quests.GetItemQuestPosition(BlueprintSearch.FindItemBlueprintByResRef(sSQLDataField, true, true, true), sQuestID);
 											Quests.RemoveBluePrintQuestVars(sSQLDataField, BluePrintType.Item, sQuestID, true, "", false);
 											break;
 										}
 										if (BlueprintSearch.FindTriggerBlueprintByResRef(sSQLDataField, true, true, true) != null)
 										{
-											myVarVar.Add(sSQLDataField, Quests.GetTriggerQuestPosition(BlueprintSearch.FindTriggerBlueprintByResRef(sSQLDataField, true, true, true), sQuestID));
+											myVarVar[sSQLDataField] = Quests.GetTriggerQuestPosition(BlueprintSearch.FindTriggerBlueprintByResRef(sSQLDataField, true, true, true), sQuestID);
 											Quests.RemoveBluePrintQuestVars(sSQLDataField, BluePrintType.Trigger, sQuestID, true, "", false);
 											break;
 										}
@@ -1859,7 +1859,7 @@ namespace Legends_Quest_Plugin
 					switch (sObjType)
 					{
 					case "SpeakToNPC":
-						foreach (VarsList objectiveVar in myVarsList)
+						foreach (VarsList objectiveVar in myVarsList.ToArray())
 						{
 							if (objectiveVar.ObjectiveNumber - 1 == j && objectiveVar.Target.Substring(0, 3) == "NPC" && objectiveVar.Target.Length == 4)
 							{
@@ -1916,11 +1916,11 @@ namespace Legends_Quest_Plugin
 						iTotalQuests++;
 						foreach (VarsList objectiveVar in myVarsList)
 						{
-							if (objectiveVar.ObjectiveNumber - 1 == j && objectiveVar.Target == sTargetResRef)
+							if (objectiveVar.ObjectiveNumber - 1 == j && objectiveVar.Target == sTargetResRef && !myVarVar.ContainsKey(sTargetResRef))
 							{
 								// The total is only raised when at least one variable in the list
-								// targets this item for this objective, so an item with no
-								// variables does not gain an empty slot.
+								// targets this item for this objective and the edit pass kept no
+								// slot for it, so an item gains no empty slot.
 								BlueprintVars.UpdateBluePrintVariable(myItem, "LEG_QUEST_TotalQuests", "Integer", iTotalQuests + "", "Item");
 								break;
 							}

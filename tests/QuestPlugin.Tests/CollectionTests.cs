@@ -115,13 +115,16 @@ public class CollectionTests
             Assert.Null(Var(NWN2ObjectType.Item, "it_ruby", "LEG_QUEST_QuestID_1"));
             Assert.Equal("1000", Var(NWN2ObjectType.Item, "moonstone", "LEG_QUEST_QuestID_1"));
 
-            // A second collection, without XP: refused without a collector, then saved once with
-            // an existing creature as its collector, and opened again; then one that repeats a
-            // title, which is refused.
+            // A second collection, without XP, with two objectives on the ruby: refused without a
+            // collector, then saved once with an existing creature as its collector, opened again
+            // and saved after its first objective is edited; then one that repeats a title, which
+            // is refused.
+            onDialog = new Queue<System.Action<Form>>(new[] { ObtainItem("Find a ruby", existing: "Ruby"), ObtainItem("Find another ruby", existing: "Ruby") });
             Assert.Equal(new[] { "No Collector: You must have 1 NPC to act as a collector." }, Open(new Collection(0), c =>
             {
                 UI.Get<Control>(c, "textBoxQuestName").Text = "Pelts";
                 UI.Click(c, "buttonQuestNext");
+                UI.Click(c, "buttonAddObjNPC1");
                 UI.Click(c, "buttonAddObjNPC1");
                 UI.Click(c, "buttonNextPG2");
                 UI.Click(c, "buttonNextPG3");
@@ -132,15 +135,23 @@ public class CollectionTests
                 combo.SelectedIndex = combo.Items.IndexOf("Cave Bear");
                 UI.Click(c, "buttonNextPG3");
                 UI.Click(c, "buttonQuestRewardsFinish");
-            }, ObtainItem("Find a ruby", existing: "Ruby")));
-            Assert.Equal(new[] { "1|adiscovery|Find a ruby||3", "2|c_bear|||3" }, Objectives("1001"));
+            }, d => onDialog.Dequeue()(d)));
+            Assert.Equal(new[] { "1|adiscovery|Find a ruby|Find another ruby|3", "2|c_bear|||3" }, Objectives("1001"));
             Assert.Equal("1001", Var(NWN2ObjectType.Creature, "c_bear", "LEG_QUEST_QuestID_1"));
-            Assert.Equal("1", Var(NWN2ObjectType.Item, "it_ruby", "LEG_QUEST_TotalQuests"));
+            Assert.Equal("2", Var(NWN2ObjectType.Item, "it_ruby", "LEG_QUEST_TotalQuests"));
             Assert.Empty(Open(new Collection(1001), c =>
             {
-                Assert.Equal("Pelts||Find a ruby|Cave Bear {Quest}", UI.Get<Control>(c, "textBoxQuestName").Text + "|" + UI.Get<Control>(c, "textBoxXPReward").Text + "|" + UI.Get<DataGridView>(c, "dataGridObjectivesNPC1").Rows[0].Cells[1].Value + "|" + UI.Get<Control>(c, "comboBoxNameNPC2").Text);
-                c.Close();
-            }));
+                var grid = UI.Get<DataGridView>(c, "dataGridObjectivesNPC1");
+                Assert.Equal("Pelts||Find a ruby|Cave Bear {Quest}", UI.Get<Control>(c, "textBoxQuestName").Text + "|" + UI.Get<Control>(c, "textBoxXPReward").Text + "|" + grid.Rows[0].Cells[1].Value + "|" + UI.Get<Control>(c, "comboBoxNameNPC2").Text);
+                UI.Click(c, "buttonQuestNext");
+                grid.CurrentCell = grid.Rows[0].Cells[1];
+                UI.Click(c, "buttonEditObjNPC1");
+                UI.Click(c, "buttonNextPG2");
+                UI.Click(c, "buttonNextPG3");
+                UI.Click(c, "buttonQuestRewardsFinish");
+            }, ObtainItem("Find the red ruby")));
+            Assert.Equal(new[] { "1|adiscovery|Find the red ruby|Find another ruby|3", "2|c_bear|||3" }, Objectives("1001"));
+            Assert.Equal("1001|1001|2", Var(NWN2ObjectType.Item, "it_ruby", "LEG_QUEST_QuestID_1") + "|" + Var(NWN2ObjectType.Item, "it_ruby", "LEG_QUEST_QuestID_2") + "|" + Var(NWN2ObjectType.Item, "it_ruby", "LEG_QUEST_TotalQuests"));
 
             var shown = Open(new Collection(0), c =>
             {

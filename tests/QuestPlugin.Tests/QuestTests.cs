@@ -235,6 +235,48 @@ public class QuestTests
     }
 
     [Fact]
+    public void AQuestWithTwoObjectivesOnOneCreatureIsSavedAgainAfterAnEdit()
+    {
+        using (var module = DeedTests.Module())
+        {
+            // Two kills of the wolf take its quest slots 1 and 2; opened again, the first is edited.
+            var texts = new System.Collections.Generic.Queue<string>(new[] { "Kill two wolves", "Kill more wolves", "Kill the grey wolves" });
+            System.Action<Form> kill = dialog =>
+            {
+                if (UI.Get<Panel>(dialog, "panelMainMenu").Visible) UI.Click(dialog, "buttonKillSomething");
+                UI.Get<Control>(dialog, "textBoxKillSomethingObjectiveText").Text = texts.Dequeue();
+                UI.Get<ComboBox>(dialog, "comboBoxKill").SelectedValue = "c_wolf";
+                UI.Get<Control>(dialog, "textBoxKillQuantity").Text = "2";
+                UI.Click(dialog, "buttonKillSomethingFinish");
+            };
+            System.Action<Quest, System.Action> save = (quest, objectives) =>
+            {
+                UI.Click(quest, "buttonQuestNext");
+                objectives();
+                for (int page = 2; page <= 6; page++)
+                    C<Button>(quest, "buttonNextPG" + page).PerformClick();
+                UI.Click(quest, "buttonQuestRewardsFinish");
+            };
+            Assert.Empty(Open(0, quest => save(quest, () =>
+            {
+                UI.Get<Control>(quest, "textBoxQuestName").Text = "Wolf Pack";
+                Select(C<ComboBox>(quest, "comboBoxNameNPC1"), "Cave Bear");
+                C<Button>(quest, "buttonAddObjNPC1").PerformClick();
+                C<Button>(quest, "buttonAddObjNPC1").PerformClick();
+            }), kill));
+            Assert.Empty(Open(1000, quest => save(quest, () =>
+            {
+                var grid = C<DataGridView>(quest, "dataGridObjectivesNPC1");
+                grid.CurrentCell = grid.Rows[0].Cells[0];
+                C<Button>(quest, "buttonEditObjNPC1").PerformClick();
+            }), kill));
+            Assert.Equal(new[] { "Kill the grey wolves|Kill more wolves" }, TestModule.Column("SELECT CONCAT_WS('|', Objective1_Text, Objective2_Text) FROM leg_quest_mainquests"));
+            var wolf = DeedTests.Blueprint<NWN2CreatureBlueprint>(NWN2ObjectType.Creature, "c_wolf");
+            Assert.Equal("1000|1|1000|2|2", string.Join("|", new[] { "QuestID_1", "IsObjective_1", "QuestID_2", "IsObjective_2", "TotalQuests" }.Select(n => DeedTests.Var(wolf, "LEG_QUEST_" + n))));
+        }
+    }
+
+    [Fact]
     public void FinishWithoutATitleIsRefused()
     {
         using (var module = DeedTests.Module())
